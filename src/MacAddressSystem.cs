@@ -1,0 +1,59 @@
+using System;
+using System.Net.NetworkInformation;
+using System.Windows.Forms;
+using System.Management;
+
+namespace GamingApplication
+{
+    public class MacAddressSystem
+    {
+
+        public string macAddress;
+        public string ipAddress;
+      
+      
+        /// <summary>
+        /// The id is the ProcessorID of the last processor enumerated, followed by the volume
+        /// serial of drive C:. If either lookup fails, that part is left out: processor errors are
+        /// shown, disk errors are not.
+        /// </summary>
+        public void GetMacAddress()
+        {
+            // This local hides the field, which is assigned only once at the end.
+            string macAddress = "";
+
+            try
+            {
+                ManagementObjectSearcher searcher = new ManagementObjectSearcher("Select * From win32_processor");
+                foreach (ManagementObject queryObj in searcher.Get())
+                {
+                    macAddress = queryObj["ProcessorID"].ToString();
+                }
+            }
+            catch (Exception exc)
+            {
+                MessageBox.Show((exc.InnerException ?? exc).ToString());
+            }
+            try
+            {
+                ManagementObjectSearcher index = new ManagementObjectSearcher("Select * From win32_logicaldisk");
+                ManagementObjectCollection queryObj = index.Get();
+                string volSerial = "";
+             
+                    foreach (ManagementObject queryObj1 in queryObj)
+                    {
+                        if (queryObj1["DeviceID"].ToString() == "C:")
+                        {
+                            volSerial = queryObj1["volumeSerialNumber"].ToString();
+                            macAddress = macAddress + volSerial;
+                        }
+                    }
+            }
+            catch (Exception)
+            {
+            }
+            this.macAddress = macAddress;
+        }     
+
+      }
+}
