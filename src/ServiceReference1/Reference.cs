@@ -6,7 +6,7 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://WWW.ralvino.IN/")]
     public partial class getdownloadinfoRequestBody {
         
         private string agcodeField;
@@ -14,7 +14,7 @@ namespace GamingApplication.ServiceReference1 {
         private string verField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public string agcode {
             get {
                 return this.agcodeField;
@@ -25,7 +25,7 @@ namespace GamingApplication.ServiceReference1 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
         public string ver {
             get {
                 return this.verField;
@@ -41,13 +41,13 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://WWW.ralvino.IN/")]
     public partial class getdownloadinfoResponseBody {
         
         private string getdownloadinfoResultField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public string getdownloadinfoResult {
             get {
                 return this.getdownloadinfoResultField;
@@ -58,104 +58,18 @@ namespace GamingApplication.ServiceReference1 {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServiceReference1.Service1Soap")]
-    public interface Service1Soap {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/getdownloadinfo", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        GamingApplication.ServiceReference1.getdownloadinfoResponse getdownloadinfo(GamingApplication.ServiceReference1.getdownloadinfoRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/getdownloadinfo", ReplyAction="*")]
-        System.IAsyncResult Begingetdownloadinfo(GamingApplication.ServiceReference1.getdownloadinfoRequest request, System.AsyncCallback callback, object asyncState);
-        
-        GamingApplication.ServiceReference1.getdownloadinfoResponse Endgetdownloadinfo(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/getagentbalance", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        GamingApplication.ServiceReference1.getagentbalanceResponse getagentbalance(GamingApplication.ServiceReference1.getagentbalanceRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/getagentbalance", ReplyAction="*")]
-        System.IAsyncResult Begingetagentbalance(GamingApplication.ServiceReference1.getagentbalanceRequest request, System.AsyncCallback callback, object asyncState);
-        
-        GamingApplication.ServiceReference1.getagentbalanceResponse Endgetagentbalance(System.IAsyncResult result);
-
-        [System.ServiceModel.OperationContractAttribute(Action = "http://tempuri.org/getagentbalance_payout", ReplyAction = "*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        GamingApplication.ServiceReference1.getagentbalance_payoutResponse getagentbalance_payout(GamingApplication.ServiceReference1.getagentbalance_payoutRequest request);
-
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern = true, Action = "http://tempuri.org/getagentbalance_payout", ReplyAction = "*")]
-        System.IAsyncResult Begingetagentbalance_payout(GamingApplication.ServiceReference1.getagentbalance_payoutRequest request, System.AsyncCallback callback, object asyncState);
-
-        GamingApplication.ServiceReference1.getagentbalance_payoutResponse Endgetagentbalance_payout(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/getservermsg", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        GamingApplication.ServiceReference1.getservermsgResponse getservermsg(GamingApplication.ServiceReference1.getservermsgRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/getservermsg", ReplyAction="*")]
-        System.IAsyncResult Begingetservermsg(GamingApplication.ServiceReference1.getservermsgRequest request, System.AsyncCallback callback, object asyncState);
-        
-        GamingApplication.ServiceReference1.getservermsgResponse Endgetservermsg(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/mgsSend", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        GamingApplication.ServiceReference1.mgsSendResponse mgsSend(GamingApplication.ServiceReference1.mgsSendRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/mgsSend", ReplyAction="*")]
-        System.IAsyncResult BeginmgsSend(GamingApplication.ServiceReference1.mgsSendRequest request, System.AsyncCallback callback, object asyncState);
-        
-        GamingApplication.ServiceReference1.mgsSendResponse EndmgsSend(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/passChange", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        GamingApplication.ServiceReference1.passChangeResponse passChange(GamingApplication.ServiceReference1.passChangeRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/passChange", ReplyAction="*")]
-        System.IAsyncResult BeginpassChange(GamingApplication.ServiceReference1.passChangeRequest request, System.AsyncCallback callback, object asyncState);
-        
-        GamingApplication.ServiceReference1.passChangeResponse EndpassChange(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/getserverminusmin", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        GamingApplication.ServiceReference1.getserverminusminResponse getserverminusmin(GamingApplication.ServiceReference1.getserverminusminRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/getserverminusmin", ReplyAction="*")]
-        System.IAsyncResult Begingetserverminusmin(GamingApplication.ServiceReference1.getserverminusminRequest request, System.AsyncCallback callback, object asyncState);
-        
-        GamingApplication.ServiceReference1.getserverminusminResponse Endgetserverminusmin(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/HelloWorld", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        GamingApplication.ServiceReference1.HelloWorldResponse HelloWorld(GamingApplication.ServiceReference1.HelloWorldRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/HelloWorld", ReplyAction="*")]
-        System.IAsyncResult BeginHelloWorld(GamingApplication.ServiceReference1.HelloWorldRequest request, System.AsyncCallback callback, object asyncState);
-        
-        GamingApplication.ServiceReference1.HelloWorldResponse EndHelloWorld(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/gettimestamp", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute()]
-        GamingApplication.ServiceReference1.gettimestampResponse gettimestamp(GamingApplication.ServiceReference1.gettimestampRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/gettimestamp", ReplyAction="*")]
-        System.IAsyncResult Begingettimestamp(GamingApplication.ServiceReference1.gettimestampRequest request, System.AsyncCallback callback, object asyncState);
-        
-        GamingApplication.ServiceReference1.gettimestampResponse Endgettimestamp(System.IAsyncResult result);
-    }
-    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://WWW.ralvino.IN/")]
     public partial class getagentbalanceRequestBody {
         
         private string agcodeField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public string agcode {
             get {
                 return this.agcodeField;
@@ -171,13 +85,13 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://WWW.ralvino.IN/")]
     public partial class getagentbalanceResponseBody {
         
         private string getagentbalanceResultField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public string getagentbalanceResult {
             get {
                 return this.getagentbalanceResultField;
@@ -193,7 +107,7 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://WWW.ralvino.IN/")]
     public partial class getagentbalance_payoutRequestBody {
         
         private string agcodeField;
@@ -201,7 +115,7 @@ namespace GamingApplication.ServiceReference1 {
         private string schcdField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public string agcode {
             get {
                 return this.agcodeField;
@@ -212,7 +126,7 @@ namespace GamingApplication.ServiceReference1 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
         public string schcd {
             get {
                 return this.schcdField;
@@ -228,13 +142,13 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://WWW.ralvino.IN/")]
     public partial class getagentbalance_payoutResponseBody {
         
         private string getagentbalance_payoutResultField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public string getagentbalance_payoutResult {
             get {
                 return this.getagentbalance_payoutResultField;
@@ -250,13 +164,13 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://WWW.ralvino.IN/")]
     public partial class getservermsgRequestBody {
         
         private string agcodeField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public string agcode {
             get {
                 return this.agcodeField;
@@ -272,13 +186,13 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://WWW.ralvino.IN/")]
     public partial class getservermsgResponseBody {
         
         private string getservermsgResultField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public string getservermsgResult {
             get {
                 return this.getservermsgResultField;
@@ -294,7 +208,7 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://WWW.ralvino.IN/")]
     public partial class mgsSendRequestBody {
         
         private string agcodeField;
@@ -302,7 +216,7 @@ namespace GamingApplication.ServiceReference1 {
         private string msgField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public string agcode {
             get {
                 return this.agcodeField;
@@ -313,7 +227,7 @@ namespace GamingApplication.ServiceReference1 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
         public string msg {
             get {
                 return this.msgField;
@@ -329,7 +243,7 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://WWW.ralvino.IN/")]
     public partial class mgsSendResponseBody {
     }
     
@@ -338,7 +252,7 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://WWW.ralvino.IN/")]
     public partial class passChangeRequestBody {
         
         private string agcodeField;
@@ -348,7 +262,7 @@ namespace GamingApplication.ServiceReference1 {
         private string newpassField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public string agcode {
             get {
                 return this.agcodeField;
@@ -359,7 +273,7 @@ namespace GamingApplication.ServiceReference1 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
         public string oldpass {
             get {
                 return this.oldpassField;
@@ -370,7 +284,7 @@ namespace GamingApplication.ServiceReference1 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
         public string newpass {
             get {
                 return this.newpassField;
@@ -386,13 +300,13 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://WWW.ralvino.IN/")]
     public partial class passChangeResponseBody {
         
         private string passChangeResultField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public string passChangeResult {
             get {
                 return this.passChangeResultField;
@@ -408,7 +322,7 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://WWW.ralvino.IN/")]
     public partial class getserverminusminRequestBody {
     }
     
@@ -417,13 +331,13 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://WWW.ralvino.IN/")]
     public partial class getserverminusminResponseBody {
         
         private string getserverminusminResultField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public string getserverminusminResult {
             get {
                 return this.getserverminusminResultField;
@@ -439,7 +353,7 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://WWW.ralvino.IN/")]
     public partial class HelloWorldRequestBody {
     }
     
@@ -448,13 +362,13 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://WWW.ralvino.IN/")]
     public partial class HelloWorldResponseBody {
         
         private string helloWorldResultField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public string HelloWorldResult {
             get {
                 return this.helloWorldResultField;
@@ -470,7 +384,7 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://WWW.ralvino.IN/")]
     public partial class gettimestampRequestBody {
     }
     
@@ -479,13 +393,13 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://WWW.ralvino.IN/")]
     public partial class gettimestampResponseBody {
         
         private string gettimestampResultField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
         public string gettimestampResult {
             get {
                 return this.gettimestampResultField;
@@ -501,11 +415,11 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://WWW.ralvino.IN/")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class getdownloadinfoRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getdownloadinfo", Namespace="http://tempuri.org/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getdownloadinfo", Namespace="http://WWW.ralvino.IN/", Order=0)]
         public getdownloadinfoRequestBody Body;
         
         public getdownloadinfoRequest() {
@@ -521,11 +435,11 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://WWW.ralvino.IN/")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class getdownloadinfoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getdownloadinfoResponse", Namespace="http://tempuri.org/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getdownloadinfoResponse", Namespace="http://WWW.ralvino.IN/", Order=0)]
         public getdownloadinfoResponseBody Body;
         
         public getdownloadinfoResponse() {
@@ -541,11 +455,11 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://WWW.ralvino.IN/")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class getagentbalanceRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getagentbalance", Namespace="http://tempuri.org/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getagentbalance", Namespace="http://WWW.ralvino.IN/", Order=0)]
         public getagentbalanceRequestBody Body;
         
         public getagentbalanceRequest() {
@@ -561,11 +475,11 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://WWW.ralvino.IN/")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class getagentbalanceResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getagentbalanceResponse", Namespace="http://tempuri.org/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getagentbalanceResponse", Namespace="http://WWW.ralvino.IN/", Order=0)]
         public getagentbalanceResponseBody Body;
         
         public getagentbalanceResponse() {
@@ -581,11 +495,11 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://WWW.ralvino.IN/")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class getagentbalance_payoutRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getagentbalance_payout", Namespace="http://tempuri.org/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getagentbalance_payout", Namespace="http://WWW.ralvino.IN/", Order=0)]
         public getagentbalance_payoutRequestBody Body;
         
         public getagentbalance_payoutRequest() {
@@ -601,11 +515,11 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://WWW.ralvino.IN/")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class getagentbalance_payoutResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getagentbalance_payoutResponse", Namespace="http://tempuri.org/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getagentbalance_payoutResponse", Namespace="http://WWW.ralvino.IN/", Order=0)]
         public getagentbalance_payoutResponseBody Body;
         
         public getagentbalance_payoutResponse() {
@@ -621,11 +535,11 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://WWW.ralvino.IN/")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class getservermsgRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getservermsg", Namespace="http://tempuri.org/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getservermsg", Namespace="http://WWW.ralvino.IN/", Order=0)]
         public getservermsgRequestBody Body;
         
         public getservermsgRequest() {
@@ -641,11 +555,11 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://WWW.ralvino.IN/")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class getservermsgResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getservermsgResponse", Namespace="http://tempuri.org/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getservermsgResponse", Namespace="http://WWW.ralvino.IN/", Order=0)]
         public getservermsgResponseBody Body;
         
         public getservermsgResponse() {
@@ -661,11 +575,11 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://WWW.ralvino.IN/")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class mgsSendRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="mgsSend", Namespace="http://tempuri.org/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="mgsSend", Namespace="http://WWW.ralvino.IN/", Order=0)]
         public mgsSendRequestBody Body;
         
         public mgsSendRequest() {
@@ -681,11 +595,11 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://WWW.ralvino.IN/")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class mgsSendResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="mgsSendResponse", Namespace="http://tempuri.org/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="mgsSendResponse", Namespace="http://WWW.ralvino.IN/", Order=0)]
         public mgsSendResponseBody Body;
         
         public mgsSendResponse() {
@@ -701,11 +615,11 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://WWW.ralvino.IN/")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class passChangeRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="passChange", Namespace="http://tempuri.org/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="passChange", Namespace="http://WWW.ralvino.IN/", Order=0)]
         public passChangeRequestBody Body;
         
         public passChangeRequest() {
@@ -721,11 +635,11 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://WWW.ralvino.IN/")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class passChangeResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="passChangeResponse", Namespace="http://tempuri.org/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="passChangeResponse", Namespace="http://WWW.ralvino.IN/", Order=0)]
         public passChangeResponseBody Body;
         
         public passChangeResponse() {
@@ -741,11 +655,11 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://WWW.ralvino.IN/")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class getserverminusminRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getserverminusmin", Namespace="http://tempuri.org/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getserverminusmin", Namespace="http://WWW.ralvino.IN/", Order=0)]
         public getserverminusminRequestBody Body;
         
         public getserverminusminRequest() {
@@ -761,11 +675,11 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://WWW.ralvino.IN/")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class getserverminusminResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getserverminusminResponse", Namespace="http://tempuri.org/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getserverminusminResponse", Namespace="http://WWW.ralvino.IN/", Order=0)]
         public getserverminusminResponseBody Body;
         
         public getserverminusminResponse() {
@@ -781,11 +695,11 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://WWW.ralvino.IN/")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class HelloWorldRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="HelloWorld", Namespace="http://tempuri.org/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="HelloWorld", Namespace="http://WWW.ralvino.IN/", Order=0)]
         public HelloWorldRequestBody Body;
         
         public HelloWorldRequest() {
@@ -801,11 +715,11 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://WWW.ralvino.IN/")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class HelloWorldResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="HelloWorldResponse", Namespace="http://tempuri.org/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="HelloWorldResponse", Namespace="http://WWW.ralvino.IN/", Order=0)]
         public HelloWorldResponseBody Body;
         
         public HelloWorldResponse() {
@@ -821,11 +735,11 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://WWW.ralvino.IN/")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class gettimestampRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="gettimestamp", Namespace="http://tempuri.org/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="gettimestamp", Namespace="http://WWW.ralvino.IN/", Order=0)]
         public gettimestampRequestBody Body;
         
         public gettimestampRequest() {
@@ -841,11 +755,11 @@ namespace GamingApplication.ServiceReference1 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://WWW.ralvino.IN/")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class gettimestampResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="gettimestampResponse", Namespace="http://tempuri.org/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="gettimestampResponse", Namespace="http://WWW.ralvino.IN/", Order=0)]
         public gettimestampResponseBody Body;
         
         public gettimestampResponse() {

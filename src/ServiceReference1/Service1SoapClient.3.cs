@@ -1,6 +1,4 @@
 namespace GamingApplication.ServiceReference1 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class Service1SoapClient : System.ServiceModel.ClientBase<Service1Soap>, Service1Soap {
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -804,5 +804,133 @@ namespace GamingApplication.ServiceReference1 {
         System.IAsyncResult Service1Soap.Begincheckver(checkverRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.Begincheckver(request, callback, asyncState);
         }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Begincheckver(string tmx, System.AsyncCallback callback, object asyncState) {
+            checkverRequest inValue = new checkverRequest();
+            inValue.Body = new checkverRequestBody();
+            inValue.Body.tmx = tmx;
+            return ((Service1Soap)(this)).Begincheckver(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        checkverResponse Service1Soap.Endcheckver(System.IAsyncResult result) {
+            return base.Channel.Endcheckver(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string Endcheckver(System.IAsyncResult result) {
+            checkverResponse retVal = ((Service1Soap)(this)).Endcheckver(result);
+            return retVal.Body.checkverResult;
+        }
+        
+        private System.IAsyncResult OnBegincheckver(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string tmx = ((string)(inValues[0]));
+            return this.Begincheckver(tmx, callback, asyncState);
+        }
+        
+        private object[] OnEndcheckver(System.IAsyncResult result) {
+            string retVal = this.Endcheckver(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OncheckverCompleted(object state) {
+            if ((this.checkverCompleted != null)) {
+                System.ServiceModel.ClientBase<Service1Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Service1Soap>.InvokeAsyncCompletedEventArgs)(state));
+                this.checkverCompleted(this, new checkverCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void checkverAsync(string tmx) {
+            this.checkverAsync(tmx, null);
+        }
+        
+        public void checkverAsync(string tmx, object userState) {
+            if ((this.onBegincheckverDelegate == null)) {
+                this.onBegincheckverDelegate = new System.ServiceModel.ClientBase<Service1Soap>.BeginOperationDelegate(this.OnBegincheckver);
+            }
+            if ((this.onEndcheckverDelegate == null)) {
+                this.onEndcheckverDelegate = new System.ServiceModel.ClientBase<Service1Soap>.EndOperationDelegate(this.OnEndcheckver);
+            }
+            if ((this.oncheckverCompletedDelegate == null)) {
+                this.oncheckverCompletedDelegate = new System.Threading.SendOrPostCallback(this.OncheckverCompleted);
+            }
+            base.InvokeAsync(this.onBegincheckverDelegate, new object[] {
+                        tmx}, this.onEndcheckverDelegate, this.oncheckverCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        reprintlastticketResponse Service1Soap.reprintlastticket(reprintlastticketRequest request) {
+            return base.Channel.reprintlastticket(request);
+        }
+        
+        public string reprintlastticket(string username) {
+            reprintlastticketRequest inValue = new reprintlastticketRequest();
+            inValue.Body = new reprintlastticketRequestBody();
+            inValue.Body.username = username;
+            reprintlastticketResponse retVal = ((Service1Soap)(this)).reprintlastticket(inValue);
+            return retVal.Body.reprintlastticketResult;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult Service1Soap.Beginreprintlastticket(reprintlastticketRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.Beginreprintlastticket(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Beginreprintlastticket(string username, System.AsyncCallback callback, object asyncState) {
+            reprintlastticketRequest inValue = new reprintlastticketRequest();
+            inValue.Body = new reprintlastticketRequestBody();
+            inValue.Body.username = username;
+            return ((Service1Soap)(this)).Beginreprintlastticket(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        reprintlastticketResponse Service1Soap.Endreprintlastticket(System.IAsyncResult result) {
+            return base.Channel.Endreprintlastticket(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string Endreprintlastticket(System.IAsyncResult result) {
+            reprintlastticketResponse retVal = ((Service1Soap)(this)).Endreprintlastticket(result);
+            return retVal.Body.reprintlastticketResult;
+        }
+        
+        private System.IAsyncResult OnBeginreprintlastticket(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            return this.Beginreprintlastticket(username, callback, asyncState);
+        }
+        
+        private object[] OnEndreprintlastticket(System.IAsyncResult result) {
+            string retVal = this.Endreprintlastticket(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnreprintlastticketCompleted(object state) {
+            if ((this.reprintlastticketCompleted != null)) {
+                System.ServiceModel.ClientBase<Service1Soap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Service1Soap>.InvokeAsyncCompletedEventArgs)(state));
+                this.reprintlastticketCompleted(this, new reprintlastticketCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void reprintlastticketAsync(string username) {
+            this.reprintlastticketAsync(username, null);
+        }
+        
+        public void reprintlastticketAsync(string username, object userState) {
+            if ((this.onBeginreprintlastticketDelegate == null)) {
+                this.onBeginreprintlastticketDelegate = new System.ServiceModel.ClientBase<Service1Soap>.BeginOperationDelegate(this.OnBeginreprintlastticket);
+            }
+            if ((this.onEndreprintlastticketDelegate == null)) {
+                this.onEndreprintlastticketDelegate = new System.ServiceModel.ClientBase<Service1Soap>.EndOperationDelegate(this.OnEndreprintlastticket);
+            }
+            if ((this.onreprintlastticketCompletedDelegate == null)) {
+                this.onreprintlastticketCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnreprintlastticketCompleted);
+            }
+            base.InvokeAsync(this.onBeginreprintlastticketDelegate, new object[] {
+                        username}, this.onEndreprintlastticketDelegate, this.onreprintlastticketCompletedDelegate, userState);
+        }
     }
 }
