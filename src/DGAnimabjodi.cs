@@ -128,8 +128,10 @@ namespace GamingApplication
             //create a new empty bitmap to hold rotated image
             Bitmap returnBitmap = new Bitmap(image.Width, image.Height);
             // With matching resolution, DrawImage places the source pixel for pixel instead of
-            // rescaling it by DPI.
-            returnBitmap.SetResolution(image.HorizontalResolution, image.VerticalResolution);
+            // rescaling it by DPI. Mono's libgdiplus gives copied and new bitmaps 0 dpi, which
+            // SetResolution refuses; the two then match already.
+            if (image.HorizontalResolution > 0)
+                returnBitmap.SetResolution(image.HorizontalResolution, image.VerticalResolution);
 
             //make a graphics object from the empty bitmap
             Graphics g = Graphics.FromImage(returnBitmap);

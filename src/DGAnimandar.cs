@@ -144,7 +144,7 @@ namespace GamingApplication
                         else
                         {
                             lblo.Text = temp2[0];
-                            lblopana.Text = temp2[2];
+                            lblopana.Text = temp2[1];
                         }
 
                         // tmrAnimDG keeps ticking, but the flag stops any further changes to the

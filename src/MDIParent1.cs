@@ -22,7 +22,7 @@ namespace GamingApplication
         public static string timepass = null;
         public static string[] gamesDet = null;
         private int childFormNumber = 0;
-        public static string endPointAddr = "http://www.gameserver.example/ovg2wsyt/RASHINEW.asmx";
+        public static string endPointAddr = System.Configuration.ConfigurationManager.AppSettings["endPointAddr"] ?? "http://www.gameserver.example/ovg2wsyt/RASHINEW.asmx";
         /// <summary>
         /// Game codes of the current draw, joined by commas.
         /// </summary>
@@ -30,7 +30,7 @@ namespace GamingApplication
         /// <summary>
         /// Draw list as "GAME~SCH" pairs joined by '!'.
         /// </summary>
-        public static string gmCodeAnimRes = null;
+        public static string gmCodeAnimRes = "";
         public static string newgmCodeAnimRes = null;
         public static bool processingbet = false;
         public static bool advprocessingbet = false;
@@ -230,9 +230,7 @@ namespace GamingApplication
                         {
                             this.gmcode = dr[0].ToString();
                             this.schcode = dr[1].ToString();
-                            // drtime ends up as the last row's time. If no rows come back it keeps
-                            // its old, already passed value, and this branch runs again on the
-                            // next tick.
+                            // drtime ends up as the last row's time.
                             this.drtime = dr[2].ToString();
                             if (gmCodeBlink == "")
                             {
@@ -253,6 +251,12 @@ namespace GamingApplication
                             {
                                 newgmCodeAnimRes = newgmCodeAnimRes + '!' + gmcode + '~' + schcode;
                             }
+                        }
+                        // After the day's last draw no rows come back: look again in a minute,
+                        // so that the ticks between run the animation branch.
+                        if (dtTemp.Rows.Count == 0)
+                        {
+                            this.drtime = now.AddMinutes(1).ToString("hh:mm:ss tt");
                         }
                         // Forces the animation branch to split gmCodeAnimRes again on its next
                         // pass.

@@ -10,13 +10,13 @@ namespace GamingApplication
     {
         AutoResetEvent resetEvent = new AutoResetEvent(false);
         /// <summary>
-        /// Only "OI" maps to a fixed address; every other value is replaced with the literal text
+        /// Only "OI" maps to an address (setting pingHostOI); every other value is replaced with the literal text
         /// below. The method returns before any reply arrives.
         /// </summary>
         public void PingHost(string host)
         {
             if(host=="OI")
-                {host = "203.0.113.26";}
+                {host = System.Configuration.ConfigurationManager.AppSettings["pingHostOI"];}
             else
                 {host = "change for vsat";}
             try

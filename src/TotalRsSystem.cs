@@ -1952,7 +1952,7 @@ namespace GamingApplication
                 }
                 else if (txt22.ToString() == "0" && txt21.ToString() != "0")
                 {
-                    z = -1;
+                    z = 0;
                 }
                 // Each row adds (span + 1) * 5. For example, FP 20 to 22 gives 15, and AT 300 to
                 // 301 gives 10. Rows left at -1 add 0.

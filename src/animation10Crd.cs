@@ -37,7 +37,7 @@ namespace GamingApplication
         private string otherarr;
         private static string[] cards = new string[] { "Y1", "Y2", "Y3", "Y4", "Y5", "Y6", "Y7", "Y8", "Y9", "Y10" };
         private int tm;
-        private static animation12Crd anim10Crd = null;
+        private static animation10Crd anim10Crd = null;
         private bool animFlagCards = true;
         private int animTimeCards;
         private Timer timer1;
@@ -665,11 +665,11 @@ namespace GamingApplication
             base.PerformLayout();
         }
 
-        public static animation12Crd Instance()
+        public static animation10Crd Instance()
         {
             if (anim10Crd == null)
             {
-                anim10Crd = new animation12Crd();
+                anim10Crd = new animation10Crd();
             }
             return anim10Crd;
         }

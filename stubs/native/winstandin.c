@@ -54,6 +54,7 @@ EXPORT int EnumDisplaySettingsA(const char *device, int mode, DEVMODEA *dm)
     void *x11, *dpy;
     int scr;
     const char *name;
+    (void)device; /* NULL: the display the program runs on */
     if (mode != ENUM_CURRENT_SETTINGS && mode != ENUM_REGISTRY_SETTINGS)
         return 0;
     /* libX11 is loaded at run time, so building needs no X headers. */
