@@ -63,9 +63,10 @@ namespace GamingApplication
             }
             lblDttm.Text = strdttm[3];
             winstr = strdttm[4];
-            // The first '!'-separated part needs at least two characters. The first character
-            // drives the outer wheel and the second the inner wheel.
-            temp2 = winstr.Split(new char[] { '!' });
+            // The first '$'-separated part of winno (ResultsDisp joins its fields with '$') needs
+            // at least two characters. The first character drives the outer wheel and the second
+            // the inner wheel.
+            temp2 = winstr.Split(new char[] { '$' });
             numdl1 = temp2[0].Substring(0, 1);
             numdl2 = temp2[0].Substring(1, 1);
             pbm1.Visible = false;

@@ -93,13 +93,13 @@ namespace GamingApplication
             // 
             // btnResults
             // 
+            this.btnResults.BackColor = Color.Gold;
             this.btnResults.Font = new Font("Arial", 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
             this.btnResults.Location = new Point(380, 18);
             this.btnResults.Name = "btnResults";
             this.btnResults.Size = new Size(120, 34);
             this.btnResults.TabIndex = 1;
             this.btnResults.Text = "Results";
-            this.btnResults.UseVisualStyleBackColor = true;
             this.btnResults.Click += new EventHandler(this.btnResults_Click);
             // 
             // Digit234

@@ -68,6 +68,21 @@ namespace GamingApplication
 
         }
 
+        /// <summary>
+        /// BinaryWriter whose Write(string) sends only the text's bytes. BinaryWriter itself puts a
+        /// length byte before each string, which the printer takes as a character or a command
+        /// (a 10-character date after a line feed, for example).
+        /// </summary>
+        private class TicketWriter : BinaryWriter
+        {
+            public TicketWriter(Stream output) : base(output) { }
+
+            public override void Write(string value)
+            {
+                Write(Encoding.UTF8.GetBytes(value));
+            }
+        }
+
      
 
         /// <summary>
@@ -485,7 +500,7 @@ namespace GamingApplication
 
              {
 
-                 using (var writer = new BinaryWriter(stream))
+                 using (var writer = new TicketWriter(stream))
 
                  {
 
@@ -699,6 +714,7 @@ namespace GamingApplication
                                  writer.Write("Per Coupon Pt:" + Sarrhead[5]);
                                  writer.Write('\n');
                                  writer.Write("Total Qty:" + qty.ToString());
+                                 writer.Write('\n');
                                  // amt.ToString() uses the current culture with no fixed decimals.
                                  // Example: 150 prints as 150 and 12.5 as 12.5.
                                  writer.Write("Total Pt:" + amt.ToString());
@@ -819,12 +835,9 @@ namespace GamingApplication
                              // GS k with 69 selects Code 39 in the form where the data must be
                              // preceded by its byte count.
                              writer.Write((byte)69);
-                             // BinaryWriter.Write(string) writes a 7-bit encoded length before the
-                             // UTF-8 bytes. For data under 128 bytes that prefix is a single byte
-                             // equal to the byte count, which is the length byte GS k function B
-                             // expects after the type. Data of 128 bytes or more gets a two-byte
-                             // prefix. Code 39 accepts digits, upper-case letters, space and - . $
-                             // / + %.
+                             // Byte count first, as GS k function B wants. Code 39 accepts digits,
+                             // upper-case letters, space and - . $ / + %.
+                             writer.Write((byte)Sarrhead[4].Length);
                              writer.Write(Sarrhead[4]);    // Print barcode
                              // The same value again as readable text beside the bars.
                              writer.Write(" " + Sarrhead[4]);
@@ -923,7 +936,7 @@ namespace GamingApplication
 
              {
 
-                 using (var writer = new BinaryWriter(stream))
+                 using (var writer = new TicketWriter(stream))
 
                  {
 
@@ -1107,6 +1120,7 @@ namespace GamingApplication
                                  writer.Write("Per Coupon Pt:" + Sarrhead[5]);
                                  writer.Write('\n');
                                  writer.Write("Total Qty:" + qty.ToString());
+                                 writer.Write('\n');
                                  writer.Write("Total Pt:" + amt.ToString());
 
                              }
@@ -1159,7 +1173,7 @@ namespace GamingApplication
                                      if ((i % 3) == 0)
                                      {
                                          writer.Write('\n');
-                                         writer.Write(BTwitoutmm);
+                                         writer.Write(BT + "-" + BTwitoutmm);
                                      }
                                      else
                                      {
@@ -1209,9 +1223,8 @@ namespace GamingApplication
 
                              writer.Write('k');
                              writer.Write((byte)69);
-                             // The length prefix written by Write(string) is the byte count that
-                             // Code 39 in this form needs, and it stays one byte only for data
-                             // under 128 bytes.
+                             // Byte count first, as GS k function B wants.
+                             writer.Write((byte)Sarrhead[4].Length);
                              writer.Write(Sarrhead[4]);    // Print barcode
 
                              writer.Write(" " + Sarrhead[4]);
@@ -1269,7 +1282,7 @@ namespace GamingApplication
 
 
                         //Function For Direct Jack
-                         using (var writer = new BinaryWriter(stream))
+                         using (var writer = new TicketWriter(stream))
                              {
                                  writer.Write((char)27);
 
@@ -1502,9 +1515,8 @@ namespace GamingApplication
 
                                                 writer.Write('k');
                                                 writer.Write((byte)69);
-                                                // The Write(string) length prefix supplies the Code
-                                                // 39 data length, as long as the data stays under
-                                                // 128 bytes.
+                                                // Byte count first, as GS k function B wants.
+                                                writer.Write((byte)Sarrhead[4].Length);
                                                 writer.Write(Sarrhead[4]);    // Print barcode
 
 
@@ -1559,7 +1571,7 @@ namespace GamingApplication
 
              {
 
-                 using (var writer = new BinaryWriter(stream))
+                 using (var writer = new TicketWriter(stream))
 
                  {
 
@@ -1817,8 +1829,8 @@ namespace GamingApplication
 
                      writer.Write('k');
                      writer.Write((byte)69);
-                     // Single-byte length prefix for data under 128 bytes, as Code 39 in this form
-                     // expects.
+                     // Byte count first, as GS k function B wants.
+                     writer.Write((byte)Sarrhead[4].Length);
                      writer.Write(Sarrhead[4]);    // Print barcode
 
 
@@ -1871,7 +1883,7 @@ namespace GamingApplication
 
              {
 
-                 using (var writer = new BinaryWriter(stream))
+                 using (var writer = new TicketWriter(stream))
 
                  {
 
@@ -2090,8 +2102,8 @@ namespace GamingApplication
 
                      writer.Write('k');
                      writer.Write((byte)69);
-                     // The Write(string) length prefix doubles as the Code 39 data length for data
-                     // under 128 bytes.
+                     // Byte count first, as GS k function B wants.
+                     writer.Write((byte)Sarrhead[4].Length);
                      writer.Write(Sarrhead[4]);    // Print barcode
 
 
@@ -2149,7 +2161,7 @@ namespace GamingApplication
 
              {
 
-                 using (var writer = new BinaryWriter(stream))
+                 using (var writer = new TicketWriter(stream))
 
                  {
 
@@ -2368,7 +2380,8 @@ namespace GamingApplication
 
                      writer.Write('k');
                      writer.Write((byte)69);
-                     // Single-byte length prefix for Code 39, valid for data under 128 bytes.
+                     // Byte count first, as GS k function B wants.
+                     writer.Write((byte)Sarrhead[4].Length);
                      writer.Write(Sarrhead[4]);    // Print barcode
 
                      writer.Write("   " + Sarrhead[4]);
@@ -2491,7 +2504,7 @@ namespace GamingApplication
 
              {
 
-                 using (var writer = new BinaryWriter(stream))
+                 using (var writer = new TicketWriter(stream))
 
                  {
 
@@ -2987,10 +3000,9 @@ namespace GamingApplication
 
                      writer.Write('k');
                      writer.Write((byte)69);
-                     // The Write(string) length prefix supplies the Code 39 data length for data
-                     // under 128 bytes.
+                     // Byte count first, as GS k function B wants.
+                     writer.Write((byte)Sarrhead[4].Length);
                      writer.Write(Sarrhead[4]);    // Print barcode
-                     writer.Write((char)(int)0x1D);//bracode
                      writer.Write(" " + Sarrhead[4]);
 
                      writer.Write('\n');
@@ -3039,7 +3051,7 @@ namespace GamingApplication
 
                 {
 
-                    using (var writer = new BinaryWriter(stream))
+                    using (var writer = new TicketWriter(stream))
 
                     {
 
@@ -3158,7 +3170,7 @@ namespace GamingApplication
 
              {
 
-                 using (var writer = new BinaryWriter(stream))
+                 using (var writer = new TicketWriter(stream))
 
                  {
 
@@ -3264,7 +3276,7 @@ namespace GamingApplication
              using (var stream = new MemoryStream())
 
              {
-                 using (var writer = new BinaryWriter(stream))
+                 using (var writer = new TicketWriter(stream))
                  {
                      writer.Write((char)27);
                      writer.Write('@');
@@ -3275,7 +3287,7 @@ namespace GamingApplication
                      writer.Write(" REPORT");
                      writer.Write('\n');
                      writer.Write(" From Date:" + Sarr[3]);
-                     writer.Write("To Date:" + Sarr[4]);
+                     writer.Write(" To Date:" + Sarr[4]);
                      writer.Write('\n');
                      writer.Write("-------------------");
                      writer.Write("------------------");
@@ -3372,7 +3384,7 @@ namespace GamingApplication
 
              {
 
-                 using (var writer = new BinaryWriter(stream))
+                 using (var writer = new TicketWriter(stream))
 
                  {
 
@@ -3637,7 +3649,8 @@ namespace GamingApplication
 
                      writer.Write('k');
                      writer.Write((byte)69);
-                     // Single-byte length prefix for Code 39, valid for data under 128 bytes.
+                     // Byte count first, as GS k function B wants.
+                     writer.Write((byte)Sarrhead[4].Length);
                      writer.Write(Sarrhead[4]);    // Print barcode
                      writer.Write(" " + Sarrhead[4]);
 
@@ -3718,7 +3731,7 @@ namespace GamingApplication
 
              {
 
-                 using (var writer = new BinaryWriter(stream))
+                 using (var writer = new TicketWriter(stream))
 
                  {
 
@@ -3876,6 +3889,7 @@ namespace GamingApplication
                          writer.Write("Per Coupon Pt:" + Sarrhead[5]);
                          writer.Write('\n');
                          writer.Write("Total Qty:" + qty.ToString());
+                         writer.Write('\n');
                          writer.Write("Total Pt:" + amt.ToString());
 
                      }
@@ -3972,8 +3986,8 @@ namespace GamingApplication
 
                      writer.Write('k');
                      writer.Write((byte)69);
-                     // The Write(string) length prefix supplies the Code 39 data length for data
-                     // under 128 bytes.
+                     // Byte count first, as GS k function B wants.
+                     writer.Write((byte)Sarrhead[4].Length);
                      writer.Write(Sarrhead[4]);    // Print barcode
 
 
@@ -4054,7 +4068,7 @@ namespace GamingApplication
              using (var stream = new MemoryStream())
 
              {
-                 using (var writer = new BinaryWriter(stream))
+                 using (var writer = new TicketWriter(stream))
 
                  {
                      writer.Write((char)27);
@@ -4239,7 +4253,8 @@ namespace GamingApplication
 
                      writer.Write('k');
                      writer.Write((byte)69);
-                     // Single-byte length prefix for Code 39, valid for data under 128 bytes.
+                     // Byte count first, as GS k function B wants.
+                     writer.Write((byte)Sarrhead[4].Length);
                      writer.Write(Sarrhead[4]);    // Print barcode
 
 

@@ -65,6 +65,9 @@ namespace GamingApplication
         private Label label4;
         private Label lblresdatemsg;
         private Button btnClose;
+        private Button btnMsgToServer;
+        private Button btnChangePassword;
+        private Button btnShowSchDet;
         private Label label1;
 
         /// <summary>
@@ -952,6 +955,9 @@ namespace GamingApplication
             this.lblresdatemsg = new Label();
             this.btnOk = new Button();
             this.btnClose = new Button();
+            this.btnMsgToServer = new Button();
+            this.btnChangePassword = new Button();
+            this.btnShowSchDet = new Button();
             ((ISupportInitialize)(this.dataGridView1)).BeginInit();
             this.pnlMessage.SuspendLayout();
             this.pnlChangePassword.SuspendLayout();
@@ -1001,6 +1007,7 @@ namespace GamingApplication
             // 
             // timer1
             // 
+            this.timer1.Enabled = true;
             this.timer1.Tick += new EventHandler(this.timer1_Tick);
             // 
             // pnlMessage
@@ -1284,6 +1291,36 @@ namespace GamingApplication
             this.btnClose.UseVisualStyleBackColor = true;
             this.btnClose.Click += new EventHandler(this.btnClose_Click);
             // 
+            // btnMsgToServer
+            // 
+            this.btnMsgToServer.Location = new Point(9, 657);
+            this.btnMsgToServer.Name = "btnMsgToServer";
+            this.btnMsgToServer.Size = new Size(130, 26);
+            this.btnMsgToServer.TabIndex = 141;
+            this.btnMsgToServer.Text = "Message to Server";
+            this.btnMsgToServer.UseVisualStyleBackColor = true;
+            this.btnMsgToServer.Click += new EventHandler(this.btnMsgToServer_Click);
+            // 
+            // btnChangePassword
+            // 
+            this.btnChangePassword.Location = new Point(149, 657);
+            this.btnChangePassword.Name = "btnChangePassword";
+            this.btnChangePassword.Size = new Size(130, 26);
+            this.btnChangePassword.TabIndex = 142;
+            this.btnChangePassword.Text = "Change Password";
+            this.btnChangePassword.UseVisualStyleBackColor = true;
+            this.btnChangePassword.Click += new EventHandler(this.btnChangePassword_Click);
+            // 
+            // btnShowSchDet
+            // 
+            this.btnShowSchDet.Location = new Point(289, 657);
+            this.btnShowSchDet.Name = "btnShowSchDet";
+            this.btnShowSchDet.Size = new Size(130, 26);
+            this.btnShowSchDet.TabIndex = 143;
+            this.btnShowSchDet.Text = "Scheme Details";
+            this.btnShowSchDet.UseVisualStyleBackColor = true;
+            this.btnShowSchDet.Click += new EventHandler(this.btnShowSchDet_Click);
+            // 
             // Results
             // 
             this.AutoScaleMode = AutoScaleMode.None;
@@ -1295,6 +1332,9 @@ namespace GamingApplication
             this.Controls.Add(this.btnOk);
             this.Controls.Add(this.dtpDate);
             this.Controls.Add(this.btnClose);
+            this.Controls.Add(this.btnMsgToServer);
+            this.Controls.Add(this.btnChangePassword);
+            this.Controls.Add(this.btnShowSchDet);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.pnlPrinceLogo);
             this.Controls.Add(this.dataGridView1);

@@ -9,6 +9,7 @@ namespace GamingApplication.Tests
     // The Windows DLL calls (answered by the native stand-in) and WMI (its stand-in), through the
     // program's own code. Needs libwinstandin.so and GamingApplication.exe.config (its dllmap)
     // beside the test assembly, and this project's config with pingHostOI = 127.0.0.1.
+    [Collection("GlobalConnection")]
     public class NativeStandInTests
     {
         private static string NewTempDir()

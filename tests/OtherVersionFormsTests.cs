@@ -1,0 +1,53 @@
+using System.Diagnostics;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace GamingApplication.Tests
+{
+    // A result animation from another version of the product, created as the program would with a
+    // result in MDIParent1.animResDet (a static other tests touch, hence the collection).
+    [Collection("GlobalConnection")]
+    public class OtherVersionFormsTests
+    {
+        [Fact]
+        public void TenCardFormShowsTheResultAndClosesItself()
+        {
+            MDIParent1.animResDet = "JK12~JODI-A~11~10:15 AM~Y3";
+            MDIParent1.animonflag = true;
+            MDIParent1.waittimefornextanim = 3;
+            animation10Crd form = animation10Crd.Instance();
+            bool closed = false;
+            form.FormClosed += (s, e) => closed = true;
+            form.Show();
+            Application.DoEvents();
+            Assert.Equal("10:15 AM", form.Controls["lblDrawTime"].Text);
+            Assert.Equal("MRP:-11", form.Controls["lblMrp"].Text);
+            Assert.Equal("10 YANTRA 11", form.Controls["lblSchname"].Text);
+
+            // The nine losing cards are hidden one by one; the winner (card 3) never is. Then
+            // every card shows again (filled with the winner's image) and the form closes itself.
+            Control[] cards = Enumerable.Range(1, 10).Select(k => form.Controls["pby" + k]).ToArray();
+            bool[] hidden = new bool[10];
+            bool allHidden = false, shownAgain = false;
+            Stopwatch sw = Stopwatch.StartNew();
+            while (sw.ElapsedMilliseconds < 20000)
+            {
+                Application.DoEvents();
+                if (closed) break;
+                for (int k = 0; k < 10; k++) hidden[k] |= !cards[k].Visible;
+                allHidden |= cards.Count(c => c.Visible) == 1;
+                shownAgain |= allHidden && cards.All(c => c.Visible);
+                Thread.Sleep(20);
+            }
+            Assert.True(closed);
+            Assert.True(allHidden);
+            Assert.False(hidden[2]);
+            Assert.Equal(9, hidden.Count(h => h));
+            Assert.True(shownAgain);
+            Assert.False(MDIParent1.animonflag);
+            Assert.Equal(0, MDIParent1.waittimefornextanim);
+        }
+    }
+}
