@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Builds, starts the game server stand-in (stubs/GameServer) on 127.0.0.1:8731, then the program;
-# under xvfb-run when there is no display. The stand-in stops when the program ends.
+# under xvfb-run (with a small window manager) when there is no display. The stand-in stops when the program ends.
 set -eu
 cd "$(dirname "$0")"
 dotnet build stubs/GameServer/GameServer.csproj >/dev/null
@@ -12,5 +12,7 @@ export MONO_IOMAP=all
 if [ -n "${DISPLAY:-}" ]; then
   mono src/bin/Debug/net48/GamingApplication.exe
 else
-  xvfb-run -a mono src/bin/Debug/net48/GamingApplication.exe
+  # A window manager, so that the full-screen main window is maximised as on a desktop.
+  xvfb-run -a -s "-screen 0 1366x768x24" sh -c \
+    'matchbox-window-manager -use_titlebar no & exec mono src/bin/Debug/net48/GamingApplication.exe'
 fi

@@ -1337,10 +1337,11 @@ namespace GamingApplication
             this.Controls.Add(this.btnShowSchDet);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.pnlPrinceLogo);
-            this.Controls.Add(this.dataGridView1);
+            // The panels open over the grid, so they come first in the z-order.
             this.Controls.Add(this.pnlMessage);
             this.Controls.Add(this.pnlChangePassword);
             this.Controls.Add(this.pnlSchDet);
+            this.Controls.Add(this.dataGridView1);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "Results";
