@@ -1,0 +1,171 @@
+using System;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using GamingApplication.ServiceReference1;
+using Xunit;
+
+namespace GamingApplication.Tests
+{
+    /// <summary>
+    /// Runs a handler that may show a MessageBox: a timer on the same thread ticks in the message
+    /// box's loop, reads its text (Mono's MessageBoxForm keeps it in msgbox_text) and closes it.
+    /// </summary>
+    internal static class MessageBoxCatcher
+    {
+        /// <summary>The text of the message box the action showed, or null when it showed none.</summary>
+        public static string Catch(Action action)
+        {
+            string text = null;
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    if (box != null)
+                    {
+                        text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return text;
+        }
+    }
+
+    /// <summary>
+    /// The results screen after a login to the game server stand-in: the day's results for a
+    /// game, and the password change.
+    /// </summary>
+    [Collection("GlobalConnection")]
+    public class ResultsScreenTests : IClassFixture<GameServerFixture>, IDisposable
+    {
+        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+        private readonly string file = Path.Combine(Path.GetTempPath(), "resultstest-" + Guid.NewGuid().ToString("N") + ".db");
+        private readonly Service1SoapClient client = new Service1SoapClient();
+        private readonly Results form;
+
+        public ResultsScreenTests(GameServerFixture server)
+        {
+            GlobalConnection.DatabaseFile = file;
+            LoginForm login = LoginForm.Instance();
+            ((TextBox)typeof(LoginForm).GetField("txtAgentCode", Private).GetValue(login)).Text = "A1001";
+            ((TextBox)typeof(LoginForm).GetField("txtPassword", Private).GetValue(login)).Text = "1234";
+            typeof(LoginForm).GetMethod("btnLogin_Click", Private).Invoke(login, new object[] { null, EventArgs.Empty });
+            Digit234.Instance().Hide();
+
+            form = Results.Instance();
+            form.Show();
+            WaitForRefresh();
+        }
+
+        /// <summary>
+        /// Waits for the screen's own refresh (timer1, DG01 today, on every activation), which
+        /// fills the grid through handleResult on the UI thread.
+        /// </summary>
+        private void WaitForRefresh()
+        {
+            DataGridView grid = Get<DataGridView>("dataGridView1");
+            Stopwatch sw = Stopwatch.StartNew();
+            while (!(grid.Columns.Count == 2 && grid.Columns[1].HeaderText == "Result") && sw.ElapsedMilliseconds < 10000)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        public void Dispose()
+        {
+            form.Close();
+            typeof(Results).GetField("rslt", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            MDIParent1.agcode = Digit234.gmcd = "";
+            GlobalConnection.DatabaseFile = file;
+            File.Delete(file);
+        }
+
+        private T Get<T>(string field)
+        {
+            return (T)typeof(Results).GetField(field, Private).GetValue(form);
+        }
+
+        private string Click(string handler)
+        {
+            return MessageBoxCatcher.Catch(() => typeof(Results).GetMethod(handler, Private).Invoke(form, new object[] { null, EventArgs.Empty }));
+        }
+
+        /// <summary>The stand-in's DG01 draws of the day as "time~result" joined by '!'.</summary>
+        private string ServerDraws(string day)
+        {
+            return string.Join("!", client.getres("A1001", "DG01", day).Split('|')[1]
+                .Split(new[] { '!' }, StringSplitOptions.RemoveEmptyEntries).Select(r => r.Split('~')).Select(f => f[2] + "~" + f[4]));
+        }
+
+        [Fact]
+        public void OkShowsTheDaysResultsOrSaysThereAreNone()
+        {
+            DataGridView grid = Get<DataGridView>("dataGridView1");
+            DateTimePicker date = Get<DateTimePicker>("dtpDate");
+            Get<ComboBox>("cmbGName").SelectedValue = "DG01";
+            date.Value = DateTime.Today.AddDays(1);
+            Assert.Equal("Result not available...!", Click("btnOk_Click"));
+            Assert.Equal(0, grid.Rows.Count);
+            // Closing the message box activates the screen again, which refreshes the grid.
+            WaitForRefresh();
+
+            if (DateTime.Now.TimeOfDay < TimeSpan.FromSeconds(905))
+            {
+                return; // no DG draw yet today
+            }
+            date.Value = DateTime.Today;
+            string today = DateTime.Today.ToString("d", new CultureInfo("en-US"));
+            string before = ServerDraws(today);
+            Assert.Null(Click("btnOk_Click"));
+            string shown = string.Join("!", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "~" + r.Cells[1].Value));
+            Assert.NotEqual("", shown);
+            Assert.Contains(shown, new[] { before, ServerDraws(today) });
+            Assert.Equal("STONE GROUP - NR", grid.Columns[1].HeaderText);
+            Assert.Equal("Results for " + today, Get<Label>("lblresdatemsg").Text);
+        }
+
+        private string Save(string oldPass, string newPass, string confirm)
+        {
+            Get<TextBox>("txtOldPassword").Text = oldPass;
+            Get<TextBox>("txtNewPassword").Text = newPass;
+            Get<TextBox>("txtConfirmPassword").Text = confirm;
+            return Click("btnSave_Click");
+        }
+
+        /// <summary>
+        /// A login off the UI thread, which keeps handling the screen's own refresh meanwhile
+        /// (its reply is handed to the UI thread with Invoke).
+        /// </summary>
+        private string Login(string pass)
+        {
+            System.Threading.Tasks.Task<string> call = System.Threading.Tasks.Task.Run(() => client.login("A1001", pass, "T1", 13, 3155));
+            while (!call.Wait(20))
+            {
+                Application.DoEvents();
+            }
+            return call.Result;
+        }
+
+        [Fact]
+        public void PasswordChangeChecksTheBoxesAndTheServersAnswer()
+        {
+            Assert.Equal("Please enter old password.", Save("", "5678", "5678"));
+            Assert.Equal("New password and confirm password should be same.", Save("1234", "5678", "5679"));
+            Assert.Equal("Old password is invalid.", Save("bad", "5678", "5678"));
+            Assert.Equal("Password has been changed successfully.", Save("1234", "5678", "5678"));
+            Assert.Equal("", Get<TextBox>("txtOldPassword").Text);
+            Assert.StartsWith("-45|", Login("1234"));
+            Assert.StartsWith("200|", Login("5678"));
+            Assert.Equal("Password has been changed successfully.", Save("5678", "1234", "1234"));
+        }
+    }
+}
