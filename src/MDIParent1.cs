@@ -445,8 +445,9 @@ namespace GamingApplication
         {
             try
             {
-                // Stopped first so each draw fetches results only once.
-                tmrfetchrslt.Stop();
+                // Stopped first so each draw fetches results only once. The timer that ticked is
+                // stopped, which may be older than the one tmrfetchrslt holds now.
+                ((System.Windows.Forms.Timer)sender).Stop();
                 // Order matters. gamesDet must be split from the old list (the draw that just
                 // passed) before gmCodeAnimRes is replaced by the next draw's list.
                 gamesDet = gmCodeAnimRes.Split('!');

@@ -22,6 +22,9 @@ namespace GamingApplication.Tests
 
         public DrawCycleTests(GameServerFixture server)
         {
+            // Mono's synchronous client calls can post to the thread's context and wait on it:
+            // none on this thread, which pumps no messages while it waits.
+            SynchronizationContext.SetSynchronizationContext(null);
             GlobalConnection.DatabaseFile = file;
             games = new GameDataSyatem();
             MDIParent1.agcode = "A1001";

@@ -137,6 +137,8 @@ namespace GamingApplication.Tests
         [Fact]
         public void LoginScreenRefusesThenStoresAgentGamesAndDraws()
         {
+            // Mono's WCF answers a waiting call late on a thread with a synchronization context.
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             LoginForm form = LoginForm.Instance();
             Login(form, "A1001", "bad");
             Label msg = (Label)typeof(LoginForm).GetField("lblMessage", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);

@@ -33,7 +33,10 @@ namespace GamingApplication.Tests
                     }
                 };
                 timer.Start();
+                SynchronizationContext.SetSynchronizationContext(null);
                 action();
+                // The message box's loop leaves a WinForms context on the thread; see DrawCycleTests.
+                SynchronizationContext.SetSynchronizationContext(null);
             }
             return text;
         }
@@ -53,6 +56,7 @@ namespace GamingApplication.Tests
 
         public ResultsScreenTests(GameServerFixture server)
         {
+            SynchronizationContext.SetSynchronizationContext(null);
             GlobalConnection.DatabaseFile = file;
             LoginForm login = LoginForm.Instance();
             ((TextBox)typeof(LoginForm).GetField("txtAgentCode", Private).GetValue(login)).Text = "A1001";
@@ -61,23 +65,9 @@ namespace GamingApplication.Tests
             Digit234.Instance().Hide();
 
             form = Results.Instance();
+            // Its own refresh (timer1) is not under test here.
+            Get<System.Windows.Forms.Timer>("timer1").Stop();
             form.Show();
-            WaitForRefresh();
-        }
-
-        /// <summary>
-        /// Waits for the screen's own refresh (timer1, DG01 today, on every activation), which
-        /// fills the grid through handleResult on the UI thread.
-        /// </summary>
-        private void WaitForRefresh()
-        {
-            DataGridView grid = Get<DataGridView>("dataGridView1");
-            Stopwatch sw = Stopwatch.StartNew();
-            while (!(grid.Columns.Count == 2 && grid.Columns[1].HeaderText == "Result") && sw.ElapsedMilliseconds < 10000)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
         }
 
         public void Dispose()
@@ -115,8 +105,6 @@ namespace GamingApplication.Tests
             date.Value = DateTime.Today.AddDays(1);
             Assert.Equal("Result not available...!", Click("btnOk_Click"));
             Assert.Equal(0, grid.Rows.Count);
-            // Closing the message box activates the screen again, which refreshes the grid.
-            WaitForRefresh();
 
             if (DateTime.Now.TimeOfDay < TimeSpan.FromSeconds(905))
             {
@@ -141,20 +129,6 @@ namespace GamingApplication.Tests
             return Click("btnSave_Click");
         }
 
-        /// <summary>
-        /// A login off the UI thread, which keeps handling the screen's own refresh meanwhile
-        /// (its reply is handed to the UI thread with Invoke).
-        /// </summary>
-        private string Login(string pass)
-        {
-            System.Threading.Tasks.Task<string> call = System.Threading.Tasks.Task.Run(() => client.login("A1001", pass, "T1", 13, 3155));
-            while (!call.Wait(20))
-            {
-                Application.DoEvents();
-            }
-            return call.Result;
-        }
-
         [Fact]
         public void PasswordChangeChecksTheBoxesAndTheServersAnswer()
         {
@@ -163,8 +137,8 @@ namespace GamingApplication.Tests
             Assert.Equal("Old password is invalid.", Save("bad", "5678", "5678"));
             Assert.Equal("Password has been changed successfully.", Save("1234", "5678", "5678"));
             Assert.Equal("", Get<TextBox>("txtOldPassword").Text);
-            Assert.StartsWith("-45|", Login("1234"));
-            Assert.StartsWith("200|", Login("5678"));
+            Assert.StartsWith("-45|", client.login("A1001", "1234", "T1", 0, 0));
+            Assert.StartsWith("200|", client.login("A1001", "5678", "T1", 0, 0));
             Assert.Equal("Password has been changed successfully.", Save("5678", "1234", "1234"));
         }
     }
