@@ -126,7 +126,8 @@ namespace GamingApplication.Tests
             Assert.Equal("40", client.passChange("A1001", "5678", "1234"));
         }
 
-        private static void Login(LoginForm form, string agent, string pass)
+        /// <summary>Fills in the login screen and clicks its button, as an agent would.</summary>
+        internal static void Login(LoginForm form, string agent, string pass)
         {
             BindingFlags f = BindingFlags.NonPublic | BindingFlags.Instance;
             ((TextBox)typeof(LoginForm).GetField("txtAgentCode", f).GetValue(form)).Text = agent;

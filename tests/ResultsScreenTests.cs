@@ -58,10 +58,7 @@ namespace GamingApplication.Tests
         {
             SynchronizationContext.SetSynchronizationContext(null);
             GlobalConnection.DatabaseFile = file;
-            LoginForm login = LoginForm.Instance();
-            ((TextBox)typeof(LoginForm).GetField("txtAgentCode", Private).GetValue(login)).Text = "A1001";
-            ((TextBox)typeof(LoginForm).GetField("txtPassword", Private).GetValue(login)).Text = "1234";
-            typeof(LoginForm).GetMethod("btnLogin_Click", Private).Invoke(login, new object[] { null, EventArgs.Empty });
+            GameServerTests.Login(LoginForm.Instance(), "A1001", "1234");
             Digit234.Instance().Hide();
 
             form = Results.Instance();
