@@ -118,6 +118,9 @@ namespace GamingApplication
         {
             // Hides rather than closes, so the object kept by Instance() stays usable.
             this.Visible = false;
+            // Mono raises no event when an MDI child hides, and it left the game screen in the
+            // normal state (2x2 pixels) while this one was maximised: it is maximised again here.
+            new FormStateSystem().Maximise(Digit234.Instance());
         }
 
         //-----------------------------------------------------------------

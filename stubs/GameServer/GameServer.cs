@@ -137,6 +137,8 @@ namespace GameServerStandIn
             }
             byte[] bytes = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" + body + "</soap:Body></soap:Envelope>");
             ctx.Response.StatusCode = status;
+            // One connection a call: Mono's client can lose a reply on a reused connection.
+            ctx.Response.KeepAlive = false;
             ctx.Response.ContentType = "text/xml; charset=utf-8";
             ctx.Response.ContentLength64 = bytes.Length;
             ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
