@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Linq;
+using System.Globalization;
 using System.Data.OleDb;
 using GamingApplication.ServiceReference1;
 
@@ -223,9 +224,8 @@ namespace GamingApplication
 
         /// <summary>
         /// There is no column list, so values land by table column position. The text parameters
-        /// fill slots 1–3 and 6, and the numbers are written into the SQL with ToString(). That
-        /// follows the current culture, so the value list relies on a '.' decimal separator, as in
-        /// 12.5.
+        /// fill slots 1–3 and 6, and the numbers are written into the SQL with ToString(), mrp
+        /// with the invariant culture's '.' decimal separator, as in 12.5, whatever the culture.
         /// </summary>
         public void InsertNewGame(string gmCd, string gmNm, string dtTm, int intrvl, double mrp, string lisd, int orgcd, int srlno)
         {
@@ -233,7 +233,7 @@ namespace GamingApplication
             conn = GlobalConnection.Connection;
 
 
-            OleDbCommand objCmd = new OleDbCommand("insert into game_def values (?, ?, ?, "+ intrvl.ToString() +", " + mrp.ToString() + ", ?, " + orgcd.ToString() + "," + srlno.ToString() + ")", conn);
+            OleDbCommand objCmd = new OleDbCommand("insert into game_def values (?, ?, ?, "+ intrvl.ToString() +", " + mrp.ToString(CultureInfo.InvariantCulture) + ", ?, " + orgcd.ToString() + "," + srlno.ToString() + ")", conn);
             AddParam(objCmd, gmCd);
             AddParam(objCmd, gmNm);
             AddParam(objCmd, dtTm);
@@ -253,7 +253,7 @@ namespace GamingApplication
 
         /// <summary>
         /// The last column receives the four-letter text 'NULL', not a database null. winamt is
-        /// spliced with the current culture's number format, like mrp in InsertNewGame.
+        /// spliced with the invariant culture's number format, like mrp in InsertNewGame.
         /// </summary>
         public void InsertNewScheme(string schcode, string schname, string gmCd, int schmDay, int seqc, double winamt)
         {
@@ -261,7 +261,7 @@ namespace GamingApplication
             conn = GlobalConnection.Connection;
 
 
-            OleDbCommand objCmd = new OleDbCommand("insert into scheme_def values(?, ?, ?, "+ schmDay.ToString(  ) + ", "+seqc.ToString()+", "+winamt.ToString()  +",'NULL')", conn);
+            OleDbCommand objCmd = new OleDbCommand("insert into scheme_def values(?, ?, ?, "+ schmDay.ToString(  ) + ", "+seqc.ToString()+", "+winamt.ToString(CultureInfo.InvariantCulture)  +",'NULL')", conn);
             AddParam(objCmd, schcode);
             AddParam(objCmd, schname);
             AddParam(objCmd, gmCd);

@@ -69,7 +69,7 @@ namespace GamingApplication
 
               // Subtracts 5h30m by adding 30 minutes, then taking 5 hours when the minutes wrap or
               // 6 when they don't. Example: 14:45 gives mnt 75, so 09:15; 14:10 gives mnt 40, so
-              // 08:40. The date fields are not changed.
+              // 08:40. Before 05:30 the hour goes below zero: it wraps to the day before.
               short mnt =(Convert.ToInt16(system_time.wMinute+30));
               if (mnt >= 60)
               {
@@ -82,6 +82,14 @@ namespace GamingApplication
                   system_time.wMinute = Convert.ToInt16(mnt);
                   system_time.wHour = Convert.ToInt16(system_time.wHour - 6);
               }     
+              if (system_time.wHour < 0)
+              {
+                  DateTime daybefore = new DateTime(year, month, day).AddDays(-1);
+                  system_time.wHour = Convert.ToInt16(system_time.wHour + 24);
+                  system_time.wDay = (short)daybefore.Day;
+                  system_time.wMonth = (short)daybefore.Month;
+                  system_time.wYear = (short)daybefore.Year;
+              }
                 SetSystemTime(ref system_time);
             }
             catch(Exception f)
@@ -304,6 +312,7 @@ namespace GamingApplication
             if (GlobalConnection.Connection.State == ConnectionState.Closed) { com.Connection.Open(); } 
             
             com.ExecuteReader();
+            if (GlobalConnection.Connection.State == ConnectionState.Open) { com.Connection.Close(); }
         }
     }
 }

@@ -24,7 +24,7 @@ namespace GamingApplication
 
             try
             {
-                ManagementObjectSearcher searcher = new ManagementObjectSearcher("Select * From win32_processor");
+                using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("Select * From win32_processor"))
                 foreach (ManagementObject queryObj in searcher.Get())
                 {
                     macAddress = queryObj["ProcessorID"].ToString();
@@ -36,9 +36,10 @@ namespace GamingApplication
             }
             try
             {
-                ManagementObjectSearcher index = new ManagementObjectSearcher("Select * From win32_logicaldisk");
-                ManagementObjectCollection queryObj = index.Get();
-                string volSerial = "";
+                using (ManagementObjectSearcher index = new ManagementObjectSearcher("Select * From win32_logicaldisk"))
+                {
+                    ManagementObjectCollection queryObj = index.Get();
+                    string volSerial = "";
              
                     foreach (ManagementObject queryObj1 in queryObj)
                     {
@@ -48,6 +49,7 @@ namespace GamingApplication
                             macAddress = macAddress + volSerial;
                         }
                     }
+                }
             }
             catch (Exception)
             {

@@ -43,6 +43,7 @@ namespace GamingApplication
         /// </summary>
         private void pingSender_Complete(object sender, PingCompletedEventArgs e)
         {
+            ((Ping)sender).Dispose();
             if (e.Cancelled)
             {
                 MDIParent1.internetFlag = false;

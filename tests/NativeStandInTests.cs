@@ -42,6 +42,9 @@ namespace GamingApplication.Tests
             Environment.SetEnvironmentVariable("SYSTEM_TIME_FILE", file);
             new LoginSystem().SetTime("12/14/2026 14:45:00");
             Assert.Equal("2026-12-14 09:15:00", File.ReadAllText(file).Trim());
+            // Before 05:30 server time, UTC is on the day before.
+            new LoginSystem().SetTime("01/01/2027 02:10:00");
+            Assert.Equal("2026-12-31 20:40:00", File.ReadAllText(file).Trim());
         }
 
         [Fact]
