@@ -33,9 +33,10 @@ namespace GamingApplication
                // KeyValue is the virtual-key code, which matches the uppercase letter for letter
                // keys. So the A key writes "A" whether or not Shift is held.
                char charpressed = Convert.ToChar(e.KeyValue);
-               // This replaces the ticket number text rather than appending, so the typed key
+               // A letter key replaces the ticket number text rather than appending, so the typed key
                // starts a new entry.
-               txtTSN.Text = Convert.ToString(charpressed);
+               if (e.KeyCode >= Keys.A && e.KeyCode <= Keys.Z)
+                   txtTSN.Text = Convert.ToString(charpressed);
                txtTSN.Focus();
            }
            // With Shift held, a top-row digit key gives a symbol rather than a digit. This
@@ -110,6 +111,7 @@ namespace GamingApplication
        }
        public bool WriteInTSN(KeyEventArgs e, Control txtTSN)
        {
+           nonNumberEntered = false;
            if ((e.KeyCode < Keys.D0 || e.KeyCode > Keys.D9)
       &&
        (e.KeyCode < Keys.NumPad0 || e.KeyCode > Keys.NumPad9)
@@ -119,7 +121,8 @@ namespace GamingApplication
                e.Handled = true;
 
                char charpressed = Convert.ToChar(e.KeyValue);
-               txtTSN.Text = Convert.ToString(charpressed);
+               if (e.KeyCode >= Keys.A && e.KeyCode <= Keys.Z)
+                   txtTSN.Text = Convert.ToString(charpressed);
                txtTSN.Focus();
                txtTSN.Focus();
            }
@@ -134,7 +137,8 @@ namespace GamingApplication
        {
            // This only moves focus and leaves the text unchanged, so the character itself is typed
            // into the ticket number field by the key press that follows.
-           if (e.KeyCode == Keys.B
+           if (e.KeyCode == Keys.A
+          || e.KeyCode == Keys.B
           || e.KeyCode == Keys.C
          || e.KeyCode == Keys.D
          || e.KeyCode == Keys.E
@@ -165,6 +169,7 @@ namespace GamingApplication
 
        public bool OnButtonAlphabetPressed(KeyEventArgs e, Control txtTSN)
        {
+           nonNumberEntered = false;
           
 
            // A to Z replace the ticket number text with that uppercase letter. Other non-digit

@@ -87,5 +87,25 @@ namespace GamingApplication.Tests
                 Assert.True(press.Handled);
             }
         }
+
+        [Fact]
+        public void ADigitAfterAnotherKeyPassesAndOnlyALetterReplacesTheTicketNumber()
+        {
+            ArrowFocusSystem afs = new ArrowFocusSystem();
+            TextBox tsn = new TextBox();
+
+            // The flag of the key before does not carry over to a digit.
+            Assert.True(afs.WriteInTSN(new KeyEventArgs(Keys.K), tsn));
+            Assert.False(afs.WriteInTSN(new KeyEventArgs(Keys.D7), tsn));
+            Assert.True(afs.OnButtonAlphabetPressed(new KeyEventArgs(Keys.Tab), tsn));
+            Assert.False(afs.OnButtonAlphabetPressed(new KeyEventArgs(Keys.NumPad3), tsn));
+
+            // Tab or an arrow key is blocked but leaves the ticket number as typed.
+            tsn.Text = "K";
+            Assert.True(afs.NumkeyPress(new KeyEventArgs(Keys.Tab), tsn, tsn, ""));
+            Assert.Equal("K", tsn.Text);
+            Assert.True(afs.WriteInTSN(new KeyEventArgs(Keys.Left), tsn));
+            Assert.Equal("K", tsn.Text);
+        }
     }
 }
