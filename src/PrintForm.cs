@@ -179,7 +179,7 @@ namespace GamingApplication
                     }
                     // The total counts bets after the row and "R" multipliers, not the raw
                     // quantities.
-                    totBets += System.Convert.ToInt16(qty);
+                    totBets += qty;
                     strCount++;
                 }
             }
@@ -210,6 +210,11 @@ namespace GamingApplication
             e.Graphics.DrawString("Authorised Signature", numberFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(164, yPos));
             yPos += 8;
             e.Graphics.DrawString("Govt.of Northfield State(Eastvale)", numberFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(140, yPos));
+            barCodeFont.Dispose();
+            dateFont.Dispose();
+            printFontBig.Dispose();
+            headingFont.Dispose();
+            numberFont.Dispose();
 
             // PrintPage never sets HasMorePages, so the whole ticket must fit on one page; the
             // form is closed once the page is drawn.
@@ -440,6 +445,12 @@ namespace GamingApplication
             e.Graphics.DrawString("Authorised Signature", numberFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(164, yPos));
             yPos += 8;
             e.Graphics.DrawString("Govt.of Northfield State(Eastvale)", numberFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(140, yPos));
+            barCodeFont.Dispose();
+            dateFont.Dispose();
+            printFontBig.Dispose();
+            headingFont.Dispose();
+            numberFont.Dispose();
+            jokerColorFont.Dispose();
 
             Close();
         }

@@ -129,6 +129,7 @@ namespace GamingApplication
             // An unknown resource name makes GetManifestResourceStream return null, and FromStream
             // then throws. That exception reaches the print wrapper's message box and no ticket is
             // printed.
+            using (stream)
             using (var bitmap = (Bitmap)Bitmap.FromStream(stream))
 
             {
@@ -187,8 +188,8 @@ namespace GamingApplication
 
          /// <summary>
          /// Sends a finished command stream to the named Windows printer through the spooler. A
-         /// failure to open the printer, start the document or start the page throws
-         /// Win32Exception, and the public wrappers catch it.
+         /// failure to open the printer, start the document, start the page or write every byte
+         /// throws Win32Exception once the printer is closed, and the public wrappers catch it.
          /// </summary>
          static void Print(string printerName, byte[] document)
 
@@ -206,6 +207,7 @@ namespace GamingApplication
 
 
             IntPtr printerHandle = new IntPtr(0);
+            Win32Exception failure = null;
 
             // Normalize() brings the configured name to Unicode form C before the printer is
             // looked up.
@@ -240,13 +242,16 @@ namespace GamingApplication
 
                     {
 
-                        NativeMethods.WritePrinter(printerHandle,
+                        if (!NativeMethods.WritePrinter(printerHandle,
 
                                                              unmanagedData,
 
                                                              managedData.Length,
 
-                                                             out bytesWritten);
+                                                             out bytesWritten) || bytesWritten != managedData.Length)
+                        {
+                            failure = new Win32Exception();
+                        }
 
                         // The page is ended before the document because pages nest inside the
                         // document.
@@ -260,7 +265,7 @@ namespace GamingApplication
 
                         // The parameterless Win32Exception takes its error code from the last
                         // Win32 error recorded for the calling thread.
-                        throw new Win32Exception();
+                        failure = new Win32Exception();
 
                     }
 
@@ -279,11 +284,15 @@ namespace GamingApplication
 
                 {
 
-                    throw new Win32Exception();
+                    failure = new Win32Exception();
 
                 }
 
                 NativeMethods.ClosePrinter(printerHandle);
+                if (failure != null)
+                {
+                    throw failure;
+                }
 
             }
 
@@ -3579,31 +3588,31 @@ namespace GamingApplication
                          }
                          writer.Write("  = ");
                          // Right-aligns the amount in six columns. Example: 150 prints as three
-                         // spaces then 150, and 25000 as one space then 25000. An amount outside
-                         // every listed range, such as 9.5 or anything above 999999, prints no
+                         // spaces then 150, and 25000 as one space then 25000. A fraction such as
+                         // 9.5 takes the range below it, and an amount above 999999 prints no
                          // figure.
                          var amt_prn = System.Convert.ToDouble(BA1) * System.Convert.ToDouble(coupon_point);
                          if (amt_prn <= 999999 && amt_prn >= 100000)
                          {
                              writer.Write(System.Convert.ToString(amt_prn));
                          }
-                         else if (amt_prn <= 99999 && amt_prn >= 10000)
+                         else if (amt_prn < 100000 && amt_prn >= 10000)
                          {
                              writer.Write(" "+System.Convert.ToString(amt_prn));
                          }
-                         else if (amt_prn <= 9999 && amt_prn >= 1000)
+                         else if (amt_prn < 10000 && amt_prn >= 1000)
                          {
                              writer.Write("  " + System.Convert.ToString(amt_prn));
                          }
-                         else if (amt_prn <= 999 && amt_prn >= 100)
+                         else if (amt_prn < 1000 && amt_prn >= 100)
                          {
                              writer.Write("   " + System.Convert.ToString(amt_prn));
                          }
-                         else if (amt_prn <= 99 && amt_prn >= 10)
+                         else if (amt_prn < 100 && amt_prn >= 10)
                          {
                              writer.Write("    " + System.Convert.ToString(amt_prn));
                          }
-                         else if (amt_prn <= 9)
+                         else if (amt_prn < 10)
                          {
                              writer.Write("     " + System.Convert.ToString(amt_prn));
                          }

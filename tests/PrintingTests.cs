@@ -51,6 +51,15 @@ namespace GamingApplication.Tests
         }
 
         [Fact]
+        public void PrintTicketJK_PrintsCode39ThenTheNumberAsText()
+        {
+            // Bet records "<number>~<suit>~quantity~delivery!".
+            string doc = Spool(p => p.PrintTicketJK(Head + "#K~C~5~KB!"));
+
+            Assert.Contains("\u001Dk\u0045\u0005T0001 T0001\n", doc);
+        }
+
+        [Fact]
         public void PrintReportOB_PrintsEachFigure()
         {
             string doc = Spool(p => p.PrintReportOB("A1001~Shop One~14/12/2026~01/12/2026~14/12/2026~1000~100~900~300~600"));
@@ -114,6 +123,11 @@ namespace GamingApplication.Tests
             Assert.Contains("Total Bets: 8", ticket);
             Assert.Contains("Rs. 16.00", ticket);
             Assert.Contains("*T0001*", ticket);
+
+            // Two-digit ticket: an H entry (x100) of 33 with the ticket-wide R flag (x10).
+            string twoDigit = PdfText(() => new PrintForm().print2Digit(Head, "a~b~c~d~R!H$x~123456~567890~33"));
+            Assert.Contains("H [1234-5678][56-90] = 33000", twoDigit);
+            Assert.Contains("Total Bets: 33000", twoDigit);
 
             string payout = PdfText(() => new PrintForm().printPayout("GAME NAME~T0001~14/12/2026~7", "K,150"));
             Assert.Contains("Draw No:7", payout);
