@@ -343,23 +343,23 @@ namespace GamingApplication
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(130, yPos + 7));
                     }
-                    else if (betAmt <= 99999 && betAmt >= 10000)
+                    else if (betAmt < 100000 && betAmt >= 10000)
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(135, yPos + 7));
                     }
-                    else if (betAmt <= 9999 && betAmt >= 1000)
+                    else if (betAmt < 10000 && betAmt >= 1000)
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(137, yPos + 7));
                     }
-                    else if (betAmt <= 999 && betAmt >= 100)
+                    else if (betAmt < 1000 && betAmt >= 100)
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(144, yPos + 7));
                     }
-                    else if (betAmt <= 99 && betAmt >= 10)
+                    else if (betAmt < 100 && betAmt >= 10)
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(150, yPos + 7));
                     }
-                    else if (betAmt <= 9)
+                    else if (betAmt < 10)
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(155, yPos + 7));
                     }
@@ -398,23 +398,23 @@ namespace GamingApplication
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(144, yPos + 7));
                     }
-                    else if (betAmt <= 99999 && betAmt >= 10000)
+                    else if (betAmt < 100000 && betAmt >= 10000)
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(149, yPos + 7));
                     }
-                    else if (betAmt <= 9999 && betAmt >= 1000)
+                    else if (betAmt < 10000 && betAmt >= 1000)
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(151, yPos + 7));
                     }
-                    else if (betAmt <= 999 && betAmt >= 100)
+                    else if (betAmt < 1000 && betAmt >= 100)
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(158, yPos + 7));
                     }
-                    else if (betAmt <= 99 && betAmt >= 10)
+                    else if (betAmt < 100 && betAmt >= 10)
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(164, yPos + 7));
                     }
-                    else if (betAmt <= 9)
+                    else if (betAmt < 10)
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(169, yPos + 7));
                     }

@@ -2653,23 +2653,23 @@ namespace GamingApplication
                                  {
                                      writer.Write(System.Convert.ToString(amt_prn));
                                  }
-                                 else if (amt_prn <= 99999 && amt_prn >= 10000)
+                                 else if (amt_prn < 100000 && amt_prn >= 10000)
                                  {
                                      writer.Write("" + System.Convert.ToString(amt_prn));
                                  }
-                                 else if (amt_prn <= 9999 && amt_prn >= 1000)
+                                 else if (amt_prn < 10000 && amt_prn >= 1000)
                                  {
                                      writer.Write("" + System.Convert.ToString(amt_prn));
                                  }
-                                 else if (amt_prn <= 999 && amt_prn >= 100)
+                                 else if (amt_prn < 1000 && amt_prn >= 100)
                                  {
                                      writer.Write("" + System.Convert.ToString(amt_prn));
                                  }
-                                 else if (amt_prn <= 99 && amt_prn >= 10)
+                                 else if (amt_prn < 100 && amt_prn >= 10)
                                  {
                                      writer.Write("" + System.Convert.ToString(amt_prn));
                                  }
-                                 else if (amt_prn <= 9)
+                                 else if (amt_prn < 10)
                                  {
                                      writer.Write("" + System.Convert.ToString(amt_prn));
                                  }
@@ -2721,23 +2721,23 @@ namespace GamingApplication
                                  {
                                      writer.Write(System.Convert.ToString(amt_prn));
                                  }
-                                 else if (amt_prn <= 99999 && amt_prn >= 10000)
+                                 else if (amt_prn < 100000 && amt_prn >= 10000)
                                  {
                                      writer.Write("" + System.Convert.ToString(amt_prn));
                                  }
-                                 else if (amt_prn <= 9999 && amt_prn >= 1000)
+                                 else if (amt_prn < 10000 && amt_prn >= 1000)
                                  {
                                      writer.Write("" + System.Convert.ToString(amt_prn));
                                  }
-                                 else if (amt_prn <= 999 && amt_prn >= 100)
+                                 else if (amt_prn < 1000 && amt_prn >= 100)
                                  {
                                      writer.Write("" + System.Convert.ToString(amt_prn));
                                  }
-                                 else if (amt_prn <= 99 && amt_prn >= 10)
+                                 else if (amt_prn < 100 && amt_prn >= 10)
                                  {
                                      writer.Write("" + System.Convert.ToString(amt_prn));
                                  }
-                                 else if (amt_prn <= 9)
+                                 else if (amt_prn < 10)
                                  {
                                      writer.Write("" + System.Convert.ToString(amt_prn));
                                  }
@@ -2884,23 +2884,23 @@ namespace GamingApplication
                                  {
                                      writer.Write(System.Convert.ToString(amt_prn));
                                  }
-                                 else if (amt_prn <= 99999 && amt_prn >= 10000)
+                                 else if (amt_prn < 100000 && amt_prn >= 10000)
                                  {
                                      writer.Write("" + System.Convert.ToString(amt_prn));
                                  }
-                                 else if (amt_prn <= 9999 && amt_prn >= 1000)
+                                 else if (amt_prn < 10000 && amt_prn >= 1000)
                                  {
                                      writer.Write("" + System.Convert.ToString(amt_prn));
                                  }
-                                 else if (amt_prn <= 999 && amt_prn >= 100)
+                                 else if (amt_prn < 1000 && amt_prn >= 100)
                                  {
                                      writer.Write("" + System.Convert.ToString(amt_prn));
                                  }
-                                 else if (amt_prn <= 99 && amt_prn >= 10)
+                                 else if (amt_prn < 100 && amt_prn >= 10)
                                  {
                                      writer.Write("" + System.Convert.ToString(amt_prn));
                                  }
-                                 else if (amt_prn <= 9)
+                                 else if (amt_prn < 10)
                                  {
                                      writer.Write("" + System.Convert.ToString(amt_prn));
                                  }
@@ -2950,23 +2950,23 @@ namespace GamingApplication
                                  {
                                      writer.Write(System.Convert.ToString(amt_prn));
                                  }
-                                 else if (amt_prn <= 99999 && amt_prn >= 10000)
+                                 else if (amt_prn < 100000 && amt_prn >= 10000)
                                  {
                                      writer.Write("" + System.Convert.ToString(amt_prn));
                                  }
-                                 else if (amt_prn <= 9999 && amt_prn >= 1000)
+                                 else if (amt_prn < 10000 && amt_prn >= 1000)
                                  {
                                      writer.Write("" + System.Convert.ToString(amt_prn));
                                  }
-                                 else if (amt_prn <= 999 && amt_prn >= 100)
+                                 else if (amt_prn < 1000 && amt_prn >= 100)
                                  {
                                      writer.Write("" + System.Convert.ToString(amt_prn));
                                  }
-                                 else if (amt_prn <= 99 && amt_prn >= 10)
+                                 else if (amt_prn < 100 && amt_prn >= 10)
                                  {
                                      writer.Write("" + System.Convert.ToString(amt_prn));
                                  }
-                                 else if (amt_prn <= 9)
+                                 else if (amt_prn < 10)
                                  {
                                      writer.Write("" + System.Convert.ToString(amt_prn));
                                  }
