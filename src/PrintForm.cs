@@ -179,7 +179,7 @@ namespace GamingApplication
                     }
                     // The total counts bets after the row and "R" multipliers, not the raw
                     // quantities.
-                    totBets += System.Convert.ToInt16(qty);
+                    totBets += qty;
                     strCount++;
                 }
             }
@@ -210,6 +210,11 @@ namespace GamingApplication
             e.Graphics.DrawString("Authorised Signature", numberFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(164, yPos));
             yPos += 8;
             e.Graphics.DrawString("Govt.of Northfield State(Eastvale)", numberFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(140, yPos));
+            barCodeFont.Dispose();
+            dateFont.Dispose();
+            printFontBig.Dispose();
+            headingFont.Dispose();
+            numberFont.Dispose();
 
             // PrintPage never sets HasMorePages, so the whole ticket must fit on one page; the
             // form is closed once the page is drawn.
@@ -338,23 +343,23 @@ namespace GamingApplication
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(130, yPos + 7));
                     }
-                    else if (betAmt <= 99999 && betAmt >= 10000)
+                    else if (betAmt < 100000 && betAmt >= 10000)
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(135, yPos + 7));
                     }
-                    else if (betAmt <= 9999 && betAmt >= 1000)
+                    else if (betAmt < 10000 && betAmt >= 1000)
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(137, yPos + 7));
                     }
-                    else if (betAmt <= 999 && betAmt >= 100)
+                    else if (betAmt < 1000 && betAmt >= 100)
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(144, yPos + 7));
                     }
-                    else if (betAmt <= 99 && betAmt >= 10)
+                    else if (betAmt < 100 && betAmt >= 10)
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(150, yPos + 7));
                     }
-                    else if (betAmt <= 9)
+                    else if (betAmt < 10)
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(155, yPos + 7));
                     }
@@ -393,23 +398,23 @@ namespace GamingApplication
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(144, yPos + 7));
                     }
-                    else if (betAmt <= 99999 && betAmt >= 10000)
+                    else if (betAmt < 100000 && betAmt >= 10000)
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(149, yPos + 7));
                     }
-                    else if (betAmt <= 9999 && betAmt >= 1000)
+                    else if (betAmt < 10000 && betAmt >= 1000)
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(151, yPos + 7));
                     }
-                    else if (betAmt <= 999 && betAmt >= 100)
+                    else if (betAmt < 1000 && betAmt >= 100)
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(158, yPos + 7));
                     }
-                    else if (betAmt <= 99 && betAmt >= 10)
+                    else if (betAmt < 100 && betAmt >= 10)
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(164, yPos + 7));
                     }
-                    else if (betAmt <= 9)
+                    else if (betAmt < 10)
                     {
                         e.Graphics.DrawString(formatDecimal(System.Convert.ToString(betAmt)), headingFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(169, yPos + 7));
                     }
@@ -440,6 +445,12 @@ namespace GamingApplication
             e.Graphics.DrawString("Authorised Signature", numberFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(164, yPos));
             yPos += 8;
             e.Graphics.DrawString("Govt.of Northfield State(Eastvale)", numberFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(140, yPos));
+            barCodeFont.Dispose();
+            dateFont.Dispose();
+            printFontBig.Dispose();
+            headingFont.Dispose();
+            numberFont.Dispose();
+            jokerColorFont.Dispose();
 
             Close();
         }
