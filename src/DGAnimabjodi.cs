@@ -148,6 +148,7 @@ namespace GamingApplication
 
             //draw passed in image onto graphics object
             g.DrawImage(image, new PointF(0, 0));
+            g.Dispose();
 
             return returnBitmap;
         }

@@ -73,7 +73,7 @@ namespace GamingApplication
             if (temp2[2] != "")
             {
                 lblo.Text = temp2[0].Substring(0, 1);
-                lblopana.Text = temp2[1].Substring(0, 1);
+                lblopana.Text = temp2[1];
             }
             else
             {
@@ -124,12 +124,12 @@ namespace GamingApplication
                     if (temp2[2] != "")
                     {
                         lblc.Text = RandomNumber(0, 9).ToString();
-                        lblcpana.Text = RandomNumber(0, 999).ToString("100");
+                        lblcpana.Text = RandomNumber(0, 999).ToString("000");
                     }
                     else
                     {
                         lblo.Text = RandomNumber(0, 9).ToString();
-                        lblopana.Text = RandomNumber(0, 999).ToString("100");
+                        lblopana.Text = RandomNumber(0, 999).ToString("000");
                         
                     }
                     animTimeDG += 1;

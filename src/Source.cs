@@ -36,7 +36,7 @@ namespace GamingApplication
             genHTML();
             // This replaces the designer timer reference with a 1 s timer that is started here. tm
             // counts its ticks.
-            timer1 = new System.Windows.Forms.Timer();
+            timer1 = new System.Windows.Forms.Timer(components);
             timer1.Tick += new EventHandler(timer1_Tick);
             timer1.Interval = 1000; // in miliseconds
             timer1.Start();
@@ -93,7 +93,7 @@ namespace GamingApplication
                   htmlstr =htmlstr+ "function rotateImage() {";
                       htmlstr =htmlstr+"var exestr = '';";
                       htmlstr =htmlstr+"var ename = '';";
-                      htmlstr =htmlstr+"var newnum = randomizeMe(this,{maxNumber: maxindex, exempt: exestr}); ";
+                      htmlstr =htmlstr+"var newnum = randomizeMe(this,{maxNumber: maxindex + 1, exempt: exestr}); ";
                       htmlstr =htmlstr+"ename = 'rImage'+image_num[newnum]; ";
                       htmlstr =htmlstr+"maxindex=maxindex-1; ";
                       htmlstr =htmlstr+"var j=0; ";
@@ -390,7 +390,7 @@ namespace GamingApplication
             genHTML();
             // 1 s ticks, and it closes on the 14th. The reveal here ends at about 10 s after page
             // load, so it normally finishes first.
-            timer1 = new System.Windows.Forms.Timer();
+            timer1 = new System.Windows.Forms.Timer(components);
             timer1.Tick += new EventHandler(timer1_Tick);
             timer1.Interval = 1000; // in miliseconds
             timer1.Start();
@@ -442,7 +442,7 @@ namespace GamingApplication
                   htmlstr =htmlstr+ "function rotateImage() {";
                       htmlstr =htmlstr+"var exestr = '';";
                       htmlstr =htmlstr+"var ename = '';";
-                      htmlstr =htmlstr+"var newnum = randomizeMe(this,{maxNumber: maxindex, exempt: exestr}); ";
+                      htmlstr =htmlstr+"var newnum = randomizeMe(this,{maxNumber: maxindex + 1, exempt: exestr}); ";
                       htmlstr =htmlstr+"ename = 'rImage'+image_num[newnum]; ";
                       htmlstr =htmlstr+"maxindex=maxindex-1; ";
                       htmlstr =htmlstr+"var j=0; ";

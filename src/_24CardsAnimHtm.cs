@@ -22,7 +22,7 @@ namespace GamingApplication
             genHTML();
             // This replaces the designer's timer1, which is never started, so only this instance
             // raises timer1_Tick.
-            timer1 = new Timer();
+            timer1 = new Timer(components);
             timer1.Tick += new EventHandler(timer1_Tick);
             timer1.Interval = 1000;
             timer1.Start();
@@ -70,7 +70,7 @@ namespace GamingApplication
                 scrStr +="var imExempt = options.exempt || null; ";
 				scrStr +="var maxNum = options.maxNumber || 0; ";
 
-                // This yields an index from 0 to maxNum-1. For maxNum 22 that is 0..21.
+                // This yields an index from 0 to maxNum-1. For maxindex 22 (maxNum 23) that is 0..22.
                 scrStr += "var rand_no = Math.floor(Math.random()*maxNum); ";
                 scrStr += "if(imExempt != null){ ";
 
@@ -85,7 +85,7 @@ namespace GamingApplication
                 scrStr += "function rotateImage() {";
                 scrStr +="var exestr = '';";
                 scrStr +="var ename = '';";
-                scrStr +="var newnum = randomizeMe(this,{maxNumber: maxindex, exempt: exestr}); ";
+                scrStr +="var newnum = randomizeMe(this,{maxNumber: maxindex + 1, exempt: exestr}); ";
                 scrStr +="ename = 'rImage'+image_num[newnum]; ";
                 scrStr +="maxindex=maxindex-1; ";
                 scrStr +="var j=0; ";

@@ -263,151 +263,152 @@ namespace GamingApplication
                     if (res == "Y2")
                     {
                         Stream imageStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.2.png");
-                        pby2.Image = Image.FromStream(imageStream);
-                        this.pby1.Image = Image.FromStream(imageStream);
-                        this.pby2.Image = Image.FromStream(imageStream);
-                        this.pby3.Image = Image.FromStream(imageStream);
-                        this.pby4.Image = Image.FromStream(imageStream);
-                        this.pby5.Image = Image.FromStream(imageStream);
-                        this.pby6.Image = Image.FromStream(imageStream);
-                        this.pby7.Image = Image.FromStream(imageStream);
-                        this.pby8.Image = Image.FromStream(imageStream);
-                        this.pby9.Image = Image.FromStream(imageStream);
-                        this.pby10.Image = Image.FromStream(imageStream);
+                        Image image = Image.FromStream(imageStream);
+                        this.pby1.Image = image;
+                        this.pby2.Image = image;
+                        this.pby3.Image = image;
+                        this.pby4.Image = image;
+                        this.pby5.Image = image;
+                        this.pby6.Image = image;
+                        this.pby7.Image = image;
+                        this.pby8.Image = image;
+                        this.pby9.Image = image;
+                        this.pby10.Image = image;
                     }
                     else if (res == "Y1")
                     {
                         Stream imageStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.1.png");
-                        this.pby1.Image = Image.FromStream(imageStream);
-                        this.pby2.Image = Image.FromStream(imageStream);
-                        this.pby3.Image = Image.FromStream(imageStream);
-                        this.pby4.Image = Image.FromStream(imageStream);
-                        this.pby5.Image = Image.FromStream(imageStream);
-                        this.pby6.Image = Image.FromStream(imageStream);
-                        this.pby7.Image = Image.FromStream(imageStream);
-                        this.pby8.Image = Image.FromStream(imageStream);
-                        this.pby9.Image = Image.FromStream(imageStream);
-                        this.pby10.Image = Image.FromStream(imageStream);
+                        Image image = Image.FromStream(imageStream);
+                        this.pby1.Image = image;
+                        this.pby2.Image = image;
+                        this.pby3.Image = image;
+                        this.pby4.Image = image;
+                        this.pby5.Image = image;
+                        this.pby6.Image = image;
+                        this.pby7.Image = image;
+                        this.pby8.Image = image;
+                        this.pby9.Image = image;
+                        this.pby10.Image = image;
                     }
                     else if (res == "Y3")
                     {
                         Stream imageStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.3.png");
-                        this.pby3.Image = Image.FromStream(imageStream);
-                        this.pby1.Image = Image.FromStream(imageStream);
-                        this.pby2.Image = Image.FromStream(imageStream);
-                        this.pby3.Image = Image.FromStream(imageStream);
-                        this.pby4.Image = Image.FromStream(imageStream);
-                        this.pby5.Image = Image.FromStream(imageStream);
-                        this.pby6.Image = Image.FromStream(imageStream);
-                        this.pby7.Image = Image.FromStream(imageStream);
-                        this.pby8.Image = Image.FromStream(imageStream);
-                        this.pby9.Image = Image.FromStream(imageStream);
-                        this.pby10.Image = Image.FromStream(imageStream);
+                        Image image = Image.FromStream(imageStream);
+                        this.pby1.Image = image;
+                        this.pby2.Image = image;
+                        this.pby3.Image = image;
+                        this.pby4.Image = image;
+                        this.pby5.Image = image;
+                        this.pby6.Image = image;
+                        this.pby7.Image = image;
+                        this.pby8.Image = image;
+                        this.pby9.Image = image;
+                        this.pby10.Image = image;
                     }
                     else if (res == "Y4")
                     {
                         Stream imageStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.4.png");
-                        this.pby4.Image = Image.FromStream(imageStream);
-                        this.pby1.Image = Image.FromStream(imageStream);
-                        this.pby2.Image = Image.FromStream(imageStream);
-                        this.pby3.Image = Image.FromStream(imageStream);
-                        this.pby4.Image = Image.FromStream(imageStream);
-                        this.pby5.Image = Image.FromStream(imageStream);
-                        this.pby6.Image = Image.FromStream(imageStream);
-                        this.pby7.Image = Image.FromStream(imageStream);
-                        this.pby8.Image = Image.FromStream(imageStream);
-                        this.pby9.Image = Image.FromStream(imageStream);
-                        this.pby10.Image = Image.FromStream(imageStream);
+                        Image image = Image.FromStream(imageStream);
+                        this.pby1.Image = image;
+                        this.pby2.Image = image;
+                        this.pby3.Image = image;
+                        this.pby4.Image = image;
+                        this.pby5.Image = image;
+                        this.pby6.Image = image;
+                        this.pby7.Image = image;
+                        this.pby8.Image = image;
+                        this.pby9.Image = image;
+                        this.pby10.Image = image;
                     }
                     else if (res == "Y5")
                     {
                         Stream imageStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.5.png");
-                        this.pby6.Image = Image.FromStream(imageStream);
-                        this.pby1.Image = Image.FromStream(imageStream);
-                        this.pby2.Image = Image.FromStream(imageStream);
-                        this.pby3.Image = Image.FromStream(imageStream);
-                        this.pby4.Image = Image.FromStream(imageStream);
-                        this.pby5.Image = Image.FromStream(imageStream);
-                        this.pby6.Image = Image.FromStream(imageStream);
-                        this.pby7.Image = Image.FromStream(imageStream);
-                        this.pby8.Image = Image.FromStream(imageStream);
-                        this.pby9.Image = Image.FromStream(imageStream);
-                        this.pby10.Image = Image.FromStream(imageStream);
+                        Image image = Image.FromStream(imageStream);
+                        this.pby1.Image = image;
+                        this.pby2.Image = image;
+                        this.pby3.Image = image;
+                        this.pby4.Image = image;
+                        this.pby5.Image = image;
+                        this.pby6.Image = image;
+                        this.pby7.Image = image;
+                        this.pby8.Image = image;
+                        this.pby9.Image = image;
+                        this.pby10.Image = image;
                     }
                     else if (res == "Y6")
                     {
                         Stream imageStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.6.png");
-                        this.pby5.Image = Image.FromStream(imageStream);
-                        this.pby1.Image = Image.FromStream(imageStream);
-                        this.pby2.Image = Image.FromStream(imageStream);
-                        this.pby3.Image = Image.FromStream(imageStream);
-                        this.pby4.Image = Image.FromStream(imageStream);
-                        this.pby5.Image = Image.FromStream(imageStream);
-                        this.pby6.Image = Image.FromStream(imageStream);
-                        this.pby7.Image = Image.FromStream(imageStream);
-                        this.pby8.Image = Image.FromStream(imageStream);
-                        this.pby9.Image = Image.FromStream(imageStream);
-                        this.pby10.Image = Image.FromStream(imageStream);
+                        Image image = Image.FromStream(imageStream);
+                        this.pby1.Image = image;
+                        this.pby2.Image = image;
+                        this.pby3.Image = image;
+                        this.pby4.Image = image;
+                        this.pby5.Image = image;
+                        this.pby6.Image = image;
+                        this.pby7.Image = image;
+                        this.pby8.Image = image;
+                        this.pby9.Image = image;
+                        this.pby10.Image = image;
                     }
                     else if (res == "Y7")
                     {
                         Stream imageStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.7.png");
-                        this.pby7.Image = Image.FromStream(imageStream);
-                        this.pby1.Image = Image.FromStream(imageStream);
-                        this.pby2.Image = Image.FromStream(imageStream);
-                        this.pby3.Image = Image.FromStream(imageStream);
-                        this.pby4.Image = Image.FromStream(imageStream);
-                        this.pby5.Image = Image.FromStream(imageStream);
-                        this.pby6.Image = Image.FromStream(imageStream);
-                        this.pby7.Image = Image.FromStream(imageStream);
-                        this.pby8.Image = Image.FromStream(imageStream);
-                        this.pby9.Image = Image.FromStream(imageStream);
-                        this.pby10.Image = Image.FromStream(imageStream);
+                        Image image = Image.FromStream(imageStream);
+                        this.pby1.Image = image;
+                        this.pby2.Image = image;
+                        this.pby3.Image = image;
+                        this.pby4.Image = image;
+                        this.pby5.Image = image;
+                        this.pby6.Image = image;
+                        this.pby7.Image = image;
+                        this.pby8.Image = image;
+                        this.pby9.Image = image;
+                        this.pby10.Image = image;
                     }
                     else if (res == "Y8")
                     {
                         Stream imageStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.8.png");
-                        this.pby8.Image = Image.FromStream(imageStream);
-                        this.pby1.Image = Image.FromStream(imageStream);
-                        this.pby2.Image = Image.FromStream(imageStream);
-                        this.pby3.Image = Image.FromStream(imageStream);
-                        this.pby4.Image = Image.FromStream(imageStream);
-                        this.pby5.Image = Image.FromStream(imageStream);
-                        this.pby6.Image = Image.FromStream(imageStream);
-                        this.pby7.Image = Image.FromStream(imageStream);
-                        this.pby8.Image = Image.FromStream(imageStream);
-                        this.pby9.Image = Image.FromStream(imageStream);
-                        this.pby10.Image = Image.FromStream(imageStream);
+                        Image image = Image.FromStream(imageStream);
+                        this.pby1.Image = image;
+                        this.pby2.Image = image;
+                        this.pby3.Image = image;
+                        this.pby4.Image = image;
+                        this.pby5.Image = image;
+                        this.pby6.Image = image;
+                        this.pby7.Image = image;
+                        this.pby8.Image = image;
+                        this.pby9.Image = image;
+                        this.pby10.Image = image;
                     }
                     else if (res == "Y9")
                     {
                         Stream imageStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.9.png");
-                        this.pby10.Image = Image.FromStream(imageStream);
-                        this.pby1.Image = Image.FromStream(imageStream);
-                        this.pby2.Image = Image.FromStream(imageStream);
-                        this.pby3.Image = Image.FromStream(imageStream);
-                        this.pby4.Image = Image.FromStream(imageStream);
-                        this.pby5.Image = Image.FromStream(imageStream);
-                        this.pby6.Image = Image.FromStream(imageStream);
-                        this.pby7.Image = Image.FromStream(imageStream);
-                        this.pby8.Image = Image.FromStream(imageStream);
-                        this.pby9.Image = Image.FromStream(imageStream);
-                        this.pby10.Image = Image.FromStream(imageStream);
+                        Image image = Image.FromStream(imageStream);
+                        this.pby1.Image = image;
+                        this.pby2.Image = image;
+                        this.pby3.Image = image;
+                        this.pby4.Image = image;
+                        this.pby5.Image = image;
+                        this.pby6.Image = image;
+                        this.pby7.Image = image;
+                        this.pby8.Image = image;
+                        this.pby9.Image = image;
+                        this.pby10.Image = image;
                     }
                     else if (res == "Y10")
                     {
                         Stream imageStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.10.png");
-                        this.pby9.Image = Image.FromStream(imageStream);
-                        this.pby1.Image = Image.FromStream(imageStream);
-                        this.pby2.Image = Image.FromStream(imageStream);
-                        this.pby3.Image = Image.FromStream(imageStream);
-                        this.pby4.Image = Image.FromStream(imageStream);
-                        this.pby5.Image = Image.FromStream(imageStream);
-                        this.pby6.Image = Image.FromStream(imageStream);
-                        this.pby7.Image = Image.FromStream(imageStream);
-                        this.pby8.Image = Image.FromStream(imageStream);
-                        this.pby9.Image = Image.FromStream(imageStream);
-                        this.pby10.Image = Image.FromStream(imageStream);
+                        Image image = Image.FromStream(imageStream);
+                        this.pby1.Image = image;
+                        this.pby2.Image = image;
+                        this.pby3.Image = image;
+                        this.pby4.Image = image;
+                        this.pby5.Image = image;
+                        this.pby6.Image = image;
+                        this.pby7.Image = image;
+                        this.pby8.Image = image;
+                        this.pby9.Image = image;
+                        this.pby10.Image = image;
                     }
                     // Blocks every later tick. Without this, animTimeCards would index past the
                     // nine entries of otherarrsplit.

@@ -283,205 +283,206 @@ namespace GamingApplication
                     if (res == "Y2")
                     {
                         Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.2.png");
-                        pby2.Image = Image.FromStream(stream);
-                        pby1.Image = Image.FromStream(stream);
-                        pby2.Image = Image.FromStream(stream);
-                        pby3.Image = Image.FromStream(stream);
-                        pby4.Image = Image.FromStream(stream);
-                        pby5.Image = Image.FromStream(stream);
-                        pby6.Image = Image.FromStream(stream);
-                        pby7.Image = Image.FromStream(stream);
-                        pby8.Image = Image.FromStream(stream);
-                        pby9.Image = Image.FromStream(stream);
-                        pby10.Image = Image.FromStream(stream);
-                        pby11.Image = Image.FromStream(stream);
-                        pby12.Image = Image.FromStream(stream);
+                        Image image = Image.FromStream(stream);
+                        pby1.Image = image;
+                        pby2.Image = image;
+                        pby3.Image = image;
+                        pby4.Image = image;
+                        pby5.Image = image;
+                        pby6.Image = image;
+                        pby7.Image = image;
+                        pby8.Image = image;
+                        pby9.Image = image;
+                        pby10.Image = image;
+                        pby11.Image = image;
+                        pby12.Image = image;
                     }
                     else if (res == "Y1")
                     {
                         Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.1.png");
-                        pby1.Image = Image.FromStream(stream);
-                        pby2.Image = Image.FromStream(stream);
-                        pby3.Image = Image.FromStream(stream);
-                        pby4.Image = Image.FromStream(stream);
-                        pby5.Image = Image.FromStream(stream);
-                        pby6.Image = Image.FromStream(stream);
-                        pby7.Image = Image.FromStream(stream);
-                        pby8.Image = Image.FromStream(stream);
-                        pby9.Image = Image.FromStream(stream);
-                        pby10.Image = Image.FromStream(stream);
-                        pby11.Image = Image.FromStream(stream);
-                        pby12.Image = Image.FromStream(stream);
+                        Image image = Image.FromStream(stream);
+                        pby1.Image = image;
+                        pby2.Image = image;
+                        pby3.Image = image;
+                        pby4.Image = image;
+                        pby5.Image = image;
+                        pby6.Image = image;
+                        pby7.Image = image;
+                        pby8.Image = image;
+                        pby9.Image = image;
+                        pby10.Image = image;
+                        pby11.Image = image;
+                        pby12.Image = image;
                     }
                     else if (res == "Y3")
                     {
                         Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.3.png");
-                        pby3.Image = Image.FromStream(stream);
-                        pby1.Image = Image.FromStream(stream);
-                        pby2.Image = Image.FromStream(stream);
-                        pby3.Image = Image.FromStream(stream);
-                        pby4.Image = Image.FromStream(stream);
-                        pby5.Image = Image.FromStream(stream);
-                        pby6.Image = Image.FromStream(stream);
-                        pby7.Image = Image.FromStream(stream);
-                        pby8.Image = Image.FromStream(stream);
-                        pby9.Image = Image.FromStream(stream);
-                        pby10.Image = Image.FromStream(stream);
-                        pby11.Image = Image.FromStream(stream);
-                        pby12.Image = Image.FromStream(stream);
+                        Image image = Image.FromStream(stream);
+                        pby1.Image = image;
+                        pby2.Image = image;
+                        pby3.Image = image;
+                        pby4.Image = image;
+                        pby5.Image = image;
+                        pby6.Image = image;
+                        pby7.Image = image;
+                        pby8.Image = image;
+                        pby9.Image = image;
+                        pby10.Image = image;
+                        pby11.Image = image;
+                        pby12.Image = image;
                     }
                     else if (res == "Y4")
                     {
                         Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.4.png");
-                        pby4.Image = Image.FromStream(stream);
-                        pby1.Image = Image.FromStream(stream);
-                        pby2.Image = Image.FromStream(stream);
-                        pby3.Image = Image.FromStream(stream);
-                        pby4.Image = Image.FromStream(stream);
-                        pby5.Image = Image.FromStream(stream);
-                        pby6.Image = Image.FromStream(stream);
-                        pby7.Image = Image.FromStream(stream);
-                        pby8.Image = Image.FromStream(stream);
-                        pby9.Image = Image.FromStream(stream);
-                        pby10.Image = Image.FromStream(stream);
-                        pby11.Image = Image.FromStream(stream);
-                        pby12.Image = Image.FromStream(stream);
+                        Image image = Image.FromStream(stream);
+                        pby1.Image = image;
+                        pby2.Image = image;
+                        pby3.Image = image;
+                        pby4.Image = image;
+                        pby5.Image = image;
+                        pby6.Image = image;
+                        pby7.Image = image;
+                        pby8.Image = image;
+                        pby9.Image = image;
+                        pby10.Image = image;
+                        pby11.Image = image;
+                        pby12.Image = image;
                     }
                     else if (res == "Y5")
                     {
                         Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.5.png");
-                        pby6.Image = Image.FromStream(stream);
-                        pby1.Image = Image.FromStream(stream);
-                        pby2.Image = Image.FromStream(stream);
-                        pby3.Image = Image.FromStream(stream);
-                        pby4.Image = Image.FromStream(stream);
-                        pby5.Image = Image.FromStream(stream);
-                        pby6.Image = Image.FromStream(stream);
-                        pby7.Image = Image.FromStream(stream);
-                        pby8.Image = Image.FromStream(stream);
-                        pby9.Image = Image.FromStream(stream);
-                        pby10.Image = Image.FromStream(stream);
-                        pby11.Image = Image.FromStream(stream);
-                        pby12.Image = Image.FromStream(stream);
+                        Image image = Image.FromStream(stream);
+                        pby1.Image = image;
+                        pby2.Image = image;
+                        pby3.Image = image;
+                        pby4.Image = image;
+                        pby5.Image = image;
+                        pby6.Image = image;
+                        pby7.Image = image;
+                        pby8.Image = image;
+                        pby9.Image = image;
+                        pby10.Image = image;
+                        pby11.Image = image;
+                        pby12.Image = image;
                     }
                     else if (res == "Y6")
                     {
                         Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.6.png");
-                        pby5.Image = Image.FromStream(stream);
-                        pby1.Image = Image.FromStream(stream);
-                        pby2.Image = Image.FromStream(stream);
-                        pby3.Image = Image.FromStream(stream);
-                        pby4.Image = Image.FromStream(stream);
-                        pby5.Image = Image.FromStream(stream);
-                        pby6.Image = Image.FromStream(stream);
-                        pby7.Image = Image.FromStream(stream);
-                        pby8.Image = Image.FromStream(stream);
-                        pby9.Image = Image.FromStream(stream);
-                        pby10.Image = Image.FromStream(stream);
-                        pby11.Image = Image.FromStream(stream);
-                        pby12.Image = Image.FromStream(stream);
+                        Image image = Image.FromStream(stream);
+                        pby1.Image = image;
+                        pby2.Image = image;
+                        pby3.Image = image;
+                        pby4.Image = image;
+                        pby5.Image = image;
+                        pby6.Image = image;
+                        pby7.Image = image;
+                        pby8.Image = image;
+                        pby9.Image = image;
+                        pby10.Image = image;
+                        pby11.Image = image;
+                        pby12.Image = image;
                     }
                     else if (res == "Y7")
                     {
                         Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.7.png");
-                        pby7.Image = Image.FromStream(stream);
-                        pby1.Image = Image.FromStream(stream);
-                        pby2.Image = Image.FromStream(stream);
-                        pby3.Image = Image.FromStream(stream);
-                        pby4.Image = Image.FromStream(stream);
-                        pby5.Image = Image.FromStream(stream);
-                        pby6.Image = Image.FromStream(stream);
-                        pby7.Image = Image.FromStream(stream);
-                        pby8.Image = Image.FromStream(stream);
-                        pby9.Image = Image.FromStream(stream);
-                        pby10.Image = Image.FromStream(stream);
-                        pby11.Image = Image.FromStream(stream);
-                        pby12.Image = Image.FromStream(stream);
+                        Image image = Image.FromStream(stream);
+                        pby1.Image = image;
+                        pby2.Image = image;
+                        pby3.Image = image;
+                        pby4.Image = image;
+                        pby5.Image = image;
+                        pby6.Image = image;
+                        pby7.Image = image;
+                        pby8.Image = image;
+                        pby9.Image = image;
+                        pby10.Image = image;
+                        pby11.Image = image;
+                        pby12.Image = image;
                     }
                     else if (res == "Y8")
                     {
                         Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.8.png");
-                        pby8.Image = Image.FromStream(stream);
-                        pby1.Image = Image.FromStream(stream);
-                        pby2.Image = Image.FromStream(stream);
-                        pby3.Image = Image.FromStream(stream);
-                        pby4.Image = Image.FromStream(stream);
-                        pby5.Image = Image.FromStream(stream);
-                        pby6.Image = Image.FromStream(stream);
-                        pby7.Image = Image.FromStream(stream);
-                        pby8.Image = Image.FromStream(stream);
-                        pby9.Image = Image.FromStream(stream);
-                        pby10.Image = Image.FromStream(stream);
-                        pby11.Image = Image.FromStream(stream);
-                        pby12.Image = Image.FromStream(stream);
+                        Image image = Image.FromStream(stream);
+                        pby1.Image = image;
+                        pby2.Image = image;
+                        pby3.Image = image;
+                        pby4.Image = image;
+                        pby5.Image = image;
+                        pby6.Image = image;
+                        pby7.Image = image;
+                        pby8.Image = image;
+                        pby9.Image = image;
+                        pby10.Image = image;
+                        pby11.Image = image;
+                        pby12.Image = image;
                     }
                     else if (res == "Y9")
                     {
                         Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.9.png");
-                        pby10.Image = Image.FromStream(stream);
-                        pby1.Image = Image.FromStream(stream);
-                        pby2.Image = Image.FromStream(stream);
-                        pby3.Image = Image.FromStream(stream);
-                        pby4.Image = Image.FromStream(stream);
-                        pby5.Image = Image.FromStream(stream);
-                        pby6.Image = Image.FromStream(stream);
-                        pby7.Image = Image.FromStream(stream);
-                        pby8.Image = Image.FromStream(stream);
-                        pby9.Image = Image.FromStream(stream);
-                        pby10.Image = Image.FromStream(stream);
-                        pby11.Image = Image.FromStream(stream);
-                        pby12.Image = Image.FromStream(stream);
+                        Image image = Image.FromStream(stream);
+                        pby1.Image = image;
+                        pby2.Image = image;
+                        pby3.Image = image;
+                        pby4.Image = image;
+                        pby5.Image = image;
+                        pby6.Image = image;
+                        pby7.Image = image;
+                        pby8.Image = image;
+                        pby9.Image = image;
+                        pby10.Image = image;
+                        pby11.Image = image;
+                        pby12.Image = image;
                     }
                     else if (res == "Y10")
                     {
                         Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.10.png");
-                        pby9.Image = Image.FromStream(stream);
-                        pby1.Image = Image.FromStream(stream);
-                        pby2.Image = Image.FromStream(stream);
-                        pby3.Image = Image.FromStream(stream);
-                        pby4.Image = Image.FromStream(stream);
-                        pby5.Image = Image.FromStream(stream);
-                        pby6.Image = Image.FromStream(stream);
-                        pby7.Image = Image.FromStream(stream);
-                        pby8.Image = Image.FromStream(stream);
-                        pby9.Image = Image.FromStream(stream);
-                        pby10.Image = Image.FromStream(stream);
-                        pby11.Image = Image.FromStream(stream);
-                        pby12.Image = Image.FromStream(stream);
+                        Image image = Image.FromStream(stream);
+                        pby1.Image = image;
+                        pby2.Image = image;
+                        pby3.Image = image;
+                        pby4.Image = image;
+                        pby5.Image = image;
+                        pby6.Image = image;
+                        pby7.Image = image;
+                        pby8.Image = image;
+                        pby9.Image = image;
+                        pby10.Image = image;
+                        pby11.Image = image;
+                        pby12.Image = image;
                     }
                     else if (res == "Y11")
                     {
                         Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.11.png");
-                        pby11.Image = Image.FromStream(stream);
-                        pby1.Image = Image.FromStream(stream);
-                        pby2.Image = Image.FromStream(stream);
-                        pby3.Image = Image.FromStream(stream);
-                        pby4.Image = Image.FromStream(stream);
-                        pby5.Image = Image.FromStream(stream);
-                        pby6.Image = Image.FromStream(stream);
-                        pby7.Image = Image.FromStream(stream);
-                        pby8.Image = Image.FromStream(stream);
-                        pby9.Image = Image.FromStream(stream);
-                        pby10.Image = Image.FromStream(stream);
-                        pby11.Image = Image.FromStream(stream);
-                        pby12.Image = Image.FromStream(stream);
+                        Image image = Image.FromStream(stream);
+                        pby1.Image = image;
+                        pby2.Image = image;
+                        pby3.Image = image;
+                        pby4.Image = image;
+                        pby5.Image = image;
+                        pby6.Image = image;
+                        pby7.Image = image;
+                        pby8.Image = image;
+                        pby9.Image = image;
+                        pby10.Image = image;
+                        pby11.Image = image;
+                        pby12.Image = image;
                     }
                     else if (res == "Y12")
                     {
                         Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.12.png");
-                        pby12.Image = Image.FromStream(stream);
-                        pby1.Image = Image.FromStream(stream);
-                        pby2.Image = Image.FromStream(stream);
-                        pby3.Image = Image.FromStream(stream);
-                        pby4.Image = Image.FromStream(stream);
-                        pby5.Image = Image.FromStream(stream);
-                        pby6.Image = Image.FromStream(stream);
-                        pby7.Image = Image.FromStream(stream);
-                        pby8.Image = Image.FromStream(stream);
-                        pby9.Image = Image.FromStream(stream);
-                        pby10.Image = Image.FromStream(stream);
-                        pby11.Image = Image.FromStream(stream);
-                        pby12.Image = Image.FromStream(stream);
+                        Image image = Image.FromStream(stream);
+                        pby1.Image = image;
+                        pby2.Image = image;
+                        pby3.Image = image;
+                        pby4.Image = image;
+                        pby5.Image = image;
+                        pby6.Image = image;
+                        pby7.Image = image;
+                        pby8.Image = image;
+                        pby9.Image = image;
+                        pby10.Image = image;
+                        pby11.Image = image;
+                        pby12.Image = image;
                     }
                     // Stops further work. animTimeCards still advances once more, to 12, but is
                     // never read again.

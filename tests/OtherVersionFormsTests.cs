@@ -1,5 +1,7 @@
+using System;
 using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -48,6 +50,35 @@ namespace GamingApplication.Tests
             Assert.True(shownAgain);
             Assert.False(MDIParent1.animonflag);
             Assert.Equal(0, MDIParent1.waittimefornextanim);
+        }
+
+        [Fact]
+        public void AndarFormShowsTheWholeOpenPana()
+        {
+            // Open and close drawn: Load shows the open digit and its three-digit pana.
+            MDIParent1.animResDet = "MA01~OPEN~11~10:15 AM~38$128$459";
+            using (DGAnimandar full = new DGAnimandar())
+            {
+                full.Show();
+                Application.DoEvents();
+                Assert.Equal("3", full.Controls["lblo"].Text);
+                Assert.Equal("128", full.Controls["lblopana"].Text);
+            }
+
+            // Only the open drawn (third part empty): the open values cycle and settle on the
+            // drawn ones at the 30th animation tick.
+            MDIParent1.animResDet = "MA01~OPEN~11~10:15 AM~3$128$";
+            using (DGAnimandar open = new DGAnimandar())
+            {
+                open.Show();
+                MethodInfo tick = typeof(DGAnimandar).GetMethod("tmrAnimDG_Tick", BindingFlags.NonPublic | BindingFlags.Instance);
+                for (int i = 0; i < 30; i++)
+                {
+                    tick.Invoke(open, new object[] { null, EventArgs.Empty });
+                }
+                Assert.Equal("3", open.Controls["lblo"].Text);
+                Assert.Equal("128", open.Controls["lblopana"].Text);
+            }
         }
     }
 }
