@@ -88,7 +88,8 @@ namespace GamingApplication
         public static string payoutflag = "M";
         #endregion
         #region Methoad for Dial up connectivity
-        [DllImport("rasapi32.dll")]
+        // The W function: myRasDial fills the parameters as UTF-16 (RASDIALPARAMSW).
+        [DllImport("rasapi32.dll", CharSet = CharSet.Unicode)]
         public static extern uint RasDial(IntPtr dialExtensions, IntPtr phoneBookPath, IntPtr rasDialParam, uint NotifierType, IntPtr notifier, ref IntPtr pRasConn);
         [DllImport("rasapi32.dll")]
         public static extern uint RasHangUp(IntPtr pRasConn);
@@ -294,7 +295,7 @@ namespace GamingApplication
                                         animResDet = gameCode + '~' + dr[0].ToString() + '~' + dr[1].ToString() + '~' + dr[2].ToString() + '~' + dr[3].ToString();
                                         flg = dr[3].ToString();
                                     }
-                                    if (flg != "0" && flg != null)
+                                    if (flg != "0" && flg != "")
                                     {
                                         // Only these games, and only the one currently open in
                                         // Digit234, get an animation window.

@@ -296,8 +296,8 @@ namespace GamingApplication
         /// <summary>
         /// Fetches results for the selected game and picker date synchronously, so the window does
         /// not respond until the service answers. Any exception, whether from the network, the
-        /// reply format or a missing selection, ends in the empty catch with the grid already
-        /// cleared and no message.
+        /// reply format or a missing selection, ends in the catch with the grid already cleared
+        /// and a fetch error message.
         /// </summary>
         private void btnOk_Click(object sender, EventArgs e)
         {
@@ -320,6 +320,7 @@ namespace GamingApplication
                 // SelectedValue is the game_code bound in Results_Load. With no selection it is
                 // null and ToString throws.
                 String strDg = (synResService.getres(MDIParent1.agcode, cmbGName.SelectedValue.ToString(), d));
+                synResService.Close();
                 String[] strReslins;
                 Char delimiter1 = '|';
                 strReslins = strDg.Split(delimiter1);
@@ -423,6 +424,7 @@ namespace GamingApplication
             }
             catch (Exception ex)
             {
+                MessageBox.Show("Error in data fetch...!");
             }
         }
         #endregion " Get results "
@@ -567,9 +569,17 @@ namespace GamingApplication
                 return;
             }
             string sreturn;
-            // Synchronous call on the shared client, so the window waits for the answer. An
-            // exception here is not caught in this method.
-            sreturn = manager.passChange(MDIParent1.agcode, txtOldPassword.Text.Trim(), txtNewPassword.Text.Trim());
+            // Synchronous call on the shared client, so the window waits for the answer. A
+            // failed call is reported and nothing more is done.
+            try
+            {
+                sreturn = manager.passChange(MDIParent1.agcode, txtOldPassword.Text.Trim(), txtNewPassword.Text.Trim());
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Please Check your Internet Connection");
+                return;
+            }
             // Server reply codes handled below: "40" success, "-100" generic error, "-45" wrong
             // old password, "-44" unknown agency code, "-43" agency cancelled. Any other reply
             // shows nothing.

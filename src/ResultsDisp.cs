@@ -88,7 +88,7 @@ namespace GamingApplication
                 {
                     cmd.Connection.Open();
                 }
-                cmd.ExecuteReader();
+                cmd.ExecuteNonQuery();
                 // The flag is set only after the update has run, so it marks that a new winning
                 // number is stored.
                 MDIParent1.animFlag = true;
@@ -180,7 +180,15 @@ namespace GamingApplication
 
                 // The panel is regenerated from the local database even when the reply is not
                 // "200".
-                this.genHTML(globWeb, gmcode, resColumn, cellpad, cellspace);
+                // This runs on the callback's worker thread: the browser is drawn on its own thread.
+                if (globWeb.InvokeRequired)
+                {
+                    globWeb.Invoke(new MethodInvoker(delegate { this.genHTML(globWeb, gmcode, resColumn, cellpad, cellspace); }));
+                }
+                else
+                {
+                    this.genHTML(globWeb, gmcode, resColumn, cellpad, cellspace);
+                }
             }
             catch(Exception errss)
             {
@@ -288,7 +296,7 @@ namespace GamingApplication
 
             // This pads the unfinished last row with blank cells so the table keeps resColumn1
             // columns. For example, 4 columns with 6 cells gives i = 2 and adds 2 blanks.
-            if (i < resColumn1 && resrwCnt < 1)
+            if (i > 0 && i < resColumn1 && resrwCnt < 1)
             {
                 for (int j = 1; j <= resColumn1 - i; j++)
                 {

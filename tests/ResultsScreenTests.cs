@@ -138,5 +138,25 @@ namespace GamingApplication.Tests
             Assert.StartsWith("200|", client.login("A1001", "5678", "T1", 0, 0));
             Assert.Equal("Password has been changed successfully.", Save("5678", "1234", "1234"));
         }
+
+        [Fact]
+        public void OkAndSaveSayWhenTheServerCannotBeReached()
+        {
+            string addr = MDIParent1.endPointAddr;
+            // Nothing listens on port 1: the connection is refused.
+            MDIParent1.endPointAddr = "http://127.0.0.1:1/";
+            Get<Service1SoapClient>("manager").Endpoint.Address = new System.ServiceModel.EndpointAddress(MDIParent1.endPointAddr);
+            try
+            {
+                Get<ComboBox>("cmbGName").SelectedValue = "DG01";
+                Assert.Equal("Error in data fetch...!", Click("btnOk_Click"));
+                Assert.Equal(0, Get<DataGridView>("dataGridView1").Rows.Count);
+                Assert.Equal("Please Check your Internet Connection", Save("1234", "5678", "5678"));
+            }
+            finally
+            {
+                MDIParent1.endPointAddr = addr;
+            }
+        }
     }
 }

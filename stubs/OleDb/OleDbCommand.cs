@@ -31,6 +31,14 @@ namespace System.Data.OleDb
             return new OleDbDataReader(Run());
         }
 
+        /// <summary>
+        /// Runs a statement that gives no rows; returns the number of rows it changed.
+        /// </summary>
+        public int ExecuteNonQuery()
+        {
+            return (int)Run().ExtendedProperties["RecordsAffected"];
+        }
+
         internal DataTable Run()
         {
             List<object> values = new List<object>();

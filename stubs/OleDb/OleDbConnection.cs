@@ -98,7 +98,9 @@ namespace System.Data.OleDb
                     }
                     using (SqliteDataReader r = cmd.ExecuteReader())
                     {
-                        return ReadAll(r);
+                        DataTable t = ReadAll(r);
+                        t.ExtendedProperties["RecordsAffected"] = r.RecordsAffected;
+                        return t;
                     }
                 }
             }
