@@ -23,9 +23,13 @@ namespace GamingApplication.Tests
             GlobalConnection.DatabaseFile = file;
         }
 
-        public void Dispose()
+        /// <summary>
+        /// Drops the shared screens (Instance()), so that the next test makes its own on its own
+        /// thread: Mono's X11 driver waits without end for a window's thread to answer a call from
+        /// another thread, and xunit may run the next test on another thread.
+        /// </summary>
+        internal static void ForgetScreens()
         {
-            // The shared screens were the disposed main window's children.
             foreach (Type screen in new[] { typeof(Digit234), typeof(LoginForm), typeof(Results) })
             {
                 foreach (FieldInfo f in screen.GetFields(BindingFlags.NonPublic | BindingFlags.Static))
@@ -36,6 +40,12 @@ namespace GamingApplication.Tests
                     }
                 }
             }
+        }
+
+        public void Dispose()
+        {
+            // The shared screens were the disposed main window's children.
+            ForgetScreens();
             MDIParent1.agcode = Digit234.gmcd = "";
             GlobalConnection.DatabaseFile = file;
             File.Delete(file);

@@ -48,6 +48,7 @@ namespace GamingApplication.Tests
 
         public void Dispose()
         {
+            GameScreenTests.ForgetScreens();
             GlobalConnection.DatabaseFile = file;
             File.Delete(file);
         }

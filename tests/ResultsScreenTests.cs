@@ -70,7 +70,7 @@ namespace GamingApplication.Tests
         public void Dispose()
         {
             form.Close();
-            typeof(Results).GetField("rslt", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            GameScreenTests.ForgetScreens();
             MDIParent1.agcode = Digit234.gmcd = "";
             GlobalConnection.DatabaseFile = file;
             File.Delete(file);
