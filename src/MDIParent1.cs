@@ -71,7 +71,7 @@ namespace GamingApplication
         /// <summary>
         /// Index of the next entry in gamesDet to animate.
         /// </summary>
-        public static int animstrlen = 0;
+        public static int animIndex = 0;
         /// <summary>
         /// Tick counter for the pause after an animation is shown.
         /// </summary>
@@ -280,9 +280,9 @@ namespace GamingApplication
                             {
                                 // Steps through one game per tick. When the list is exhausted,
                                 // animFlag is cleared and the index is rewound.
-                                if (animstrlen < gamesDet.Length)
+                                if (animIndex < gamesDet.Length)
                                 {
-                                    string[] game = gamesDet[animstrlen].Split('~');
+                                    string[] game = gamesDet[animIndex].Split('~');
                                     string gameCode = game[0];
                                     string schCode = game[1];
                                     GameDataSyatem getanimfn = new GameDataSyatem();
@@ -313,12 +313,12 @@ namespace GamingApplication
                                     // Cleared as soon as Show returns, so the animation window
                                     // must read animResDet while it is being shown.
                                     animResDet = "";
-                                    animstrlen++;
+                                    animIndex++;
                                 }
                                 else
                                 {
                                     animFlag = false;
-                                    animstrlen = 0;
+                                    animIndex = 0;
                                 }
                             }
                             else

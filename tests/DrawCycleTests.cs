@@ -37,7 +37,7 @@ namespace GamingApplication.Tests
                 f.Close();
             }
             MDIParent1.animFlag = MDIParent1.animonflag = false;
-            MDIParent1.animstrlen = MDIParent1.waittimefornextanim = 0;
+            MDIParent1.animIndex = MDIParent1.waittimefornextanim = 0;
             MDIParent1.gamesDet = null;
             MDIParent1.gmCodeAnimRes = MDIParent1.agcode = Digit234.gmcd = "";
             GlobalConnection.DatabaseFile = file;
