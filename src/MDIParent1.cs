@@ -287,15 +287,15 @@ namespace GamingApplication
                                     string schCode = game[1];
                                     GameDataSyatem getanimfn = new GameDataSyatem();
                                     DataTable getanimdgdet = getanimfn.getAnimDet(gameCode, schCode).Tables[0];
-                                    string flg = "";
+                                    string winno = "";
                                     foreach (DataRow dr in getanimdgdet.Rows)
                                     {
                                         // Format is gameCode~col0~col1~col2~col3, taken from the
                                         // last row returned.
                                         animResDet = gameCode + '~' + dr[0].ToString() + '~' + dr[1].ToString() + '~' + dr[2].ToString() + '~' + dr[3].ToString();
-                                        flg = dr[3].ToString();
+                                        winno = dr[3].ToString();
                                     }
-                                    if (flg != "0" && flg != "")
+                                    if (winno != "0" && winno != "")
                                     {
                                         // Only these games, and only the one currently open in
                                         // Digit234, get an animation window.
