@@ -285,10 +285,10 @@ namespace GamingApplication
                                     string[] game = gamesDet[animIndex].Split('~');
                                     string gameCode = game[0];
                                     string schCode = game[1];
-                                    GameDataSyatem getanimfn = new GameDataSyatem();
-                                    DataTable getanimdgdet = getanimfn.getAnimDet(gameCode, schCode).Tables[0];
+                                    GameDataSyatem gamesdata = new GameDataSyatem();
+                                    DataTable animDet = gamesdata.getAnimDet(gameCode, schCode).Tables[0];
                                     string winno = "";
-                                    foreach (DataRow dr in getanimdgdet.Rows)
+                                    foreach (DataRow dr in animDet.Rows)
                                     {
                                         // Format is gameCode~col0~col1~col2~col3, taken from the
                                         // last row returned.
@@ -467,9 +467,9 @@ namespace GamingApplication
         }
         private void MDIParent1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            GameDataSyatem getanimfn = new GameDataSyatem();
+            GameDataSyatem gamesdata = new GameDataSyatem();
             // Runs on every close, including the restart started from escape().
-            getanimfn.deletedatabefore5days();
+            gamesdata.deletedatabefore5days();
         }
         #endregion
         #region // Dial
