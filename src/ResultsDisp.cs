@@ -199,10 +199,10 @@ namespace GamingApplication
         public void genHTML(WebBrowser wbr, String gmcode1, int resColumn1, int cellpad1, int cellspace1)
         {
             //Nested Table shown
-            String idx;
-            idx = "<HTML>";
-            idx += "<BODY Style='ScrollBar-Base-Color:#FFD700' oncontextmenu='return false' topmargin='0' leftmargin='0' rightmargin='0' bottommargin='0' bgcolor=" + MDIParent1.rsltpnlColor + ">";
-            idx += "<TABLE BORDER='0' WIDTH='100%' cellpadding=" + cellpad1.ToString() + " cellspacing=" + cellspace1.ToString() + ">";
+            String html;
+            html = "<HTML>";
+            html += "<BODY Style='ScrollBar-Base-Color:#FFD700' oncontextmenu='return false' topmargin='0' leftmargin='0' rightmargin='0' bottommargin='0' bgcolor=" + MDIParent1.rsltpnlColor + ">";
+            html += "<TABLE BORDER='0' WIDTH='100%' cellpadding=" + cellpad1.ToString() + " cellspacing=" + cellspace1.ToString() + ">";
 
 
             GameDataSyatem myApp = new GameDataSyatem();
@@ -238,47 +238,47 @@ namespace GamingApplication
 
                     if (i == 1)
                     {
-                        idx += "<TR>";
+                        html += "<TR>";
                     }
-                    idx += "<TD ALIGN='center'>";
+                    html += "<TD ALIGN='center'>";
                     if (gmcode1 == "HT01" || gmcode1 == "HT02")
                     {
-                        idx += "<TABLE BORDER='1' bordercolor='#4A0404' style='border-collapse: collapse'><TR><TD ALIGN='center' bgcolor='#FFFFFF'>";
+                        html += "<TABLE BORDER='1' bordercolor='#4A0404' style='border-collapse: collapse'><TR><TD ALIGN='center' bgcolor='#FFFFFF'>";
                         if (drtmp[0].ToString() != "0")
                         {
-                            idx += "<B><FONT face='Arial' size='6' COLOR='#000000'>" + WebUtility.HtmlEncode(drtmp[0].ToString()) + "</FONT></B>";
+                            html += "<B><FONT face='Arial' size='6' COLOR='#000000'>" + WebUtility.HtmlEncode(drtmp[0].ToString()) + "</FONT></B>";
                         }
                         else
                         {
-                            idx += "<B><FONT face='Arial' size='6' COLOR='#FFFFFF'>&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;</FONT></B>";
+                            html += "<B><FONT face='Arial' size='6' COLOR='#FFFFFF'>&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;</FONT></B>";
                         }
                     }
                     else if (gmcode1 == "JK21")
                     {
                         if (drtmp[0].ToString() != "0")
                         {
-                            idx += "<TABLE BORDER='1' bordercolor='#4A0404' style='border-collapse: collapse'><TR><TD ALIGN='center' bgcolor='#FFFFFF'>";
-                            idx += "<IMG SRC='C:/Apex Skill Game/images/" + WebUtility.HtmlEncode(drtmp[0].ToString()) + ".GIF'>";
+                            html += "<TABLE BORDER='1' bordercolor='#4A0404' style='border-collapse: collapse'><TR><TD ALIGN='center' bgcolor='#FFFFFF'>";
+                            html += "<IMG SRC='C:/Apex Skill Game/images/" + WebUtility.HtmlEncode(drtmp[0].ToString()) + ".GIF'>";
                         }
                         else
                         {
-                            idx += "<TABLE BORDER='1' bordercolor='#4A0404' style='border-collapse: collapse'><TR><TD ALIGN='center' bgcolor='#FFFFFF'>";
-                            idx += "<IMG SRC='C:/Apex Skill Game/images/00.GIF'>";
+                            html += "<TABLE BORDER='1' bordercolor='#4A0404' style='border-collapse: collapse'><TR><TD ALIGN='center' bgcolor='#FFFFFF'>";
+                            html += "<IMG SRC='C:/Apex Skill Game/images/00.GIF'>";
                         }
                     }
                     else
                     {
-                        idx += "<TABLE BORDER='1' bordercolor='#4A0404' style='border-collapse: collapse'><TR><TD ALIGN='center' bgcolor='#FFFFFF'>";
-                        idx += "<IMG SRC='C:/Apex Skill Game/images/" + WebUtility.HtmlEncode(drtmp[0].ToString()) + ".jpg'>";
+                        html += "<TABLE BORDER='1' bordercolor='#4A0404' style='border-collapse: collapse'><TR><TD ALIGN='center' bgcolor='#FFFFFF'>";
+                        html += "<IMG SRC='C:/Apex Skill Game/images/" + WebUtility.HtmlEncode(drtmp[0].ToString()) + ".jpg'>";
 
                     }
 
-                    idx += "</TD></TR><TR><TD ALIGN='center' bgcolor='#4A0404' ><B><FONT face='Arial' COLOR='#FFFFFF'>";
+                    html += "</TD></TR><TR><TD ALIGN='center' bgcolor='#4A0404' ><B><FONT face='Arial' COLOR='#FFFFFF'>";
                     // Only the first space-separated word of column 1 is shown under the tile.
                     String[] gmttl = drtmp[1].ToString().Split(' ');
-                    idx += WebUtility.HtmlEncode(gmttl[0]);
-                    idx += "</FONT></B></TD></TR></TABLE>";
-                    idx += "</TD>";
+                    html += WebUtility.HtmlEncode(gmttl[0]);
+                    html += "</FONT></B></TD></TR></TABLE>";
+                    html += "</TD>";
 
 
                     if (i == resColumn1)
@@ -287,7 +287,7 @@ namespace GamingApplication
                         {
                             resrwCnt++;
                         }
-                        idx += "</TR>";
+                        html += "</TR>";
                         i = 0;
                     }
                 }
@@ -300,21 +300,21 @@ namespace GamingApplication
             {
                 for (int j = 1; j <= resColumn1 - i; j++)
                 {
-                    idx += "<TD>";
-                    idx += "<TABLE><TR><TD>";
-                    idx += "&nbsp;";
-                    idx += "</TD></TR><TR><TD>&nbsp;</TD></TR></TABLE>";
-                    idx += "</TD>";
+                    html += "<TD>";
+                    html += "<TABLE><TR><TD>";
+                    html += "&nbsp;";
+                    html += "</TD></TR><TR><TD>&nbsp;</TD></TR></TABLE>";
+                    html += "</TD>";
                 }
-                idx += "</TR>";
+                html += "</TR>";
             }
 
-            idx += "</TABLE>";
-            idx += "</BODY>";
-            idx += "</HTML>";
+            html += "</TABLE>";
+            html += "</BODY>";
+            html += "</HTML>";
 
             // Assigning DocumentText replaces the whole page on each call.
-            wbr.DocumentText = idx;
+            wbr.DocumentText = html;
 
 
         }
@@ -359,18 +359,18 @@ namespace GamingApplication
 
         internal void genMarquee(WebBrowser wbMarquee)
         {
-            String idx;
-            idx = "<html>";
-            idx += "<head>";
-            idx += "<meta http-equiv='Content-Type' content='text/html; charset=windows-1252'>";
-            idx += "</head>";
-            idx += "<body topmargin='0' leftmargin='0' rightmargin='0' bottommargin='0' marginwidth='0' marginheight='0' bgcolor='#ffff30'>";
-            idx += "<p>";
+            String html;
+            html = "<html>";
+            html += "<head>";
+            html += "<meta http-equiv='Content-Type' content='text/html; charset=windows-1252'>";
+            html += "</head>";
+            html += "<body topmargin='0' leftmargin='0' rightmargin='0' bottommargin='0' marginwidth='0' marginheight='0' bgcolor='#ffff30'>";
+            html += "<p>";
             // The text is HTML-encoded so markup characters in it show as text inside the marquee.
-            idx += "<marquee bgcolor='#000000' scrollamount='3' scrolldelay='2' style='font-family: Arial; font-size: 14pt; color: #00FF00; font-weight: bold' height='34'>"+WebUtility.HtmlEncode(MDIParent1.strMarquee)+"</marquee></p>";
-            idx += "</body>";
-            idx += "</html>";
-            wbMarquee.DocumentText = idx;
+            html += "<marquee bgcolor='#000000' scrollamount='3' scrolldelay='2' style='font-family: Arial; font-size: 14pt; color: #00FF00; font-weight: bold' height='34'>"+WebUtility.HtmlEncode(MDIParent1.strMarquee)+"</marquee></p>";
+            html += "</body>";
+            html += "</html>";
+            wbMarquee.DocumentText = html;
         }
     }
     //class end
