@@ -47,12 +47,10 @@ namespace GamingApplication
         }
         public void GetSingleGameResult(IAsyncResult ar)
         {
-            string[] rdata = null;
             try
             {
                 string rslt = manger.Endgetrescurr(ar);
-                rdata = rslt.Split('|');
-                globstrsinglegm = rdata;
+                globstrsinglegm = rslt.Split('|');
                 handleSingleReslt();
             }
             catch(Exception ers)
@@ -136,12 +134,10 @@ namespace GamingApplication
 
         public void GetResult(IAsyncResult ar)
         {
-            string[] rdata = null;
             try
             {
                 string rslt = manger.Endgetres(ar);
-                rdata = rslt.Split('|');
-                globstr = rdata;
+                globstr = rslt.Split('|');
                 handleReslt(); ;
             }
             catch(Exception eer)
@@ -332,12 +328,10 @@ namespace GamingApplication
         }
         public void GetResultDG(IAsyncResult  ar)
         {
-            string[] rdata = null;
             try
             {
                 string rslt = manger.Endgetres(ar); 
-                rdata = rslt.Split('|');
-                globstrDG = rdata;
+                globstrDG = rslt.Split('|');
                 handleResltDG(); ;
             }
             catch(Exception ety)
