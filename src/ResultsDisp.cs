@@ -138,7 +138,7 @@ namespace GamingApplication
             {
                 string rslt = manger.Endgetres(ar);
                 globstr = rslt.Split('|');
-                handleReslt(); ;
+                handleReslt();
             }
             catch(Exception eer)
             {
@@ -332,7 +332,7 @@ namespace GamingApplication
             {
                 string rslt = manger.Endgetres(ar); 
                 globstrDG = rslt.Split('|');
-                handleResltDG(); ;
+                handleResltDG();
             }
             catch(Exception ety)
             {
