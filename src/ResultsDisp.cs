@@ -18,7 +18,7 @@ namespace GamingApplication
         private static ResultsDisp rsltDisp;
 
         private ServiceReference1.Service1SoapClient manger = new ServiceReference1.Service1SoapClient();
-        private string[] globstrsinglegm;
+        private string[] singleReplyParts;
         /// <summary>
         /// Returns one shared instance, created on the first call.
         /// </summary>
@@ -50,7 +50,7 @@ namespace GamingApplication
             try
             {
                 string rslt = manger.Endgetrescurr(ar);
-                globstrsinglegm = rslt.Split('|');
+                singleReplyParts = rslt.Split('|');
                 handleSingleReslt();
             }
             catch(Exception ers)
@@ -64,7 +64,7 @@ namespace GamingApplication
         {
             // The reply must be "200|payload" with a non-empty payload. Any other status or an
             // empty payload leaves the table untouched and animFlag unchanged.
-            if (globstrsinglegm[0] == "200" && globstrsinglegm[1] != "")
+            if (singleReplyParts[0] == "200" && singleReplyParts[1] != "")
             {
                 OleDbConnection myAppConn = new OleDbConnection();
                 myAppConn = GlobalConnection.Connection;
@@ -72,7 +72,7 @@ namespace GamingApplication
                 // The payload is '~'-separated: [0] game code, [1] scheme code, [2] a
                 // '!'-separated list whose fields 2 to 4 are joined with '$' into winno. For
                 // example, "x!y!7!3!9" stores "7$3$9".
-                string[] rayres = globstrsinglegm[1].Split('~');
+                string[] rayres = singleReplyParts[1].Split('~');
                 string[] rsplrlres = rayres[2].Split('!');
                 // OleDb binds '?' placeholders by position, not by name, so these three
                 // AddWithValue calls must stay in the same order as winno, game_code and
@@ -137,7 +137,7 @@ namespace GamingApplication
             try
             {
                 string rslt = manger.Endgetres(ar);
-                globstr = rslt.Split('|');
+                replyParts = rslt.Split('|');
                 handleReslt();
             }
             catch(Exception eer)
@@ -161,17 +161,17 @@ namespace GamingApplication
             }
 
         }
-        private string[] globstr;
+        private string[] replyParts;
         private void handleReslt()
         {
             try
             {
 
 
-                if (globstr[0] == "200" && globstr[1] != "")
+                if (replyParts[0] == "200" && replyParts[1] != "")
                 {
                     GameDataSyatem myApp = new GameDataSyatem();
-                    myApp.updateResults(globstr[1]);
+                    myApp.updateResults(replyParts[1]);
                 }
 
                 // The panel is regenerated from the local database even when the reply is not
@@ -331,7 +331,7 @@ namespace GamingApplication
             try
             {
                 string rslt = manger.Endgetres(ar); 
-                globstrDG = rslt.Split('|');
+                replyPartsDG = rslt.Split('|');
                 handleResltDG();
             }
             catch(Exception ety)
@@ -341,13 +341,13 @@ namespace GamingApplication
             }
 
         }
-        private string[] globstrDG;
+        private string[] replyPartsDG;
         private void handleResltDG()
         {
-                if (globstrDG[0] == "200" && globstrDG[1] != "")
+                if (replyPartsDG[0] == "200" && replyPartsDG[1] != "")
                 {
                     GameDataSyatem myApp = new GameDataSyatem();
-                    myApp.updateResultsDG(globstrDG[1]);
+                    myApp.updateResultsDG(replyPartsDG[1]);
                 }
         }
 
