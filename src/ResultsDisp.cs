@@ -72,16 +72,16 @@ namespace GamingApplication
                 // The payload is '~'-separated: [0] game code, [1] scheme code, [2] a
                 // '!'-separated list whose fields 2 to 4 are joined with '$' into winno. For
                 // example, "x!y!7!3!9" stores "7$3$9".
-                string[] rayres = singleReplyParts[1].Split('~');
-                string[] rsplrlres = rayres[2].Split('!');
+                string[] resFields = singleReplyParts[1].Split('~');
+                string[] winFields = resFields[2].Split('!');
                 // OleDb binds '?' placeholders by position, not by name, so these three
                 // AddWithValue calls must stay in the same order as winno, game_code and
                 // scheme_code in the SQL text.
                 cmd = new OleDbCommand("update draw_def set winno=? where game_code= ? and scheme_code=?", myAppConn);
                 cmd.CommandType = CommandType.Text;
-                cmd.Parameters.AddWithValue("@winno", rsplrlres[2] + "$" + rsplrlres[3] + "$" + rsplrlres[4]);
-                cmd.Parameters.AddWithValue("@game_code", rayres[0]);
-                cmd.Parameters.AddWithValue("@scheme_code", rayres[1]);
+                cmd.Parameters.AddWithValue("@winno", winFields[2] + "$" + winFields[3] + "$" + winFields[4]);
+                cmd.Parameters.AddWithValue("@game_code", resFields[0]);
+                cmd.Parameters.AddWithValue("@scheme_code", resFields[1]);
                 if (GlobalConnection.Connection.State == ConnectionState.Closed)
                 {
                     cmd.Connection.Open();
