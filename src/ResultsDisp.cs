@@ -207,7 +207,7 @@ namespace GamingApplication
 
 
             int i = 0;
-            string resultantFlag = "N";
+            string noResultSeen = "N";
             int resrwCnt = 0;
             // By default, result rows stop after two counted rows. The four codes below stop after
             // one.
@@ -219,7 +219,7 @@ namespace GamingApplication
             foreach (DataRow drtmp in dt.Rows)
             {
                 // Only completed rows closed after a "0" value has been seen are counted.
-                // resultantFlag is never reset, so without any "0" every row of dt is rendered.
+                // noResultSeen is never reset, so without any "0" every row of dt is rendered.
                 // For example, with resColumn1 5 and the first "0" in the third cell, rows closing
                 // at cells 5 and 10 count 1 and 2, and later cells are skipped.
                 if (resrwCnt < rwCnt)
@@ -228,7 +228,7 @@ namespace GamingApplication
                     // white text, and JK21 draws it as 00.GIF.
                     if (drtmp[0].ToString() == "0")
                     {
-                        resultantFlag = "Y";
+                        noResultSeen = "Y";
                     }
                     i++;//POINTER TO COLUMN NO
 
@@ -279,7 +279,7 @@ namespace GamingApplication
 
                     if (i == resColumn1)
                     {
-                        if (resultantFlag == "Y")
+                        if (noResultSeen == "Y")
                         {
                             resrwCnt++;
                         }
