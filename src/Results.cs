@@ -32,7 +32,7 @@ namespace GamingApplication
         /// 14:05:07.000. Afternoon times come back correctly only when the current culture has a
         /// non-empty AM/PM designator to read back.
         /// </summary>
-        private DateTime d = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
+        private DateTime deadline = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
         /// <summary>
         /// Used by the timer refresh; Results_Load creates its own GameDataSyatem.
         /// </summary>
@@ -145,7 +145,7 @@ namespace GamingApplication
             lblRetID.Text = MDIParent1.agcode;
             // Same arming as on activation. The field initialiser ran when the form object was
             // built, which can be long before Load.
-            d = d.AddMilliseconds(100);
+            deadline = deadline.AddMilliseconds(100);
             // Focus on btnClose means Space or Enter closes the screen straight away.
             btnClose.Focus();
         }
@@ -153,10 +153,10 @@ namespace GamingApplication
         {
             // Focus goes back to btnClose every time the form comes forward.
             btnClose.Focus();
-            d = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
+            deadline = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
             // Arms the deadline 100 ms past the current whole second. By the test in timer1_Tick
             // the next tick then fetches, so every activation refreshes the results once.
-            d = d.AddMilliseconds(100);
+            deadline = deadline.AddMilliseconds(100);
         }
 
         #endregion " Events "
@@ -169,25 +169,25 @@ namespace GamingApplication
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
-            // Truncated the same way as d, so t and d differ only in whole seconds plus the extra
-            // 100 ms added to d.
+            // Truncated the same way as deadline, so t and deadline differ only in whole seconds
+            // plus the extra 100 ms added to deadline.
             DateTime t = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
             TimeSpan ts;
-            DateTime c = Convert.ToDateTime(d);
+            DateTime c = Convert.ToDateTime(deadline);
             // Positive while the deadline is still ahead of the current time.
             ts = c.Subtract(t);
             // TimeSpan parts truncate toward zero and all share the sign of the whole span, so
-            // this test holds whenever d is less than one second ahead of t or already behind it.
-            // Example: d = 10:00:00.100 and t = 10:00:00 gives 00:00:00.100, every part is 0, and
-            // the fetch fires in the same second d was armed. With d = 10:05:00 Minutes is 5 and
-            // nothing happens. Days is not tested, so a gap of whole days plus under a second also
-            // passes.
+            // this test holds whenever deadline is less than one second ahead of t or already
+            // behind it. Example: deadline = 10:00:00.100 and t = 10:00:00 gives 00:00:00.100,
+            // every part is 0, and the fetch fires in the same second deadline was armed. With
+            // deadline = 10:05:00 Minutes is 5 and nothing happens. Days is not tested, so a gap
+            // of whole days plus under a second also passes.
             if (ts.Hours <= 0 && ts.Minutes <= 0 && ts.Seconds <= 0)
             {
                 // Moves the deadline 50000 s (13 h 53 min 20 s) ahead, so one armed deadline
                 // yields one request. Results_Activated pulls it back to about now. Past midnight
                 // the deadline falls on the next day, while t is always today.
-                d = d.AddSeconds(50000);
+                deadline = deadline.AddSeconds(50000);
                 // Rebinding the list can move the combo back to the first game, replacing the
                 // agent's choice.
                 DataSet dsGames = gemManager.getGNameRslt();
@@ -308,18 +308,18 @@ namespace GamingApplication
                 CultureInfo en = new CultureInfo("en-US");
                 // The en-US short date is M/d/yyyy, so 25 September 2009 is sent as "9/25/2009"
                 // even though the picker shows "25/09/2009". Both the heading and the service call
-                // use this string. This local d hides the field d.
-                string d = dtpDate.Value.ToString("d", en);
+                // use this string.
+                string date = dtpDate.Value.ToString("d", en);
                 // Set before the service call, so the heading shows the requested date even when
                 // the fetch fails.
-                lblresdatemsg.Text = "Results for " + d.ToString();
+                lblresdatemsg.Text = "Results for " + date.ToString();
                                 // A fresh client pointed at MDIParent1.endPointAddr on every
                                 // click. The shared manager keeps the endpoint it was built with.
                                 Service1SoapClient synResService = new Service1SoapClient();
                 synResService.Endpoint.Address = new System.ServiceModel.EndpointAddress(MDIParent1.endPointAddr);
                 // SelectedValue is the game_code bound in Results_Load. With no selection it is
                 // null and ToString throws.
-                String strDg = (synResService.getres(MDIParent1.agcode, cmbGName.SelectedValue.ToString(), d));
+                String strDg = (synResService.getres(MDIParent1.agcode, cmbGName.SelectedValue.ToString(), date));
                 synResService.Close();
                 String[] strReslins;
                 Char delimiter1 = '|';
