@@ -128,8 +128,7 @@ namespace GamingApplication
         //-----------------------------------------------------------------
         private void Results_Load(object sender, EventArgs e)
         {
-            FormStateSystem frm = new FormStateSystem();
-            frm.Maximise(this);
+            new FormStateSystem().Maximise(this);
             GameDataSyatem GM = new GameDataSyatem();
             // Table 0 must have game_name and game_code columns. The first is shown, and the
             // second becomes SelectedValue and is sent to the service.
@@ -173,9 +172,8 @@ namespace GamingApplication
             // plus the extra 100 ms added to deadline.
             DateTime t = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
             TimeSpan ts;
-            DateTime c = Convert.ToDateTime(deadline);
             // Positive while the deadline is still ahead of the current time.
-            ts = c.Subtract(t);
+            ts = deadline.Subtract(t);
             // TimeSpan parts truncate toward zero and all share the sign of the whole span, so
             // this test holds whenever deadline is less than one second ahead of t or already
             // behind it. Example: deadline = 10:00:00.100 and t = 10:00:00 gives 00:00:00.100,
@@ -216,15 +214,13 @@ namespace GamingApplication
             {
                 // The End call rethrows any failure of the request itself, such as a fault or
                 // timeout.
-                string str = manager.Endgetres(ar);
                 // Must be set before Invoke, because handleResult reads the reply only from this
                 // field.
-                globstr = str;
+                globstr = manager.Endgetres(ar);
                 // Binds to the object held in rslt, so the form must have been obtained through
                 // Instance(). When rslt is null the exception lands in the catch below.
-                delhe objdelhe = new delhe(rslt.handleResult);
                 // Invoke needs the form's window handle to exist.
-                this.Invoke(objdelhe);
+                this.Invoke(new delhe(rslt.handleResult));
             }
             catch (Exception)
             {
@@ -258,15 +254,13 @@ namespace GamingApplication
             if (strReslins[0] == "200" && strReslins[1] != "")
             {
                 String[] str;
-                Char delimiter = '!';
-                str = strReslins[1].Split(delimiter);
+                str = strReslins[1].Split('!');
                 // Length - 1 skips the empty piece after the final '!'. A record part with no
                 // trailing '!' loses its last record.
                 for (int i = 0; i < str.Length - 1; i++)
                 {
                     String[] strDraw;
-                    Char delimiter1 = '~';
-                    strDraw = str[i].Split(delimiter1);
+                    strDraw = str[i].Split('~');
                     // The result is fields 3, 4 and 5 joined with no separator.
                     dataGridView1.Rows.Add(strDraw[2], strDraw[3] + strDraw[4] + strDraw[5]);
                 }
@@ -312,7 +306,7 @@ namespace GamingApplication
                 string date = dtpDate.Value.ToString("d", en);
                 // Set before the service call, so the heading shows the requested date even when
                 // the fetch fails.
-                lblresdatemsg.Text = "Results for " + date.ToString();
+                lblresdatemsg.Text = "Results for " + date;
                                 // A fresh client pointed at MDIParent1.endPointAddr on every
                                 // click. The shared manager keeps the endpoint it was built with.
                                 Service1SoapClient synResService = new Service1SoapClient();
@@ -322,8 +316,7 @@ namespace GamingApplication
                 String strDg = (synResService.getres(MDIParent1.agcode, cmbGName.SelectedValue.ToString(), date));
                 synResService.Close();
                 String[] strReslins;
-                Char delimiter1 = '|';
-                strReslins = strDg.Split(delimiter1);
+                strReslins = strDg.Split('|');
                 // Index of the result column added below. The draw-time column is index 0.
                 int flag = 1;
                 dataGridView1.Columns.Add("DrawTime", "Draw Time");
@@ -393,17 +386,14 @@ namespace GamingApplication
                     if (strReslins[1] != "")
                     {
                         String[] strDrawres;
-                        Char delimiter2 = '!';
-                        strDrawres = strReslins[1].Split(delimiter2);
-                        String[] strNum = new string[8];
+                        strDrawres = strReslins[1].Split('!');
                             // As in handleResult, the piece after the last '!' is empty and
                             // skipped.
                             for (int i = 0; i < strDrawres.Length - 1; i++)
                             {
                                 flag = 0;
                                 String[] strDraw;
-                                Char delimiter3 = '~';
-                                strDraw = strDrawres[i].Split(delimiter3);
+                                strDraw = strDrawres[i].Split('~');
                                 // Only the first comma-separated value of field 4 is shown.
                                 // Example: "x~y~09:15 AM~z~12,34" gives the row "09:15 AM", "12".
                                 // Records need at least five fields.
@@ -437,7 +427,6 @@ namespace GamingApplication
         {
             try
             {
-                int i = e.KeyValue; String s = Convert.ToString(i.ToString());
                 Keys keyData = e.KeyCode;
                 switch (keyData)
                 {
