@@ -318,7 +318,7 @@ namespace GamingApplication
                 String[] strReslins;
                 strReslins = strDg.Split('|');
                 // Index of the result column added below. The draw-time column is index 0.
-                int flag = 1;
+                int resultCol = 1;
                 dataGridView1.Columns.Add("DrawTime", "Draw Time");
                 // The 110-pixel time column plus the 200-pixel result column give 310 pixels of
                 // the grid's 1000.
@@ -328,50 +328,50 @@ namespace GamingApplication
                 if (cmbGName.SelectedValue.ToString() == "DG01")
                 {
                     dataGridView1.Columns.Add("Result", "STONE GROUP - NR");
-                    dataGridView1.Columns[flag].Width = 200;
-                    dataGridView1.Columns[flag].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#3DC95E");
+                    dataGridView1.Columns[resultCol].Width = 200;
+                    dataGridView1.Columns[resultCol].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#3DC95E");
                 }
                 else if (cmbGName.SelectedValue.ToString() == "DG02")
                 {
                     dataGridView1.Columns.Add("Result", "Super Star");
-                    dataGridView1.Columns[flag].Width = 200;
-                    dataGridView1.Columns[flag].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#8F9766");
+                    dataGridView1.Columns[resultCol].Width = 200;
+                    dataGridView1.Columns[resultCol].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#8F9766");
                 }
                 else if (cmbGName.SelectedValue.ToString() == "DG03")
                 {
                     dataGridView1.Columns.Add("Result", "STONE GROUP - PR");
-                    dataGridView1.Columns[flag].Width = 200;
-                    dataGridView1.Columns[flag].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#DA8358");
+                    dataGridView1.Columns[resultCol].Width = 200;
+                    dataGridView1.Columns[resultCol].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#DA8358");
                 }
                 else if (cmbGName.SelectedValue.ToString() == "DG04")
                 {
                     dataGridView1.Columns.Add("Result", "Balaji");
-                    dataGridView1.Columns[flag].Width = 200;
-                    dataGridView1.Columns[flag].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#BFA5D3");
+                    dataGridView1.Columns[resultCol].Width = 200;
+                    dataGridView1.Columns[resultCol].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#BFA5D3");
                 }
                 else if (cmbGName.SelectedValue.ToString() == "DG05")
                 {
                     dataGridView1.Columns.Add("Result", "Ganesh Yantra");
-                    dataGridView1.Columns[flag].Width = 200;
-                    dataGridView1.Columns[flag].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#06ECEC");
+                    dataGridView1.Columns[resultCol].Width = 200;
+                    dataGridView1.Columns[resultCol].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#06ECEC");
                 }
                 else if (cmbGName.SelectedValue.ToString() == "DG06")
                 {
                     dataGridView1.Columns.Add("Result", "Kuber Yantra");
-                    dataGridView1.Columns[flag].Width = 200;
-                    dataGridView1.Columns[flag].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#F77FF8");
+                    dataGridView1.Columns[resultCol].Width = 200;
+                    dataGridView1.Columns[resultCol].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#F77FF8");
                 }
                 else if (cmbGName.SelectedValue.ToString() == "DG07")
                 {
                     dataGridView1.Columns.Add("Result", "Golden Delux");
-                    dataGridView1.Columns[flag].Width = 200;
-                    dataGridView1.Columns[flag].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#FFA500");
+                    dataGridView1.Columns[resultCol].Width = 200;
+                    dataGridView1.Columns[resultCol].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#FFA500");
                 }
                 else if (cmbGName.SelectedValue.ToString() == "DG08")
                 {
                     dataGridView1.Columns.Add("Result", "North Delux");
-                    dataGridView1.Columns[flag].Width = 200;
-                    dataGridView1.Columns[flag].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#F93939");
+                    dataGridView1.Columns[resultCol].Width = 200;
+                    dataGridView1.Columns[resultCol].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#F93939");
                 }
 
                 // Applies to the whole grid and stays in place afterward, so it also centres the
@@ -391,7 +391,7 @@ namespace GamingApplication
                             // skipped.
                             for (int i = 0; i < strDrawres.Length - 1; i++)
                             {
-                                flag = 0;
+                                resultCol = 0;
                                 String[] strDraw;
                                 strDraw = strDrawres[i].Split('~');
                                 // Only the first comma-separated value of field 4 is shown.
