@@ -79,7 +79,7 @@ namespace GamingApplication
         /// <summary>
         /// Carries the reply from the GetResult callback thread to handleResult on the UI thread.
         /// </summary>
-        string globstr = "";
+        string replyText = "";
       #endregion "Declaration"
         #region " Constructor"
 
@@ -203,7 +203,7 @@ namespace GamingApplication
         }
 
         /// <summary>
-        /// Callback for Begingetres, not run on the UI thread. It only stores the reply in globstr
+        /// Callback for Begingetres, not run on the UI thread. It only stores the reply in replyText
         /// and hands the grid work to the UI thread through Invoke. Invoke waits for handleResult
         /// and rethrows its exceptions here, so a malformed reply also ends in the connection
         /// message below.
@@ -216,7 +216,7 @@ namespace GamingApplication
                 // timeout.
                 // Must be set before Invoke, because handleResult reads the reply only from this
                 // field.
-                globstr = manager.Endgetres(ar);
+                replyText = manager.Endgetres(ar);
                 // Binds to the object held in rslt, so the form must have been obtained through
                 // Instance(). When rslt is null the exception lands in the catch below.
                 // Invoke needs the form's window handle to exist.
@@ -237,8 +237,8 @@ namespace GamingApplication
         /// </summary>
         public void handleResult()
         {
-            String[] strReslins;
-            strReslins = globstr.Split('|');
+            String[] replyParts;
+            replyParts = replyText.Split('|');
             // The columns are rebuilt each time because btnOk leaves its own columns, headers,
             // widths and colours behind.
             dataGridView1.Rows.Clear();
@@ -248,19 +248,19 @@ namespace GamingApplication
             // 200 + 340 = 540 of the grid's 1000 pixels.
             dataGridView1.Columns[0].Width = 200;
             dataGridView1.Columns[1].Width = 340;
-            // The && keeps strReslins[1] unread when the status is not "200". Status "200" with an
+            // The && keeps replyParts[1] unread when the status is not "200". Status "200" with an
             // empty record part leaves only the headers, and any other status also leaves the grid
             // empty with no message.
-            if (strReslins[0] == "200" && strReslins[1] != "")
+            if (replyParts[0] == "200" && replyParts[1] != "")
             {
-                String[] str;
-                str = strReslins[1].Split('!');
+                String[] records;
+                records = replyParts[1].Split('!');
                 // Length - 1 skips the empty piece after the final '!'. A record part with no
                 // trailing '!' loses its last record.
-                for (int i = 0; i < str.Length - 1; i++)
+                for (int i = 0; i < records.Length - 1; i++)
                 {
                     String[] strDraw;
-                    strDraw = str[i].Split('~');
+                    strDraw = records[i].Split('~');
                     // The result is fields 3, 4 and 5 joined with no separator.
                     dataGridView1.Rows.Add(strDraw[2], strDraw[3] + strDraw[4] + strDraw[5]);
                 }
@@ -315,8 +315,8 @@ namespace GamingApplication
                 // null and ToString throws.
                 String strDg = (synResService.getres(MDIParent1.agcode, cmbGName.SelectedValue.ToString(), date));
                 synResService.Close();
-                String[] strReslins;
-                strReslins = strDg.Split('|');
+                String[] replyParts;
+                replyParts = strDg.Split('|');
                 // Index of the result column added below. The draw-time column is index 0.
                 int resultCol = 1;
                 dataGridView1.Columns.Add("DrawTime", "Draw Time");
@@ -381,12 +381,12 @@ namespace GamingApplication
                 // "200" means the call worked. An empty record part after it means no results for
                 // that date, which gets its own message; any other status is reported as a fetch
                 // error.
-                if (strReslins[0] == "200")
+                if (replyParts[0] == "200")
                 {
-                    if (strReslins[1] != "")
+                    if (replyParts[1] != "")
                     {
                         String[] strDrawres;
-                        strDrawres = strReslins[1].Split('!');
+                        strDrawres = replyParts[1].Split('!');
                             // As in handleResult, the piece after the last '!' is empty and
                             // skipped.
                             for (int i = 0; i < strDrawres.Length - 1; i++)
