@@ -313,10 +313,10 @@ namespace GamingApplication
                 synResService.Endpoint.Address = new System.ServiceModel.EndpointAddress(MDIParent1.endPointAddr);
                 // SelectedValue is the game_code bound in Results_Load. With no selection it is
                 // null and ToString throws.
-                String strDg = (synResService.getres(MDIParent1.agcode, cmbGName.SelectedValue.ToString(), date));
+                String reply = (synResService.getres(MDIParent1.agcode, cmbGName.SelectedValue.ToString(), date));
                 synResService.Close();
                 String[] replyParts;
-                replyParts = strDg.Split('|');
+                replyParts = reply.Split('|');
                 // Index of the result column added below. The draw-time column is index 0.
                 int resultCol = 1;
                 dataGridView1.Columns.Add("DrawTime", "Draw Time");
