@@ -71,7 +71,7 @@ namespace GamingApplication
         /// <summary>
         /// Index of the next entry in gamesDet to animate.
         /// </summary>
-        public static int animstrlen = 0;
+        public static int animIndex = 0;
         /// <summary>
         /// Tick counter for the pause after an animation is shown.
         /// </summary>
@@ -280,22 +280,22 @@ namespace GamingApplication
                             {
                                 // Steps through one game per tick. When the list is exhausted,
                                 // animFlag is cleared and the index is rewound.
-                                if (animstrlen < gamesDet.Length)
+                                if (animIndex < gamesDet.Length)
                                 {
-                                    string[] game = gamesDet[animstrlen].Split('~');
+                                    string[] game = gamesDet[animIndex].Split('~');
                                     string gameCode = game[0];
                                     string schCode = game[1];
-                                    GameDataSyatem getanimfn = new GameDataSyatem();
-                                    DataTable getanimdgdet = getanimfn.getAnimDet(gameCode, schCode).Tables[0];
-                                    string flg = "";
-                                    foreach (DataRow dr in getanimdgdet.Rows)
+                                    GameDataSyatem gamesdata = new GameDataSyatem();
+                                    DataTable animDet = gamesdata.getAnimDet(gameCode, schCode).Tables[0];
+                                    string winno = "";
+                                    foreach (DataRow dr in animDet.Rows)
                                     {
                                         // Format is gameCode~col0~col1~col2~col3, taken from the
                                         // last row returned.
                                         animResDet = gameCode + '~' + dr[0].ToString() + '~' + dr[1].ToString() + '~' + dr[2].ToString() + '~' + dr[3].ToString();
-                                        flg = dr[3].ToString();
+                                        winno = dr[3].ToString();
                                     }
-                                    if (flg != "0" && flg != "")
+                                    if (winno != "0" && winno != "")
                                     {
                                         // Only these games, and only the one currently open in
                                         // Digit234, get an animation window.
@@ -313,12 +313,12 @@ namespace GamingApplication
                                     // Cleared as soon as Show returns, so the animation window
                                     // must read animResDet while it is being shown.
                                     animResDet = "";
-                                    animstrlen++;
+                                    animIndex++;
                                 }
                                 else
                                 {
                                     animFlag = false;
-                                    animstrlen = 0;
+                                    animIndex = 0;
                                 }
                             }
                             else
@@ -467,9 +467,9 @@ namespace GamingApplication
         }
         private void MDIParent1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            GameDataSyatem getanimfn = new GameDataSyatem();
+            GameDataSyatem gamesdata = new GameDataSyatem();
             // Runs on every close, including the restart started from escape().
-            getanimfn.deletedatabefore5days();
+            gamesdata.deletedatabefore5days();
         }
         #endregion
         #region // Dial

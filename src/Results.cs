@@ -32,7 +32,7 @@ namespace GamingApplication
         /// 14:05:07.000. Afternoon times come back correctly only when the current culture has a
         /// non-empty AM/PM designator to read back.
         /// </summary>
-        private DateTime d = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
+        private DateTime deadline = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
         /// <summary>
         /// Used by the timer refresh; Results_Load creates its own GameDataSyatem.
         /// </summary>
@@ -79,7 +79,7 @@ namespace GamingApplication
         /// <summary>
         /// Carries the reply from the GetResult callback thread to handleResult on the UI thread.
         /// </summary>
-        string globstr = "";
+        string replyText = "";
       #endregion "Declaration"
         #region " Constructor"
 
@@ -128,8 +128,7 @@ namespace GamingApplication
         //-----------------------------------------------------------------
         private void Results_Load(object sender, EventArgs e)
         {
-            FormStateSystem frm = new FormStateSystem();
-            frm.Maximise(this);
+            new FormStateSystem().Maximise(this);
             GameDataSyatem GM = new GameDataSyatem();
             // Table 0 must have game_name and game_code columns. The first is shown, and the
             // second becomes SelectedValue and is sent to the service.
@@ -145,7 +144,7 @@ namespace GamingApplication
             lblRetID.Text = MDIParent1.agcode;
             // Same arming as on activation. The field initialiser ran when the form object was
             // built, which can be long before Load.
-            d = d.AddMilliseconds(100);
+            deadline = deadline.AddMilliseconds(100);
             // Focus on btnClose means Space or Enter closes the screen straight away.
             btnClose.Focus();
         }
@@ -153,10 +152,10 @@ namespace GamingApplication
         {
             // Focus goes back to btnClose every time the form comes forward.
             btnClose.Focus();
-            d = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
+            deadline = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
             // Arms the deadline 100 ms past the current whole second. By the test in timer1_Tick
             // the next tick then fetches, so every activation refreshes the results once.
-            d = d.AddMilliseconds(100);
+            deadline = deadline.AddMilliseconds(100);
         }
 
         #endregion " Events "
@@ -169,25 +168,24 @@ namespace GamingApplication
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
-            // Truncated the same way as d, so t and d differ only in whole seconds plus the extra
-            // 100 ms added to d.
+            // Truncated the same way as deadline, so t and deadline differ only in whole seconds
+            // plus the extra 100 ms added to deadline.
             DateTime t = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
             TimeSpan ts;
-            DateTime c = Convert.ToDateTime(d);
             // Positive while the deadline is still ahead of the current time.
-            ts = c.Subtract(t);
+            ts = deadline.Subtract(t);
             // TimeSpan parts truncate toward zero and all share the sign of the whole span, so
-            // this test holds whenever d is less than one second ahead of t or already behind it.
-            // Example: d = 10:00:00.100 and t = 10:00:00 gives 00:00:00.100, every part is 0, and
-            // the fetch fires in the same second d was armed. With d = 10:05:00 Minutes is 5 and
-            // nothing happens. Days is not tested, so a gap of whole days plus under a second also
-            // passes.
+            // this test holds whenever deadline is less than one second ahead of t or already
+            // behind it. Example: deadline = 10:00:00.100 and t = 10:00:00 gives 00:00:00.100,
+            // every part is 0, and the fetch fires in the same second deadline was armed. With
+            // deadline = 10:05:00 Minutes is 5 and nothing happens. Days is not tested, so a gap
+            // of whole days plus under a second also passes.
             if (ts.Hours <= 0 && ts.Minutes <= 0 && ts.Seconds <= 0)
             {
                 // Moves the deadline 50000 s (13 h 53 min 20 s) ahead, so one armed deadline
                 // yields one request. Results_Activated pulls it back to about now. Past midnight
                 // the deadline falls on the next day, while t is always today.
-                d = d.AddSeconds(50000);
+                deadline = deadline.AddSeconds(50000);
                 // Rebinding the list can move the combo back to the first game, replacing the
                 // agent's choice.
                 DataSet dsGames = gemManager.getGNameRslt();
@@ -205,7 +203,7 @@ namespace GamingApplication
         }
 
         /// <summary>
-        /// Callback for Begingetres, not run on the UI thread. It only stores the reply in globstr
+        /// Callback for Begingetres, not run on the UI thread. It only stores the reply in replyText
         /// and hands the grid work to the UI thread through Invoke. Invoke waits for handleResult
         /// and rethrows its exceptions here, so a malformed reply also ends in the connection
         /// message below.
@@ -216,15 +214,13 @@ namespace GamingApplication
             {
                 // The End call rethrows any failure of the request itself, such as a fault or
                 // timeout.
-                string str = manager.Endgetres(ar);
                 // Must be set before Invoke, because handleResult reads the reply only from this
                 // field.
-                globstr = str;
+                replyText = manager.Endgetres(ar);
                 // Binds to the object held in rslt, so the form must have been obtained through
                 // Instance(). When rslt is null the exception lands in the catch below.
-                delhe objdelhe = new delhe(rslt.handleResult);
                 // Invoke needs the form's window handle to exist.
-                this.Invoke(objdelhe);
+                this.Invoke(new delhe(rslt.handleResult));
             }
             catch (Exception)
             {
@@ -241,8 +237,8 @@ namespace GamingApplication
         /// </summary>
         public void handleResult()
         {
-            String[] strReslins;
-            strReslins = globstr.Split('|');
+            String[] replyParts;
+            replyParts = replyText.Split('|');
             // The columns are rebuilt each time because btnOk leaves its own columns, headers,
             // widths and colours behind.
             dataGridView1.Rows.Clear();
@@ -252,21 +248,19 @@ namespace GamingApplication
             // 200 + 340 = 540 of the grid's 1000 pixels.
             dataGridView1.Columns[0].Width = 200;
             dataGridView1.Columns[1].Width = 340;
-            // The && keeps strReslins[1] unread when the status is not "200". Status "200" with an
+            // The && keeps replyParts[1] unread when the status is not "200". Status "200" with an
             // empty record part leaves only the headers, and any other status also leaves the grid
             // empty with no message.
-            if (strReslins[0] == "200" && strReslins[1] != "")
+            if (replyParts[0] == "200" && replyParts[1] != "")
             {
-                String[] str;
-                Char delimiter = '!';
-                str = strReslins[1].Split(delimiter);
+                String[] records;
+                records = replyParts[1].Split('!');
                 // Length - 1 skips the empty piece after the final '!'. A record part with no
                 // trailing '!' loses its last record.
-                for (int i = 0; i < str.Length - 1; i++)
+                for (int i = 0; i < records.Length - 1; i++)
                 {
                     String[] strDraw;
-                    Char delimiter1 = '~';
-                    strDraw = str[i].Split(delimiter1);
+                    strDraw = records[i].Split('~');
                     // The result is fields 3, 4 and 5 joined with no separator.
                     dataGridView1.Rows.Add(strDraw[2], strDraw[3] + strDraw[4] + strDraw[5]);
                 }
@@ -308,24 +302,23 @@ namespace GamingApplication
                 CultureInfo en = new CultureInfo("en-US");
                 // The en-US short date is M/d/yyyy, so 25 September 2009 is sent as "9/25/2009"
                 // even though the picker shows "25/09/2009". Both the heading and the service call
-                // use this string. This local d hides the field d.
-                string d = dtpDate.Value.ToString("d", en);
+                // use this string.
+                string date = dtpDate.Value.ToString("d", en);
                 // Set before the service call, so the heading shows the requested date even when
                 // the fetch fails.
-                lblresdatemsg.Text = "Results for " + d.ToString();
+                lblresdatemsg.Text = "Results for " + date;
                                 // A fresh client pointed at MDIParent1.endPointAddr on every
                                 // click. The shared manager keeps the endpoint it was built with.
                                 Service1SoapClient synResService = new Service1SoapClient();
                 synResService.Endpoint.Address = new System.ServiceModel.EndpointAddress(MDIParent1.endPointAddr);
                 // SelectedValue is the game_code bound in Results_Load. With no selection it is
                 // null and ToString throws.
-                String strDg = (synResService.getres(MDIParent1.agcode, cmbGName.SelectedValue.ToString(), d));
+                String reply = (synResService.getres(MDIParent1.agcode, cmbGName.SelectedValue.ToString(), date));
                 synResService.Close();
-                String[] strReslins;
-                Char delimiter1 = '|';
-                strReslins = strDg.Split(delimiter1);
+                String[] replyParts;
+                replyParts = reply.Split('|');
                 // Index of the result column added below. The draw-time column is index 0.
-                int flag = 1;
+                int resultCol = 1;
                 dataGridView1.Columns.Add("DrawTime", "Draw Time");
                 // The 110-pixel time column plus the 200-pixel result column give 310 pixels of
                 // the grid's 1000.
@@ -335,50 +328,50 @@ namespace GamingApplication
                 if (cmbGName.SelectedValue.ToString() == "DG01")
                 {
                     dataGridView1.Columns.Add("Result", "STONE GROUP - NR");
-                    dataGridView1.Columns[flag].Width = 200;
-                    dataGridView1.Columns[flag].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#3DC95E");
+                    dataGridView1.Columns[resultCol].Width = 200;
+                    dataGridView1.Columns[resultCol].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#3DC95E");
                 }
                 else if (cmbGName.SelectedValue.ToString() == "DG02")
                 {
                     dataGridView1.Columns.Add("Result", "Super Star");
-                    dataGridView1.Columns[flag].Width = 200;
-                    dataGridView1.Columns[flag].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#8F9766");
+                    dataGridView1.Columns[resultCol].Width = 200;
+                    dataGridView1.Columns[resultCol].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#8F9766");
                 }
                 else if (cmbGName.SelectedValue.ToString() == "DG03")
                 {
                     dataGridView1.Columns.Add("Result", "STONE GROUP - PR");
-                    dataGridView1.Columns[flag].Width = 200;
-                    dataGridView1.Columns[flag].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#DA8358");
+                    dataGridView1.Columns[resultCol].Width = 200;
+                    dataGridView1.Columns[resultCol].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#DA8358");
                 }
                 else if (cmbGName.SelectedValue.ToString() == "DG04")
                 {
                     dataGridView1.Columns.Add("Result", "Balaji");
-                    dataGridView1.Columns[flag].Width = 200;
-                    dataGridView1.Columns[flag].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#BFA5D3");
+                    dataGridView1.Columns[resultCol].Width = 200;
+                    dataGridView1.Columns[resultCol].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#BFA5D3");
                 }
                 else if (cmbGName.SelectedValue.ToString() == "DG05")
                 {
                     dataGridView1.Columns.Add("Result", "Ganesh Yantra");
-                    dataGridView1.Columns[flag].Width = 200;
-                    dataGridView1.Columns[flag].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#06ECEC");
+                    dataGridView1.Columns[resultCol].Width = 200;
+                    dataGridView1.Columns[resultCol].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#06ECEC");
                 }
                 else if (cmbGName.SelectedValue.ToString() == "DG06")
                 {
                     dataGridView1.Columns.Add("Result", "Kuber Yantra");
-                    dataGridView1.Columns[flag].Width = 200;
-                    dataGridView1.Columns[flag].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#F77FF8");
+                    dataGridView1.Columns[resultCol].Width = 200;
+                    dataGridView1.Columns[resultCol].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#F77FF8");
                 }
                 else if (cmbGName.SelectedValue.ToString() == "DG07")
                 {
                     dataGridView1.Columns.Add("Result", "Golden Delux");
-                    dataGridView1.Columns[flag].Width = 200;
-                    dataGridView1.Columns[flag].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#FFA500");
+                    dataGridView1.Columns[resultCol].Width = 200;
+                    dataGridView1.Columns[resultCol].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#FFA500");
                 }
                 else if (cmbGName.SelectedValue.ToString() == "DG08")
                 {
                     dataGridView1.Columns.Add("Result", "North Delux");
-                    dataGridView1.Columns[flag].Width = 200;
-                    dataGridView1.Columns[flag].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#F93939");
+                    dataGridView1.Columns[resultCol].Width = 200;
+                    dataGridView1.Columns[resultCol].DefaultCellStyle.BackColor = ColorTranslator.FromHtml("#F93939");
                 }
 
                 // Applies to the whole grid and stays in place afterward, so it also centres the
@@ -388,22 +381,19 @@ namespace GamingApplication
                 // "200" means the call worked. An empty record part after it means no results for
                 // that date, which gets its own message; any other status is reported as a fetch
                 // error.
-                if (strReslins[0] == "200")
+                if (replyParts[0] == "200")
                 {
-                    if (strReslins[1] != "")
+                    if (replyParts[1] != "")
                     {
                         String[] strDrawres;
-                        Char delimiter2 = '!';
-                        strDrawres = strReslins[1].Split(delimiter2);
-                        String[] strNum = new string[8];
+                        strDrawres = replyParts[1].Split('!');
                             // As in handleResult, the piece after the last '!' is empty and
                             // skipped.
                             for (int i = 0; i < strDrawres.Length - 1; i++)
                             {
-                                flag = 0;
+                                resultCol = 0;
                                 String[] strDraw;
-                                Char delimiter3 = '~';
-                                strDraw = strDrawres[i].Split(delimiter3);
+                                strDraw = strDrawres[i].Split('~');
                                 // Only the first comma-separated value of field 4 is shown.
                                 // Example: "x~y~09:15 AM~z~12,34" gives the row "09:15 AM", "12".
                                 // Records need at least five fields.
@@ -437,7 +427,6 @@ namespace GamingApplication
         {
             try
             {
-                int i = e.KeyValue; String s = Convert.ToString(i.ToString());
                 Keys keyData = e.KeyCode;
                 switch (keyData)
                 {

@@ -18,7 +18,7 @@ namespace GamingApplication
         private static ResultsDisp rsltDisp;
 
         private ServiceReference1.Service1SoapClient manger = new ServiceReference1.Service1SoapClient();
-        private string[] globstrsinglegm;
+        private string[] singleReplyParts;
         /// <summary>
         /// Returns one shared instance, created on the first call.
         /// </summary>
@@ -47,12 +47,10 @@ namespace GamingApplication
         }
         public void GetSingleGameResult(IAsyncResult ar)
         {
-            string[] rdata = null;
             try
             {
                 string rslt = manger.Endgetrescurr(ar);
-                rdata = rslt.Split('|');
-                globstrsinglegm = rdata;
+                singleReplyParts = rslt.Split('|');
                 handleSingleReslt();
             }
             catch(Exception ers)
@@ -66,7 +64,7 @@ namespace GamingApplication
         {
             // The reply must be "200|payload" with a non-empty payload. Any other status or an
             // empty payload leaves the table untouched and animFlag unchanged.
-            if (globstrsinglegm[0] == "200" && globstrsinglegm[1] != "")
+            if (singleReplyParts[0] == "200" && singleReplyParts[1] != "")
             {
                 OleDbConnection myAppConn = new OleDbConnection();
                 myAppConn = GlobalConnection.Connection;
@@ -74,16 +72,16 @@ namespace GamingApplication
                 // The payload is '~'-separated: [0] game code, [1] scheme code, [2] a
                 // '!'-separated list whose fields 2 to 4 are joined with '$' into winno. For
                 // example, "x!y!7!3!9" stores "7$3$9".
-                string[] rayres = globstrsinglegm[1].Split('~');
-                string[] rsplrlres = rayres[2].Split('!');
+                string[] resFields = singleReplyParts[1].Split('~');
+                string[] winFields = resFields[2].Split('!');
                 // OleDb binds '?' placeholders by position, not by name, so these three
                 // AddWithValue calls must stay in the same order as winno, game_code and
                 // scheme_code in the SQL text.
                 cmd = new OleDbCommand("update draw_def set winno=? where game_code= ? and scheme_code=?", myAppConn);
                 cmd.CommandType = CommandType.Text;
-                cmd.Parameters.AddWithValue("@winno", rsplrlres[2] + "$" + rsplrlres[3] + "$" + rsplrlres[4]);
-                cmd.Parameters.AddWithValue("@game_code", rayres[0]);
-                cmd.Parameters.AddWithValue("@scheme_code", rayres[1]);
+                cmd.Parameters.AddWithValue("@winno", winFields[2] + "$" + winFields[3] + "$" + winFields[4]);
+                cmd.Parameters.AddWithValue("@game_code", resFields[0]);
+                cmd.Parameters.AddWithValue("@scheme_code", resFields[1]);
                 if (GlobalConnection.Connection.State == ConnectionState.Closed)
                 {
                     cmd.Connection.Open();
@@ -136,13 +134,11 @@ namespace GamingApplication
 
         public void GetResult(IAsyncResult ar)
         {
-            string[] rdata = null;
             try
             {
                 string rslt = manger.Endgetres(ar);
-                rdata = rslt.Split('|');
-                globstr = rdata;
-                handleReslt(); ;
+                replyParts = rslt.Split('|');
+                handleReslt();
             }
             catch(Exception eer)
             {
@@ -165,17 +161,17 @@ namespace GamingApplication
             }
 
         }
-        private string[] globstr;
+        private string[] replyParts;
         private void handleReslt()
         {
             try
             {
 
 
-                if (globstr[0] == "200" && globstr[1] != "")
+                if (replyParts[0] == "200" && replyParts[1] != "")
                 {
                     GameDataSyatem myApp = new GameDataSyatem();
-                    myApp.updateResults(globstr[1]);
+                    myApp.updateResults(replyParts[1]);
                 }
 
                 // The panel is regenerated from the local database even when the reply is not
@@ -199,10 +195,10 @@ namespace GamingApplication
         public void genHTML(WebBrowser wbr, String gmcode1, int resColumn1, int cellpad1, int cellspace1)
         {
             //Nested Table shown
-            String idx;
-            idx = "<HTML>";
-            idx += "<BODY Style='ScrollBar-Base-Color:#FFD700' oncontextmenu='return false' topmargin='0' leftmargin='0' rightmargin='0' bottommargin='0' bgcolor=" + MDIParent1.rsltpnlColor + ">";
-            idx += "<TABLE BORDER='0' WIDTH='100%' cellpadding=" + cellpad1.ToString() + " cellspacing=" + cellspace1.ToString() + ">";
+            String html;
+            html = "<HTML>";
+            html += "<BODY Style='ScrollBar-Base-Color:#FFD700' oncontextmenu='return false' topmargin='0' leftmargin='0' rightmargin='0' bottommargin='0' bgcolor=" + MDIParent1.rsltpnlColor + ">";
+            html += "<TABLE BORDER='0' WIDTH='100%' cellpadding=" + cellpad1.ToString() + " cellspacing=" + cellspace1.ToString() + ">";
 
 
             GameDataSyatem myApp = new GameDataSyatem();
@@ -211,7 +207,7 @@ namespace GamingApplication
 
 
             int i = 0;
-            string resultantFlag = "N";
+            string noResultSeen = "N";
             int resrwCnt = 0;
             // By default, result rows stop after two counted rows. The four codes below stop after
             // one.
@@ -223,7 +219,7 @@ namespace GamingApplication
             foreach (DataRow drtmp in dt.Rows)
             {
                 // Only completed rows closed after a "0" value has been seen are counted.
-                // resultantFlag is never reset, so without any "0" every row of dt is rendered.
+                // noResultSeen is never reset, so without any "0" every row of dt is rendered.
                 // For example, with resColumn1 5 and the first "0" in the third cell, rows closing
                 // at cells 5 and 10 count 1 and 2, and later cells are skipped.
                 if (resrwCnt < rwCnt)
@@ -232,62 +228,62 @@ namespace GamingApplication
                     // white text, and JK21 draws it as 00.GIF.
                     if (drtmp[0].ToString() == "0")
                     {
-                        resultantFlag = "Y";
+                        noResultSeen = "Y";
                     }
                     i++;//POINTER TO COLUMN NO
 
                     if (i == 1)
                     {
-                        idx += "<TR>";
+                        html += "<TR>";
                     }
-                    idx += "<TD ALIGN='center'>";
+                    html += "<TD ALIGN='center'>";
                     if (gmcode1 == "HT01" || gmcode1 == "HT02")
                     {
-                        idx += "<TABLE BORDER='1' bordercolor='#4A0404' style='border-collapse: collapse'><TR><TD ALIGN='center' bgcolor='#FFFFFF'>";
+                        html += "<TABLE BORDER='1' bordercolor='#4A0404' style='border-collapse: collapse'><TR><TD ALIGN='center' bgcolor='#FFFFFF'>";
                         if (drtmp[0].ToString() != "0")
                         {
-                            idx += "<B><FONT face='Arial' size='6' COLOR='#000000'>" + WebUtility.HtmlEncode(drtmp[0].ToString()) + "</FONT></B>";
+                            html += "<B><FONT face='Arial' size='6' COLOR='#000000'>" + WebUtility.HtmlEncode(drtmp[0].ToString()) + "</FONT></B>";
                         }
                         else
                         {
-                            idx += "<B><FONT face='Arial' size='6' COLOR='#FFFFFF'>&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;</FONT></B>";
+                            html += "<B><FONT face='Arial' size='6' COLOR='#FFFFFF'>&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;</FONT></B>";
                         }
                     }
                     else if (gmcode1 == "JK21")
                     {
                         if (drtmp[0].ToString() != "0")
                         {
-                            idx += "<TABLE BORDER='1' bordercolor='#4A0404' style='border-collapse: collapse'><TR><TD ALIGN='center' bgcolor='#FFFFFF'>";
-                            idx += "<IMG SRC='C:/Apex Skill Game/images/" + WebUtility.HtmlEncode(drtmp[0].ToString()) + ".GIF'>";
+                            html += "<TABLE BORDER='1' bordercolor='#4A0404' style='border-collapse: collapse'><TR><TD ALIGN='center' bgcolor='#FFFFFF'>";
+                            html += "<IMG SRC='C:/Apex Skill Game/images/" + WebUtility.HtmlEncode(drtmp[0].ToString()) + ".GIF'>";
                         }
                         else
                         {
-                            idx += "<TABLE BORDER='1' bordercolor='#4A0404' style='border-collapse: collapse'><TR><TD ALIGN='center' bgcolor='#FFFFFF'>";
-                            idx += "<IMG SRC='C:/Apex Skill Game/images/00.GIF'>";
+                            html += "<TABLE BORDER='1' bordercolor='#4A0404' style='border-collapse: collapse'><TR><TD ALIGN='center' bgcolor='#FFFFFF'>";
+                            html += "<IMG SRC='C:/Apex Skill Game/images/00.GIF'>";
                         }
                     }
                     else
                     {
-                        idx += "<TABLE BORDER='1' bordercolor='#4A0404' style='border-collapse: collapse'><TR><TD ALIGN='center' bgcolor='#FFFFFF'>";
-                        idx += "<IMG SRC='C:/Apex Skill Game/images/" + WebUtility.HtmlEncode(drtmp[0].ToString()) + ".jpg'>";
+                        html += "<TABLE BORDER='1' bordercolor='#4A0404' style='border-collapse: collapse'><TR><TD ALIGN='center' bgcolor='#FFFFFF'>";
+                        html += "<IMG SRC='C:/Apex Skill Game/images/" + WebUtility.HtmlEncode(drtmp[0].ToString()) + ".jpg'>";
 
                     }
 
-                    idx += "</TD></TR><TR><TD ALIGN='center' bgcolor='#4A0404' ><B><FONT face='Arial' COLOR='#FFFFFF'>";
+                    html += "</TD></TR><TR><TD ALIGN='center' bgcolor='#4A0404' ><B><FONT face='Arial' COLOR='#FFFFFF'>";
                     // Only the first space-separated word of column 1 is shown under the tile.
                     String[] gmttl = drtmp[1].ToString().Split(' ');
-                    idx += WebUtility.HtmlEncode(gmttl[0]);
-                    idx += "</FONT></B></TD></TR></TABLE>";
-                    idx += "</TD>";
+                    html += WebUtility.HtmlEncode(gmttl[0]);
+                    html += "</FONT></B></TD></TR></TABLE>";
+                    html += "</TD>";
 
 
                     if (i == resColumn1)
                     {
-                        if (resultantFlag == "Y")
+                        if (noResultSeen == "Y")
                         {
                             resrwCnt++;
                         }
-                        idx += "</TR>";
+                        html += "</TR>";
                         i = 0;
                     }
                 }
@@ -300,21 +296,21 @@ namespace GamingApplication
             {
                 for (int j = 1; j <= resColumn1 - i; j++)
                 {
-                    idx += "<TD>";
-                    idx += "<TABLE><TR><TD>";
-                    idx += "&nbsp;";
-                    idx += "</TD></TR><TR><TD>&nbsp;</TD></TR></TABLE>";
-                    idx += "</TD>";
+                    html += "<TD>";
+                    html += "<TABLE><TR><TD>";
+                    html += "&nbsp;";
+                    html += "</TD></TR><TR><TD>&nbsp;</TD></TR></TABLE>";
+                    html += "</TD>";
                 }
-                idx += "</TR>";
+                html += "</TR>";
             }
 
-            idx += "</TABLE>";
-            idx += "</BODY>";
-            idx += "</HTML>";
+            html += "</TABLE>";
+            html += "</BODY>";
+            html += "</HTML>";
 
             // Assigning DocumentText replaces the whole page on each call.
-            wbr.DocumentText = idx;
+            wbr.DocumentText = html;
 
 
         }
@@ -332,13 +328,11 @@ namespace GamingApplication
         }
         public void GetResultDG(IAsyncResult  ar)
         {
-            string[] rdata = null;
             try
             {
                 string rslt = manger.Endgetres(ar); 
-                rdata = rslt.Split('|');
-                globstrDG = rdata;
-                handleResltDG(); ;
+                replyPartsDG = rslt.Split('|');
+                handleResltDG();
             }
             catch(Exception ety)
             {
@@ -347,30 +341,30 @@ namespace GamingApplication
             }
 
         }
-        private string[] globstrDG;
+        private string[] replyPartsDG;
         private void handleResltDG()
         {
-                if (globstrDG[0] == "200" && globstrDG[1] != "")
+                if (replyPartsDG[0] == "200" && replyPartsDG[1] != "")
                 {
                     GameDataSyatem myApp = new GameDataSyatem();
-                    myApp.updateResultsDG(globstrDG[1]);
+                    myApp.updateResultsDG(replyPartsDG[1]);
                 }
         }
 
         internal void genMarquee(WebBrowser wbMarquee)
         {
-            String idx;
-            idx = "<html>";
-            idx += "<head>";
-            idx += "<meta http-equiv='Content-Type' content='text/html; charset=windows-1252'>";
-            idx += "</head>";
-            idx += "<body topmargin='0' leftmargin='0' rightmargin='0' bottommargin='0' marginwidth='0' marginheight='0' bgcolor='#ffff30'>";
-            idx += "<p>";
+            String html;
+            html = "<html>";
+            html += "<head>";
+            html += "<meta http-equiv='Content-Type' content='text/html; charset=windows-1252'>";
+            html += "</head>";
+            html += "<body topmargin='0' leftmargin='0' rightmargin='0' bottommargin='0' marginwidth='0' marginheight='0' bgcolor='#ffff30'>";
+            html += "<p>";
             // The text is HTML-encoded so markup characters in it show as text inside the marquee.
-            idx += "<marquee bgcolor='#000000' scrollamount='3' scrolldelay='2' style='font-family: Arial; font-size: 14pt; color: #00FF00; font-weight: bold' height='34'>"+WebUtility.HtmlEncode(MDIParent1.strMarquee)+"</marquee></p>";
-            idx += "</body>";
-            idx += "</html>";
-            wbMarquee.DocumentText = idx;
+            html += "<marquee bgcolor='#000000' scrollamount='3' scrolldelay='2' style='font-family: Arial; font-size: 14pt; color: #00FF00; font-weight: bold' height='34'>"+WebUtility.HtmlEncode(MDIParent1.strMarquee)+"</marquee></p>";
+            html += "</body>";
+            html += "</html>";
+            wbMarquee.DocumentText = html;
         }
     }
     //class end
