@@ -835,7 +835,7 @@ namespace GamingApplication
                 TextBox txt5ST1, txt5BX1, txt5FP1, txt5BP1, txt5RG1, txt5AT1;
                 int ROWST = 0, totalRoi;
                 // The loop runs i = 0 to 10 inclusive, so it covers 11 rows of 6 columns, or 66
-                // boxes. This i is local and hides the i field.
+                // boxes.
                 for (int i = 0; i <= 10; i++)
                 {
                     // The name is the column prefix plus the row number, for example "txt5BX3". A
@@ -897,10 +897,9 @@ namespace GamingApplication
 
         /// <summary>
         /// These are -1 sentinels for "no range", so that the (span + 1) factor in the range totals
-        /// gives 0 for an unused row. Only TotalRange and TotalRangeP5 use them. The i in
-        /// TotalHattrick5's loop is a local that hides this field.
+        /// gives 0 for an unused row. Only TotalRange and TotalRangeP5 use them.
         /// </summary>
-        private int i = -1, j = -1, k = -1, x = -1, y = -1, z = -1;
+        private int stSpan = -1, bxSpan = -1, fpSpan = -1, bpSpan = -1, rgSpan = -1, atSpan = -1;
         /// <summary>
         /// Parses the twenty 10-to-A boxes, suit by suit, into txt1 to txt20. The sum is widened to
         /// long after the int addition and then multiplied by mrp.
@@ -1714,7 +1713,7 @@ namespace GamingApplication
                 // These span fields belong to the instance and keep their values between calls.
                 // They must go back to -1 here, or a row whose start is zero would reuse the span
                 // from the last call and add it to this total.
-                i = -1; j = -1; k = -1; x = -1; y = -1;
+                stSpan = -1; bxSpan = -1; fpSpan = -1; bpSpan = -1; rgSpan = -1;
                 #region FPBP
                 // The ten parsed bounds are fields too, so they are zeroed before parsing. A row
                 // that throws partway then cannot leave an old bound in place for the rows after
@@ -1772,51 +1771,51 @@ namespace GamingApplication
                 // is the same as comparing the int with 0.
                 if (txt6.ToString() != "0" && txt1.ToString() != "0")
                 {
-                    i = txt6 - txt1;
+                    stSpan = txt6 - txt1;
                 }
                 else if (txt6.ToString() == "0" && txt1.ToString() != "0")
                 {
                     // A start with no end is a single entry. The span 0 becomes 1 entry after the
                     // +1 below. When the start is zero the span stays -1, so the row adds nothing
                     // whatever the end holds.
-                    i = 0;
+                    stSpan = 0;
                 }
                 if (txt7.ToString() != "0" && txt2.ToString() != "0")
                 {
-                    j = txt7 - txt2;
+                    bxSpan = txt7 - txt2;
                 }
                 else if (txt7.ToString() == "0" && txt2.ToString() != "0")
                 {
-                    j = 0;
+                    bxSpan = 0;
                 }
                 if (txt8.ToString() != "0" && txt3.ToString() != "0")
                 {
-                    k = txt8 - txt3;
+                    fpSpan = txt8 - txt3;
                 }
                 else if (txt8.ToString() == "0" && txt3.ToString() != "0")
                 {
-                    k = 0;
+                    fpSpan = 0;
                 }
                 if (txt9.ToString() != "0" && txt4.ToString() != "0")
                 {
-                    x = txt9 - txt4;
+                    bpSpan = txt9 - txt4;
                 }
                 else if (txt9.ToString() == "0" && txt4.ToString() != "0")
                 {
-                    x = 0;
+                    bpSpan = 0;
                 }
                 if (txt10.ToString() != "0" && txt5.ToString() != "0")
                 {
-                    y = txt10 - txt5;
+                    rgSpan = txt10 - txt5;
                 }
                 else if (txt10.ToString() == "0" && txt5.ToString() != "0")
                 {
-                    y = 0;
+                    rgSpan = 0;
                 }
                 // Each row adds (span + 1) entries at 2 apiece. For example, ST 100 to 104 gives
                 // (4 + 1) * 2 = 10. A BX start of 7 with no end gives (0 + 1) * 2 = 2. Untouched
                 // rows give (-1 + 1) * 2 = 0. The sum is stored as a double.
-                total = ((i + 1) * 2 + (j + 1) * 2 + (k + 1) * 2 + (x + 1) * 2 + (y + 1) * 2);
+                total = ((stSpan + 1) * 2 + (bxSpan + 1) * 2 + (fpSpan + 1) * 2 + (bpSpan + 1) * 2 + (rgSpan + 1) * 2);
                 txtTotal.Text = Convert.ToString(total);
             }
             catch (Exception)
@@ -1839,9 +1838,9 @@ namespace GamingApplication
             try
             {
 
-                // All six span fields, z included, go back to -1 so that no span from an earlier
+                // All six span fields, atSpan included, go back to -1 so that no span from an earlier
                 // call can leak into this one.
-                i = -1; j = -1; k = -1; x = -1; y = -1; z = -1;
+                stSpan = -1; bxSpan = -1; fpSpan = -1; bpSpan = -1; rgSpan = -1; atSpan = -1;
                 // Zero the twelve bounds before parsing, so a row that throws cannot leave an old
                 // value behind.
                 txt11 = 0; txt12 = 0; txt13 = 0; txt14 = 0; txt15 = 0; txt16 = 0; txt17 = 0; txt18 = 0; txt19 = 0; txt20 = 0; txt21 = 0; txt22 = 0;
@@ -1907,56 +1906,56 @@ namespace GamingApplication
                 // span at -1.
                 if (txt16.ToString() != "0" && txt11.ToString() != "0")
                 {
-                    i = txt16 - txt11;
+                    stSpan = txt16 - txt11;
                 }
                 else if (txt16.ToString() == "0" && txt11.ToString() != "0")
                 {
-                    i = 0;
+                    stSpan = 0;
                 }
                 if (txt17.ToString() != "0" && txt12.ToString() != "0")
                 {
-                    j = txt17 - txt12;
+                    bxSpan = txt17 - txt12;
                 }
                 else if (txt17.ToString() == "0" && txt12.ToString() != "0")
                 {
-                    j = 0;
+                    bxSpan = 0;
                 }
                 if (txt18.ToString() != "0" && txt13.ToString() != "0")
                 {
-                    k = txt18 - txt13;
+                    fpSpan = txt18 - txt13;
                 }
                 else if (txt18.ToString() == "0" && txt13.ToString() != "0")
                 {
-                    k = 0;
+                    fpSpan = 0;
                 }
                 if (txt19.ToString() != "0" && txt14.ToString() != "0")
                 {
-                    x = txt19 - txt14;
+                    bpSpan = txt19 - txt14;
                 }
                 else if (txt19.ToString() == "0" && txt14.ToString() != "0")
                 {
-                    x = 0;
+                    bpSpan = 0;
                 }
                 if (txt20.ToString() != "0" && txt15.ToString() != "0")
                 {
-                    y = txt20 - txt15;
+                    rgSpan = txt20 - txt15;
                 }
                 else if (txt20.ToString() == "0" && txt15.ToString() != "0")
                 {
-                    y = 0;
+                    rgSpan = 0;
                 }
                 // For AT the span is txt22 minus txt21 when both are non-zero.
                 if (txt22.ToString() != "0" && txt21.ToString() != "0")
                 {
-                    z = txt22 - txt21;
+                    atSpan = txt22 - txt21;
                 }
                 else if (txt22.ToString() == "0" && txt21.ToString() != "0")
                 {
-                    z = 0;
+                    atSpan = 0;
                 }
                 // Each row adds (span + 1) * 5. For example, FP 20 to 22 gives 15, and AT 300 to
                 // 301 gives 10. Rows left at -1 add 0.
-                total = ((i + 1) * 5 + (j + 1) * 5 + (k + 1) * 5 + (x + 1) * 5 + (y + 1) * 5) + ((z + 1) * 5);
+                total = ((stSpan + 1) * 5 + (bxSpan + 1) * 5 + (fpSpan + 1) * 5 + (bpSpan + 1) * 5 + (rgSpan + 1) * 5) + ((atSpan + 1) * 5);
                 txtTotal.Text = Convert.ToString(total);
             }
             catch (Exception)
