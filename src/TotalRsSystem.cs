@@ -592,17 +592,17 @@ namespace GamingApplication
         {
             try
             {
-                int a, b, avrst3, avrst4, avrst5;
+                int avrst1, avrst2, avrst3, avrst4, avrst5;
                 // A non-blank box counts as 1. A box holding only whitespace is emptied, so the
                 // form shows it as unselected, and counts as 0.
                 if (txtST1.Text.Trim() == "")
-                { txtST1.Text = ""; a = 0; }
+                { txtST1.Text = ""; avrst1 = 0; }
                 else
-                    a = 1;
+                    avrst1 = 1;
                 if (txtST2.Text.Trim() == "")
-                { txtST2.Text = ""; b = 0; }
+                { txtST2.Text = ""; avrst2 = 0; }
                 else
-                    b = 1;
+                    avrst2 = 1;
                 if (txtST3.Text.Trim() == "")
                 { txtST3.Text = ""; avrst3 = 0; }
                 else
@@ -779,7 +779,7 @@ namespace GamingApplication
                     avrrgall = Convert.ToInt32(txtRGAll.Text);
                 // Worked example: ST1 to ST3 filled with STAll 4 gives 3 * 4 = 12. BX1 filled with
                 // BXAll 2 gives 2. At mrp 1.5 the total is 14 * 1.5 = 21.
-                total = ((((a) + (b) + (avrst3) + (avrst4) + (avrst5)) * avrstall) + (((avrbx1) + (avrbx2) + (avrbx3) + (avrbx4) + (avrbx5)) * avrbxall) + (((avrfp1) + (avrfp2) + (avrfp3) + (avrfp4) + (avrfp5)) * avrfpall) + (((avrbp1) + (avrbp2) + (avrbp3) + (avrbp4) + (avrbp5)) * avrbpall) + ((avrat1 + avrat2 + avrat3 + avrat4 + avrat5) * avratall) + ((avrrg1 + avrrg2 + avrrg3 + avrrg4 + avrrg5) * avrrgall)) * mrp;
+                total = ((((avrst1) + (avrst2) + (avrst3) + (avrst4) + (avrst5)) * avrstall) + (((avrbx1) + (avrbx2) + (avrbx3) + (avrbx4) + (avrbx5)) * avrbxall) + (((avrfp1) + (avrfp2) + (avrfp3) + (avrfp4) + (avrfp5)) * avrfpall) + (((avrbp1) + (avrbp2) + (avrbp3) + (avrbp4) + (avrbp5)) * avrbpall) + ((avrat1 + avrat2 + avrat3 + avrat4 + avrat5) * avratall) + ((avrrg1 + avrrg2 + avrrg3 + avrrg4 + avrrg5) * avrrgall)) * mrp;
                 txtTotal.Text = Convert.ToString(total);
             }
             catch (Exception)
