@@ -2143,11 +2143,11 @@ namespace GamingApplication
             }
         }
         /// <summary>
-        /// The six-row form of totRangeSingleBx, with an AT row and the result written to tblcamt.
+        /// The six-row form of totRangeSingleBx, with an AT row and the result written to txtP5Total.
         /// The entry counting, the All parsing and the formula follow the same rules, but the
         /// length thresholds differ by row.
         /// </summary>
-        internal void totRangeSingleBx5(TextBox txtP5ST1, TextBox txtP5ST2, TextBox txtP5STAll, TextBox txtP5BX1, TextBox txtP5BX2, TextBox txtP5BXAll, TextBox txtP5FP1, TextBox txtP5FP2, TextBox txtP5FPAll, TextBox txtP5BP1, TextBox txtP5BP2, TextBox txtP5BPAll, TextBox txtP5AT1, TextBox txtP5AT2, TextBox txtP5ATAll, TextBox txtP5RG1, TextBox txtP5RG2, TextBox txtP5RGAll, TextBox tblcamt, double mrp)
+        internal void totRangeSingleBx5(TextBox txtP5ST1, TextBox txtP5ST2, TextBox txtP5STAll, TextBox txtP5BX1, TextBox txtP5BX2, TextBox txtP5BXAll, TextBox txtP5FP1, TextBox txtP5FP2, TextBox txtP5FPAll, TextBox txtP5BP1, TextBox txtP5BP2, TextBox txtP5BPAll, TextBox txtP5AT1, TextBox txtP5AT2, TextBox txtP5ATAll, TextBox txtP5RG1, TextBox txtP5RG2, TextBox txtP5RGAll, TextBox txtP5Total, double mrp)
         {
             try
             {
@@ -2333,7 +2333,7 @@ namespace GamingApplication
                 // Worked example with mrp 5: BX 200 to 201 with All 4 gives 2 * 4 = 8. AT "305"
                 // alone with All 1 gives 1. The total is (8 + 1) * 5 = 45.
                 total = (((readst) * stall) + ((readbx) * bxall) + ((readfp) * fpall) + ((readbp) * bpall) + ((readat) * atall) + ((readrg) * rgall)) * mrp;
-                tblcamt.Text = Convert.ToString(total);
+                txtP5Total.Text = Convert.ToString(total);
             }
             catch (Exception)
             {
