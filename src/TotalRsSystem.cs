@@ -833,7 +833,7 @@ namespace GamingApplication
             {
 
                 TextBox txt5ST1, txt5BX1, txt5FP1, txt5BP1, txt5RG1, txt5AT1;
-                int ROWST = 0, totalRoi;
+                int ROWST = 0;
                 // The loop runs i = 0 to 10 inclusive, so it covers 11 rows of 6 columns, or 66
                 // boxes.
                 for (int i = 0; i <= 10; i++)
@@ -885,9 +885,8 @@ namespace GamingApplication
                     else
                         ROWST++;
                 }
-                totalRoi = ROWST;
                 // Worked example: 7 non-blank boxes at mrp 2.5 give a total of 17.5.
-                total = totalRoi * mrp;
+                total = ROWST * mrp;
                 txtTotal.Text = Convert.ToString(total);
             }
             catch (Exception)
