@@ -833,7 +833,7 @@ namespace GamingApplication
             {
 
                 TextBox txt5ST1, txt5BX1, txt5FP1, txt5BP1, txt5RG1, txt5AT1;
-                int ROWST = 0;
+                int filledBoxes = 0;
                 // The loop runs i = 0 to 10 inclusive, so it covers 11 rows of 6 columns, or 66
                 // boxes.
                 for (int i = 0; i <= 10; i++)
@@ -848,45 +848,45 @@ namespace GamingApplication
                         txt5ST1.Text = "";
                     }
                     else
-                        ROWST++;
+                        filledBoxes++;
                     txt5BX1 = frmctrl.Controls["txt5BX" + i.ToString()] as TextBox;
                     if (txt5BX1.Text.Trim() == "")
                     {
                         txt5BX1.Text = "";
                     }
                     else
-                        ROWST++;
+                        filledBoxes++;
                     txt5FP1 = frmctrl.Controls["txt5FP" + i.ToString()] as TextBox;
                     if (txt5FP1.Text.Trim() == "")
                     {
                         txt5FP1.Text = "";
                     }
                     else
-                        ROWST++;
+                        filledBoxes++;
                     txt5BP1 = frmctrl.Controls["txt5BP" + i.ToString()] as TextBox;
                     if (txt5BP1.Text.Trim() == "")
                     {
                         txt5BP1.Text = "";
                     }
                     else
-                        ROWST++;
+                        filledBoxes++;
                     txt5RG1 = frmctrl.Controls["txt5RG" + i.ToString()] as TextBox;
                     if (txt5RG1.Text.Trim() == "")
                     {
                         txt5RG1.Text = "";
                     }
                     else
-                        ROWST++;
+                        filledBoxes++;
                     txt5AT1 = frmctrl.Controls["txt5AT" + i.ToString()] as TextBox;
                     if (txt5AT1.Text.Trim() == "")
                     {
                         txt5AT1.Text = "";
                     }
                     else
-                        ROWST++;
+                        filledBoxes++;
                 }
                 // Worked example: 7 non-blank boxes at mrp 2.5 give a total of 17.5.
-                total = ROWST * mrp;
+                total = filledBoxes * mrp;
                 txtTotal.Text = Convert.ToString(total);
             }
             catch (Exception)
