@@ -294,21 +294,20 @@ namespace GamingApplication
        {
            try
            {
-               // 37 to 40 are the Windows virtual-key codes for Left, Up, Right and Down. At most
-               // one branch matches a given key.
-               if (e.KeyValue.Equals(37))
+               // At most one branch matches a given key.
+               if (e.KeyCode == Keys.Left)
                {
                    txtbxLeft.Focus();
                }
-               if (e.KeyValue.Equals(38))
+               if (e.KeyCode == Keys.Up)
                {
                    txtbxUp.Focus();
                }
-               if (e.KeyValue.Equals(39))
+               if (e.KeyCode == Keys.Right)
                {
                    txtBxRight.Focus();
                }
-               if (e.KeyValue.Equals(40))
+               if (e.KeyCode == Keys.Down)
                {
                    txtbxDown.Focus();
                }
