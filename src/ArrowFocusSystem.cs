@@ -257,29 +257,29 @@ namespace GamingApplication
        /// Focus moves first for any key, but only keypad digits replace the text with that single
        /// digit. Top-row digits just move focus.
        /// </summary>
-       public void OnBtnNumberPressed(KeyEventArgs e, Control txt9_Club)
+       public void OnBtnNumberPressed(KeyEventArgs e, Control txtbx)
        {
-           txt9_Club.Focus(); 
+           txtbx.Focus(); 
            if (e.KeyCode == Keys.NumPad0)
-           txt9_Club.Text = Convert.ToString(0);
+           txtbx.Text = Convert.ToString(0);
            if (e.KeyCode == Keys.NumPad1)
-               txt9_Club.Text = Convert.ToString(1);
+               txtbx.Text = Convert.ToString(1);
            if (e.KeyCode == Keys.NumPad2)
-               txt9_Club.Text = Convert.ToString(2);
+               txtbx.Text = Convert.ToString(2);
            if (e.KeyCode == Keys.NumPad3)
-               txt9_Club.Text = Convert.ToString(3);
+               txtbx.Text = Convert.ToString(3);
            if (e.KeyCode == Keys.NumPad4)
-               txt9_Club.Text = Convert.ToString(4);
+               txtbx.Text = Convert.ToString(4);
            if (e.KeyCode == Keys.NumPad5)
-               txt9_Club.Text = Convert.ToString(5);
+               txtbx.Text = Convert.ToString(5);
            if (e.KeyCode == Keys.NumPad6)
-               txt9_Club.Text = Convert.ToString(6);
+               txtbx.Text = Convert.ToString(6);
            if (e.KeyCode == Keys.NumPad7)
-               txt9_Club.Text = Convert.ToString(7);
+               txtbx.Text = Convert.ToString(7);
            if (e.KeyCode == Keys.NumPad8)
-               txt9_Club.Text = Convert.ToString(8);
+               txtbx.Text = Convert.ToString(8);
            if (e.KeyCode == Keys.NumPad9)
-               txt9_Club.Text = Convert.ToString(9);
+               txtbx.Text = Convert.ToString(9);
        }
 
 
