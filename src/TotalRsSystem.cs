@@ -2039,7 +2039,7 @@ namespace GamingApplication
                 {
                     // Worked example: start "100" and end "110" give 110 - 100 + 1 = 11 entries.
                     // Start "10" and end "20" fail the length rule and give 0.
-                    readst = Convert.ToInt32(Convert.ToInt32(txtP2ST2.Text) - Convert.ToInt32(txtP2ST1.Text)) + 1;
+                    readst = Convert.ToInt32(txtP2ST2.Text) - Convert.ToInt32(txtP2ST1.Text) + 1;
                 }
 
                 if (txtP2BX1.Text == "")
@@ -2052,7 +2052,7 @@ namespace GamingApplication
                 }
                 else if (txtP2BX1.Text != "" && txtP2BX2.Text != "" && txtP2BX1.Text.Length > 2 && txtP2BX2.Text.Length > 2)
                 {
-                    readbx = Convert.ToInt32(Convert.ToInt32(txtP2BX2.Text) - Convert.ToInt32(txtP2BX1.Text)) + 1;
+                    readbx = Convert.ToInt32(txtP2BX2.Text) - Convert.ToInt32(txtP2BX1.Text) + 1;
                 }
                 // FP and BP bounds only need to be longer than one character, so "10" to "12"
                 // counts 3 entries here. ST, BX and RG need more than two characters.
@@ -2066,7 +2066,7 @@ namespace GamingApplication
                 }
                 else if (txtP2FP1.Text != "" && txtP2FP2.Text != "" && txtP2FP1.Text.Length > 1 && txtP2FP2.Text.Length > 1)
                 {
-                    readfp = Convert.ToInt32(Convert.ToInt32(txtP2FP2.Text) - Convert.ToInt32(txtP2FP1.Text)) + 1;
+                    readfp = Convert.ToInt32(txtP2FP2.Text) - Convert.ToInt32(txtP2FP1.Text) + 1;
                 }
 
                 if (txtP2BP1.Text == "")
@@ -2079,7 +2079,7 @@ namespace GamingApplication
                 }
                 else if (txtP2BP1.Text != "" && txtP2BP2.Text != "" && txtP2BP1.Text.Length > 1 && txtP2BP2.Text.Length > 1)
                 {
-                    readbp = Convert.ToInt32(Convert.ToInt32(txtP2BP2.Text) - Convert.ToInt32(txtP2BP1.Text)) + 1;
+                    readbp = Convert.ToInt32(txtP2BP2.Text) - Convert.ToInt32(txtP2BP1.Text) + 1;
                 }
                 if (txtP2RG1.Text == "")
                 {
@@ -2091,7 +2091,7 @@ namespace GamingApplication
                 }
                 else if (txtP2RG1.Text != "" && txtP2RG2.Text != "" && txtP2RG1.Text.Length > 2 && txtP2RG2.Text.Length > 2)
                 {
-                    readrg = Convert.ToInt32(Convert.ToInt32(txtP2RG2.Text) - Convert.ToInt32(txtP2RG1.Text)) + 1;
+                    readrg = Convert.ToInt32(txtP2RG2.Text) - Convert.ToInt32(txtP2RG1.Text) + 1;
                 }
 
                 // An exactly empty All box is a quantity of 0, which removes that row from the
@@ -2217,7 +2217,7 @@ namespace GamingApplication
                 }
                 else if (txtP5ST1.Text != "" && txtP5ST2.Text != "" && txtP5ST1.Text.Length > 2 && txtP5ST2.Text.Length > 2)
                 {
-                    readst = Convert.ToInt32(Convert.ToInt32(txtP5ST2.Text) - Convert.ToInt32(txtP5ST1.Text)) + 1;
+                    readst = Convert.ToInt32(txtP5ST2.Text) - Convert.ToInt32(txtP5ST1.Text) + 1;
                 }
 
                 if (txtP5BX1.Text == "")
@@ -2230,7 +2230,7 @@ namespace GamingApplication
                 }
                 else if (txtP5BX1.Text != "" && txtP5BX2.Text != "" && txtP5BX1.Text.Length > 2 && txtP5BX2.Text.Length > 2)
                 {
-                    readbx = Convert.ToInt32(Convert.ToInt32(txtP5BX2.Text) - Convert.ToInt32(txtP5BX1.Text)) + 1;
+                    readbx = Convert.ToInt32(txtP5BX2.Text) - Convert.ToInt32(txtP5BX1.Text) + 1;
                 }
                 if (txtP5FP1.Text == "")
                 {
@@ -2242,7 +2242,7 @@ namespace GamingApplication
                 }
                 else if (txtP5FP1.Text != "" && txtP5FP2.Text != "" && txtP5FP1.Text.Length > 1 && txtP5FP2.Text.Length > 1)
                 {
-                    readfp = Convert.ToInt32(Convert.ToInt32(txtP5FP2.Text) - Convert.ToInt32(txtP5FP1.Text)) + 1;
+                    readfp = Convert.ToInt32(txtP5FP2.Text) - Convert.ToInt32(txtP5FP1.Text) + 1;
                 }
 
                 if (txtP5BP1.Text == "")
@@ -2255,7 +2255,7 @@ namespace GamingApplication
                 }
                 else if (txtP5BP1.Text != "" && txtP5BP2.Text != "" && txtP5BP1.Text.Length > 1 && txtP5BP2.Text.Length > 1)
                 {
-                    readbp = Convert.ToInt32(Convert.ToInt32(txtP5BP2.Text) - Convert.ToInt32(txtP5BP1.Text)) + 1;
+                    readbp = Convert.ToInt32(txtP5BP2.Text) - Convert.ToInt32(txtP5BP1.Text) + 1;
                 }
                 // AT bounds must each be longer than two characters to count as a range, as for ST
                 // and BX.
@@ -2269,7 +2269,7 @@ namespace GamingApplication
                 }
                 else if (txtP5AT1.Text != "" && txtP5AT2.Text != "" && txtP5AT1.Text.Length > 2 && txtP5AT2.Text.Length > 2)
                 {
-                    readat = Convert.ToInt32(Convert.ToInt32(txtP5AT2.Text) - Convert.ToInt32(txtP5AT1.Text)) + 1;
+                    readat = Convert.ToInt32(txtP5AT2.Text) - Convert.ToInt32(txtP5AT1.Text) + 1;
                 }
 
                 // Here RG bounds only need to be longer than one character, like FP and BP. In
@@ -2284,7 +2284,7 @@ namespace GamingApplication
                 }
                 else if (txtP5RG1.Text != "" && txtP5RG2.Text != "" && txtP5RG1.Text.Length > 1 && txtP5RG2.Text.Length > 1)
                 {
-                    readrg = Convert.ToInt32(Convert.ToInt32(txtP5RG2.Text) - Convert.ToInt32(txtP5RG1.Text)) + 1;
+                    readrg = Convert.ToInt32(txtP5RG2.Text) - Convert.ToInt32(txtP5RG1.Text) + 1;
                 }
 
                 if (txtP5STAll.Text == "")
