@@ -1766,48 +1766,47 @@ namespace GamingApplication
                 else
                     txt10 = Convert.ToInt32(txtP2RG4.Text + txtP2RG5.Text + txtP2RG6.Text);
                 #endregion FPBP
-                // With both bounds set, the span is end minus start. Comparing ToString() with "0"
-                // is the same as comparing the int with 0.
-                if (txt6.ToString() != "0" && txt1.ToString() != "0")
+                // With both bounds set, the span is end minus start.
+                if (txt6 != 0 && txt1 != 0)
                 {
                     stSpan = txt6 - txt1;
                 }
-                else if (txt6.ToString() == "0" && txt1.ToString() != "0")
+                else if (txt6 == 0 && txt1 != 0)
                 {
                     // A start with no end is a single entry. The span 0 becomes 1 entry after the
                     // +1 below. When the start is zero the span stays -1, so the row adds nothing
                     // whatever the end holds.
                     stSpan = 0;
                 }
-                if (txt7.ToString() != "0" && txt2.ToString() != "0")
+                if (txt7 != 0 && txt2 != 0)
                 {
                     bxSpan = txt7 - txt2;
                 }
-                else if (txt7.ToString() == "0" && txt2.ToString() != "0")
+                else if (txt7 == 0 && txt2 != 0)
                 {
                     bxSpan = 0;
                 }
-                if (txt8.ToString() != "0" && txt3.ToString() != "0")
+                if (txt8 != 0 && txt3 != 0)
                 {
                     fpSpan = txt8 - txt3;
                 }
-                else if (txt8.ToString() == "0" && txt3.ToString() != "0")
+                else if (txt8 == 0 && txt3 != 0)
                 {
                     fpSpan = 0;
                 }
-                if (txt9.ToString() != "0" && txt4.ToString() != "0")
+                if (txt9 != 0 && txt4 != 0)
                 {
                     bpSpan = txt9 - txt4;
                 }
-                else if (txt9.ToString() == "0" && txt4.ToString() != "0")
+                else if (txt9 == 0 && txt4 != 0)
                 {
                     bpSpan = 0;
                 }
-                if (txt10.ToString() != "0" && txt5.ToString() != "0")
+                if (txt10 != 0 && txt5 != 0)
                 {
                     rgSpan = txt10 - txt5;
                 }
-                else if (txt10.ToString() == "0" && txt5.ToString() != "0")
+                else if (txt10 == 0 && txt5 != 0)
                 {
                     rgSpan = 0;
                 }
@@ -1903,52 +1902,52 @@ namespace GamingApplication
                 // The span rule matches TotalRange. The end minus the start counts when both are
                 // set. A start alone gives span 0, which is one entry. A zero start leaves the
                 // span at -1.
-                if (txt16.ToString() != "0" && txt11.ToString() != "0")
+                if (txt16 != 0 && txt11 != 0)
                 {
                     stSpan = txt16 - txt11;
                 }
-                else if (txt16.ToString() == "0" && txt11.ToString() != "0")
+                else if (txt16 == 0 && txt11 != 0)
                 {
                     stSpan = 0;
                 }
-                if (txt17.ToString() != "0" && txt12.ToString() != "0")
+                if (txt17 != 0 && txt12 != 0)
                 {
                     bxSpan = txt17 - txt12;
                 }
-                else if (txt17.ToString() == "0" && txt12.ToString() != "0")
+                else if (txt17 == 0 && txt12 != 0)
                 {
                     bxSpan = 0;
                 }
-                if (txt18.ToString() != "0" && txt13.ToString() != "0")
+                if (txt18 != 0 && txt13 != 0)
                 {
                     fpSpan = txt18 - txt13;
                 }
-                else if (txt18.ToString() == "0" && txt13.ToString() != "0")
+                else if (txt18 == 0 && txt13 != 0)
                 {
                     fpSpan = 0;
                 }
-                if (txt19.ToString() != "0" && txt14.ToString() != "0")
+                if (txt19 != 0 && txt14 != 0)
                 {
                     bpSpan = txt19 - txt14;
                 }
-                else if (txt19.ToString() == "0" && txt14.ToString() != "0")
+                else if (txt19 == 0 && txt14 != 0)
                 {
                     bpSpan = 0;
                 }
-                if (txt20.ToString() != "0" && txt15.ToString() != "0")
+                if (txt20 != 0 && txt15 != 0)
                 {
                     rgSpan = txt20 - txt15;
                 }
-                else if (txt20.ToString() == "0" && txt15.ToString() != "0")
+                else if (txt20 == 0 && txt15 != 0)
                 {
                     rgSpan = 0;
                 }
                 // For AT the span is txt22 minus txt21 when both are non-zero.
-                if (txt22.ToString() != "0" && txt21.ToString() != "0")
+                if (txt22 != 0 && txt21 != 0)
                 {
                     atSpan = txt22 - txt21;
                 }
-                else if (txt22.ToString() == "0" && txt21.ToString() != "0")
+                else if (txt22 == 0 && txt21 != 0)
                 {
                     atSpan = 0;
                 }
