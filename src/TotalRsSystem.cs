@@ -592,17 +592,17 @@ namespace GamingApplication
         {
             try
             {
-                int a, b, avrst3, avrst4, avrst5;
+                int avrst1, avrst2, avrst3, avrst4, avrst5;
                 // A non-blank box counts as 1. A box holding only whitespace is emptied, so the
                 // form shows it as unselected, and counts as 0.
                 if (txtST1.Text.Trim() == "")
-                { txtST1.Text = ""; a = 0; }
+                { txtST1.Text = ""; avrst1 = 0; }
                 else
-                    a = 1;
+                    avrst1 = 1;
                 if (txtST2.Text.Trim() == "")
-                { txtST2.Text = ""; b = 0; }
+                { txtST2.Text = ""; avrst2 = 0; }
                 else
-                    b = 1;
+                    avrst2 = 1;
                 if (txtST3.Text.Trim() == "")
                 { txtST3.Text = ""; avrst3 = 0; }
                 else
@@ -779,7 +779,7 @@ namespace GamingApplication
                     avrrgall = Convert.ToInt32(txtRGAll.Text);
                 // Worked example: ST1 to ST3 filled with STAll 4 gives 3 * 4 = 12. BX1 filled with
                 // BXAll 2 gives 2. At mrp 1.5 the total is 14 * 1.5 = 21.
-                total = ((((a) + (b) + (avrst3) + (avrst4) + (avrst5)) * avrstall) + (((avrbx1) + (avrbx2) + (avrbx3) + (avrbx4) + (avrbx5)) * avrbxall) + (((avrfp1) + (avrfp2) + (avrfp3) + (avrfp4) + (avrfp5)) * avrfpall) + (((avrbp1) + (avrbp2) + (avrbp3) + (avrbp4) + (avrbp5)) * avrbpall) + ((avrat1 + avrat2 + avrat3 + avrat4 + avrat5) * avratall) + ((avrrg1 + avrrg2 + avrrg3 + avrrg4 + avrrg5) * avrrgall)) * mrp;
+                total = ((((avrst1) + (avrst2) + (avrst3) + (avrst4) + (avrst5)) * avrstall) + (((avrbx1) + (avrbx2) + (avrbx3) + (avrbx4) + (avrbx5)) * avrbxall) + (((avrfp1) + (avrfp2) + (avrfp3) + (avrfp4) + (avrfp5)) * avrfpall) + (((avrbp1) + (avrbp2) + (avrbp3) + (avrbp4) + (avrbp5)) * avrbpall) + ((avrat1 + avrat2 + avrat3 + avrat4 + avrat5) * avratall) + ((avrrg1 + avrrg2 + avrrg3 + avrrg4 + avrrg5) * avrrgall)) * mrp;
                 txtTotal.Text = Convert.ToString(total);
             }
             catch (Exception)
@@ -833,9 +833,9 @@ namespace GamingApplication
             {
 
                 TextBox txt5ST1, txt5BX1, txt5FP1, txt5BP1, txt5RG1, txt5AT1;
-                int ROWST = 0, totalRoi;
+                int filledBoxes = 0;
                 // The loop runs i = 0 to 10 inclusive, so it covers 11 rows of 6 columns, or 66
-                // boxes. This i is local and hides the i field.
+                // boxes.
                 for (int i = 0; i <= 10; i++)
                 {
                     // The name is the column prefix plus the row number, for example "txt5BX3". A
@@ -848,46 +848,45 @@ namespace GamingApplication
                         txt5ST1.Text = "";
                     }
                     else
-                        ROWST++;
+                        filledBoxes++;
                     txt5BX1 = frmctrl.Controls["txt5BX" + i.ToString()] as TextBox;
                     if (txt5BX1.Text.Trim() == "")
                     {
                         txt5BX1.Text = "";
                     }
                     else
-                        ROWST++;
+                        filledBoxes++;
                     txt5FP1 = frmctrl.Controls["txt5FP" + i.ToString()] as TextBox;
                     if (txt5FP1.Text.Trim() == "")
                     {
                         txt5FP1.Text = "";
                     }
                     else
-                        ROWST++;
+                        filledBoxes++;
                     txt5BP1 = frmctrl.Controls["txt5BP" + i.ToString()] as TextBox;
                     if (txt5BP1.Text.Trim() == "")
                     {
                         txt5BP1.Text = "";
                     }
                     else
-                        ROWST++;
+                        filledBoxes++;
                     txt5RG1 = frmctrl.Controls["txt5RG" + i.ToString()] as TextBox;
                     if (txt5RG1.Text.Trim() == "")
                     {
                         txt5RG1.Text = "";
                     }
                     else
-                        ROWST++;
+                        filledBoxes++;
                     txt5AT1 = frmctrl.Controls["txt5AT" + i.ToString()] as TextBox;
                     if (txt5AT1.Text.Trim() == "")
                     {
                         txt5AT1.Text = "";
                     }
                     else
-                        ROWST++;
+                        filledBoxes++;
                 }
-                totalRoi = ROWST;
                 // Worked example: 7 non-blank boxes at mrp 2.5 give a total of 17.5.
-                total = totalRoi * mrp;
+                total = filledBoxes * mrp;
                 txtTotal.Text = Convert.ToString(total);
             }
             catch (Exception)
@@ -897,10 +896,9 @@ namespace GamingApplication
 
         /// <summary>
         /// These are -1 sentinels for "no range", so that the (span + 1) factor in the range totals
-        /// gives 0 for an unused row. Only TotalRange and TotalRangeP5 use them. The i in
-        /// TotalHattrick5's loop is a local that hides this field.
+        /// gives 0 for an unused row. Only TotalRange and TotalRangeP5 use them.
         /// </summary>
-        private int i = -1, j = -1, k = -1, x = -1, y = -1, z = -1;
+        private int stSpan = -1, bxSpan = -1, fpSpan = -1, bpSpan = -1, rgSpan = -1, atSpan = -1;
         /// <summary>
         /// Parses the twenty 10-to-A boxes, suit by suit, into txt1 to txt20. The sum is widened to
         /// long after the int addition and then multiplied by mrp.
@@ -1714,7 +1712,7 @@ namespace GamingApplication
                 // These span fields belong to the instance and keep their values between calls.
                 // They must go back to -1 here, or a row whose start is zero would reuse the span
                 // from the last call and add it to this total.
-                i = -1; j = -1; k = -1; x = -1; y = -1;
+                stSpan = -1; bxSpan = -1; fpSpan = -1; bpSpan = -1; rgSpan = -1;
                 #region FPBP
                 // The ten parsed bounds are fields too, so they are zeroed before parsing. A row
                 // that throws partway then cannot leave an old bound in place for the rows after
@@ -1768,55 +1766,54 @@ namespace GamingApplication
                 else
                     txt10 = Convert.ToInt32(txtP2RG4.Text + txtP2RG5.Text + txtP2RG6.Text);
                 #endregion FPBP
-                // With both bounds set, the span is end minus start. Comparing ToString() with "0"
-                // is the same as comparing the int with 0.
-                if (txt6.ToString() != "0" && txt1.ToString() != "0")
+                // With both bounds set, the span is end minus start.
+                if (txt6 != 0 && txt1 != 0)
                 {
-                    i = txt6 - txt1;
+                    stSpan = txt6 - txt1;
                 }
-                else if (txt6.ToString() == "0" && txt1.ToString() != "0")
+                else if (txt6 == 0 && txt1 != 0)
                 {
                     // A start with no end is a single entry. The span 0 becomes 1 entry after the
                     // +1 below. When the start is zero the span stays -1, so the row adds nothing
                     // whatever the end holds.
-                    i = 0;
+                    stSpan = 0;
                 }
-                if (txt7.ToString() != "0" && txt2.ToString() != "0")
+                if (txt7 != 0 && txt2 != 0)
                 {
-                    j = txt7 - txt2;
+                    bxSpan = txt7 - txt2;
                 }
-                else if (txt7.ToString() == "0" && txt2.ToString() != "0")
+                else if (txt7 == 0 && txt2 != 0)
                 {
-                    j = 0;
+                    bxSpan = 0;
                 }
-                if (txt8.ToString() != "0" && txt3.ToString() != "0")
+                if (txt8 != 0 && txt3 != 0)
                 {
-                    k = txt8 - txt3;
+                    fpSpan = txt8 - txt3;
                 }
-                else if (txt8.ToString() == "0" && txt3.ToString() != "0")
+                else if (txt8 == 0 && txt3 != 0)
                 {
-                    k = 0;
+                    fpSpan = 0;
                 }
-                if (txt9.ToString() != "0" && txt4.ToString() != "0")
+                if (txt9 != 0 && txt4 != 0)
                 {
-                    x = txt9 - txt4;
+                    bpSpan = txt9 - txt4;
                 }
-                else if (txt9.ToString() == "0" && txt4.ToString() != "0")
+                else if (txt9 == 0 && txt4 != 0)
                 {
-                    x = 0;
+                    bpSpan = 0;
                 }
-                if (txt10.ToString() != "0" && txt5.ToString() != "0")
+                if (txt10 != 0 && txt5 != 0)
                 {
-                    y = txt10 - txt5;
+                    rgSpan = txt10 - txt5;
                 }
-                else if (txt10.ToString() == "0" && txt5.ToString() != "0")
+                else if (txt10 == 0 && txt5 != 0)
                 {
-                    y = 0;
+                    rgSpan = 0;
                 }
                 // Each row adds (span + 1) entries at 2 apiece. For example, ST 100 to 104 gives
                 // (4 + 1) * 2 = 10. A BX start of 7 with no end gives (0 + 1) * 2 = 2. Untouched
                 // rows give (-1 + 1) * 2 = 0. The sum is stored as a double.
-                total = ((i + 1) * 2 + (j + 1) * 2 + (k + 1) * 2 + (x + 1) * 2 + (y + 1) * 2);
+                total = ((stSpan + 1) * 2 + (bxSpan + 1) * 2 + (fpSpan + 1) * 2 + (bpSpan + 1) * 2 + (rgSpan + 1) * 2);
                 txtTotal.Text = Convert.ToString(total);
             }
             catch (Exception)
@@ -1839,9 +1836,9 @@ namespace GamingApplication
             try
             {
 
-                // All six span fields, z included, go back to -1 so that no span from an earlier
+                // All six span fields, atSpan included, go back to -1 so that no span from an earlier
                 // call can leak into this one.
-                i = -1; j = -1; k = -1; x = -1; y = -1; z = -1;
+                stSpan = -1; bxSpan = -1; fpSpan = -1; bpSpan = -1; rgSpan = -1; atSpan = -1;
                 // Zero the twelve bounds before parsing, so a row that throws cannot leave an old
                 // value behind.
                 txt11 = 0; txt12 = 0; txt13 = 0; txt14 = 0; txt15 = 0; txt16 = 0; txt17 = 0; txt18 = 0; txt19 = 0; txt20 = 0; txt21 = 0; txt22 = 0;
@@ -1905,58 +1902,58 @@ namespace GamingApplication
                 // The span rule matches TotalRange. The end minus the start counts when both are
                 // set. A start alone gives span 0, which is one entry. A zero start leaves the
                 // span at -1.
-                if (txt16.ToString() != "0" && txt11.ToString() != "0")
+                if (txt16 != 0 && txt11 != 0)
                 {
-                    i = txt16 - txt11;
+                    stSpan = txt16 - txt11;
                 }
-                else if (txt16.ToString() == "0" && txt11.ToString() != "0")
+                else if (txt16 == 0 && txt11 != 0)
                 {
-                    i = 0;
+                    stSpan = 0;
                 }
-                if (txt17.ToString() != "0" && txt12.ToString() != "0")
+                if (txt17 != 0 && txt12 != 0)
                 {
-                    j = txt17 - txt12;
+                    bxSpan = txt17 - txt12;
                 }
-                else if (txt17.ToString() == "0" && txt12.ToString() != "0")
+                else if (txt17 == 0 && txt12 != 0)
                 {
-                    j = 0;
+                    bxSpan = 0;
                 }
-                if (txt18.ToString() != "0" && txt13.ToString() != "0")
+                if (txt18 != 0 && txt13 != 0)
                 {
-                    k = txt18 - txt13;
+                    fpSpan = txt18 - txt13;
                 }
-                else if (txt18.ToString() == "0" && txt13.ToString() != "0")
+                else if (txt18 == 0 && txt13 != 0)
                 {
-                    k = 0;
+                    fpSpan = 0;
                 }
-                if (txt19.ToString() != "0" && txt14.ToString() != "0")
+                if (txt19 != 0 && txt14 != 0)
                 {
-                    x = txt19 - txt14;
+                    bpSpan = txt19 - txt14;
                 }
-                else if (txt19.ToString() == "0" && txt14.ToString() != "0")
+                else if (txt19 == 0 && txt14 != 0)
                 {
-                    x = 0;
+                    bpSpan = 0;
                 }
-                if (txt20.ToString() != "0" && txt15.ToString() != "0")
+                if (txt20 != 0 && txt15 != 0)
                 {
-                    y = txt20 - txt15;
+                    rgSpan = txt20 - txt15;
                 }
-                else if (txt20.ToString() == "0" && txt15.ToString() != "0")
+                else if (txt20 == 0 && txt15 != 0)
                 {
-                    y = 0;
+                    rgSpan = 0;
                 }
                 // For AT the span is txt22 minus txt21 when both are non-zero.
-                if (txt22.ToString() != "0" && txt21.ToString() != "0")
+                if (txt22 != 0 && txt21 != 0)
                 {
-                    z = txt22 - txt21;
+                    atSpan = txt22 - txt21;
                 }
-                else if (txt22.ToString() == "0" && txt21.ToString() != "0")
+                else if (txt22 == 0 && txt21 != 0)
                 {
-                    z = 0;
+                    atSpan = 0;
                 }
                 // Each row adds (span + 1) * 5. For example, FP 20 to 22 gives 15, and AT 300 to
                 // 301 gives 10. Rows left at -1 add 0.
-                total = ((i + 1) * 5 + (j + 1) * 5 + (k + 1) * 5 + (x + 1) * 5 + (y + 1) * 5) + ((z + 1) * 5);
+                total = ((stSpan + 1) * 5 + (bxSpan + 1) * 5 + (fpSpan + 1) * 5 + (bpSpan + 1) * 5 + (rgSpan + 1) * 5) + ((atSpan + 1) * 5);
                 txtTotal.Text = Convert.ToString(total);
             }
             catch (Exception)
@@ -2041,7 +2038,7 @@ namespace GamingApplication
                 {
                     // Worked example: start "100" and end "110" give 110 - 100 + 1 = 11 entries.
                     // Start "10" and end "20" fail the length rule and give 0.
-                    readst = Convert.ToInt32(Convert.ToInt32(txtP2ST2.Text) - Convert.ToInt32(txtP2ST1.Text)) + 1;
+                    readst = Convert.ToInt32(txtP2ST2.Text) - Convert.ToInt32(txtP2ST1.Text) + 1;
                 }
 
                 if (txtP2BX1.Text == "")
@@ -2054,7 +2051,7 @@ namespace GamingApplication
                 }
                 else if (txtP2BX1.Text != "" && txtP2BX2.Text != "" && txtP2BX1.Text.Length > 2 && txtP2BX2.Text.Length > 2)
                 {
-                    readbx = Convert.ToInt32(Convert.ToInt32(txtP2BX2.Text) - Convert.ToInt32(txtP2BX1.Text)) + 1;
+                    readbx = Convert.ToInt32(txtP2BX2.Text) - Convert.ToInt32(txtP2BX1.Text) + 1;
                 }
                 // FP and BP bounds only need to be longer than one character, so "10" to "12"
                 // counts 3 entries here. ST, BX and RG need more than two characters.
@@ -2068,7 +2065,7 @@ namespace GamingApplication
                 }
                 else if (txtP2FP1.Text != "" && txtP2FP2.Text != "" && txtP2FP1.Text.Length > 1 && txtP2FP2.Text.Length > 1)
                 {
-                    readfp = Convert.ToInt32(Convert.ToInt32(txtP2FP2.Text) - Convert.ToInt32(txtP2FP1.Text)) + 1;
+                    readfp = Convert.ToInt32(txtP2FP2.Text) - Convert.ToInt32(txtP2FP1.Text) + 1;
                 }
 
                 if (txtP2BP1.Text == "")
@@ -2081,7 +2078,7 @@ namespace GamingApplication
                 }
                 else if (txtP2BP1.Text != "" && txtP2BP2.Text != "" && txtP2BP1.Text.Length > 1 && txtP2BP2.Text.Length > 1)
                 {
-                    readbp = Convert.ToInt32(Convert.ToInt32(txtP2BP2.Text) - Convert.ToInt32(txtP2BP1.Text)) + 1;
+                    readbp = Convert.ToInt32(txtP2BP2.Text) - Convert.ToInt32(txtP2BP1.Text) + 1;
                 }
                 if (txtP2RG1.Text == "")
                 {
@@ -2093,7 +2090,7 @@ namespace GamingApplication
                 }
                 else if (txtP2RG1.Text != "" && txtP2RG2.Text != "" && txtP2RG1.Text.Length > 2 && txtP2RG2.Text.Length > 2)
                 {
-                    readrg = Convert.ToInt32(Convert.ToInt32(txtP2RG2.Text) - Convert.ToInt32(txtP2RG1.Text)) + 1;
+                    readrg = Convert.ToInt32(txtP2RG2.Text) - Convert.ToInt32(txtP2RG1.Text) + 1;
                 }
 
                 // An exactly empty All box is a quantity of 0, which removes that row from the
@@ -2144,11 +2141,11 @@ namespace GamingApplication
             }
         }
         /// <summary>
-        /// The six-row form of totRangeSingleBx, with an AT row and the result written to tblcamt.
+        /// The six-row form of totRangeSingleBx, with an AT row and the result written to txtP5Total.
         /// The entry counting, the All parsing and the formula follow the same rules, but the
         /// length thresholds differ by row.
         /// </summary>
-        internal void totRangeSingleBx5(TextBox txtP5ST1, TextBox txtP5ST2, TextBox txtP5STAll, TextBox txtP5BX1, TextBox txtP5BX2, TextBox txtP5BXAll, TextBox txtP5FP1, TextBox txtP5FP2, TextBox txtP5FPAll, TextBox txtP5BP1, TextBox txtP5BP2, TextBox txtP5BPAll, TextBox txtP5AT1, TextBox txtP5AT2, TextBox txtP5ATAll, TextBox txtP5RG1, TextBox txtP5RG2, TextBox txtP5RGAll, TextBox tblcamt, double mrp)
+        internal void totRangeSingleBx5(TextBox txtP5ST1, TextBox txtP5ST2, TextBox txtP5STAll, TextBox txtP5BX1, TextBox txtP5BX2, TextBox txtP5BXAll, TextBox txtP5FP1, TextBox txtP5FP2, TextBox txtP5FPAll, TextBox txtP5BP1, TextBox txtP5BP2, TextBox txtP5BPAll, TextBox txtP5AT1, TextBox txtP5AT2, TextBox txtP5ATAll, TextBox txtP5RG1, TextBox txtP5RG2, TextBox txtP5RGAll, TextBox txtP5Total, double mrp)
         {
             try
             {
@@ -2219,7 +2216,7 @@ namespace GamingApplication
                 }
                 else if (txtP5ST1.Text != "" && txtP5ST2.Text != "" && txtP5ST1.Text.Length > 2 && txtP5ST2.Text.Length > 2)
                 {
-                    readst = Convert.ToInt32(Convert.ToInt32(txtP5ST2.Text) - Convert.ToInt32(txtP5ST1.Text)) + 1;
+                    readst = Convert.ToInt32(txtP5ST2.Text) - Convert.ToInt32(txtP5ST1.Text) + 1;
                 }
 
                 if (txtP5BX1.Text == "")
@@ -2232,7 +2229,7 @@ namespace GamingApplication
                 }
                 else if (txtP5BX1.Text != "" && txtP5BX2.Text != "" && txtP5BX1.Text.Length > 2 && txtP5BX2.Text.Length > 2)
                 {
-                    readbx = Convert.ToInt32(Convert.ToInt32(txtP5BX2.Text) - Convert.ToInt32(txtP5BX1.Text)) + 1;
+                    readbx = Convert.ToInt32(txtP5BX2.Text) - Convert.ToInt32(txtP5BX1.Text) + 1;
                 }
                 if (txtP5FP1.Text == "")
                 {
@@ -2244,7 +2241,7 @@ namespace GamingApplication
                 }
                 else if (txtP5FP1.Text != "" && txtP5FP2.Text != "" && txtP5FP1.Text.Length > 1 && txtP5FP2.Text.Length > 1)
                 {
-                    readfp = Convert.ToInt32(Convert.ToInt32(txtP5FP2.Text) - Convert.ToInt32(txtP5FP1.Text)) + 1;
+                    readfp = Convert.ToInt32(txtP5FP2.Text) - Convert.ToInt32(txtP5FP1.Text) + 1;
                 }
 
                 if (txtP5BP1.Text == "")
@@ -2257,7 +2254,7 @@ namespace GamingApplication
                 }
                 else if (txtP5BP1.Text != "" && txtP5BP2.Text != "" && txtP5BP1.Text.Length > 1 && txtP5BP2.Text.Length > 1)
                 {
-                    readbp = Convert.ToInt32(Convert.ToInt32(txtP5BP2.Text) - Convert.ToInt32(txtP5BP1.Text)) + 1;
+                    readbp = Convert.ToInt32(txtP5BP2.Text) - Convert.ToInt32(txtP5BP1.Text) + 1;
                 }
                 // AT bounds must each be longer than two characters to count as a range, as for ST
                 // and BX.
@@ -2271,7 +2268,7 @@ namespace GamingApplication
                 }
                 else if (txtP5AT1.Text != "" && txtP5AT2.Text != "" && txtP5AT1.Text.Length > 2 && txtP5AT2.Text.Length > 2)
                 {
-                    readat = Convert.ToInt32(Convert.ToInt32(txtP5AT2.Text) - Convert.ToInt32(txtP5AT1.Text)) + 1;
+                    readat = Convert.ToInt32(txtP5AT2.Text) - Convert.ToInt32(txtP5AT1.Text) + 1;
                 }
 
                 // Here RG bounds only need to be longer than one character, like FP and BP. In
@@ -2286,7 +2283,7 @@ namespace GamingApplication
                 }
                 else if (txtP5RG1.Text != "" && txtP5RG2.Text != "" && txtP5RG1.Text.Length > 1 && txtP5RG2.Text.Length > 1)
                 {
-                    readrg = Convert.ToInt32(Convert.ToInt32(txtP5RG2.Text) - Convert.ToInt32(txtP5RG1.Text)) + 1;
+                    readrg = Convert.ToInt32(txtP5RG2.Text) - Convert.ToInt32(txtP5RG1.Text) + 1;
                 }
 
                 if (txtP5STAll.Text == "")
@@ -2334,7 +2331,7 @@ namespace GamingApplication
                 // Worked example with mrp 5: BX 200 to 201 with All 4 gives 2 * 4 = 8. AT "305"
                 // alone with All 1 gives 1. The total is (8 + 1) * 5 = 45.
                 total = (((readst) * stall) + ((readbx) * bxall) + ((readfp) * fpall) + ((readbp) * bpall) + ((readat) * atall) + ((readrg) * rgall)) * mrp;
-                tblcamt.Text = Convert.ToString(total);
+                txtP5Total.Text = Convert.ToString(total);
             }
             catch (Exception)
             {
