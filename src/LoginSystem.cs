@@ -50,15 +50,15 @@ namespace GamingApplication
             {
                 SYSTEMTIME system_time=new SYSTEMTIME();
                 string[] arr = servertime.Split(' ');
-                string[] demo1=arr[0].Split('/');
-                short month =Convert.ToInt16(demo1[0]);
-                short day = Convert.ToInt16(demo1[1]);
-                short year = Convert.ToInt16(demo1[2]);
+                string[] dateParts=arr[0].Split('/');
+                short month =Convert.ToInt16(dateParts[0]);
+                short day = Convert.ToInt16(dateParts[1]);
+                short year = Convert.ToInt16(dateParts[2]);
 
-                string[] demo2=arr[1].Split(':');
-                short hour = Convert.ToInt16(demo2[0]);
-                short minute = Convert.ToInt16(demo2[1]);
-                short sec = Convert.ToInt16(demo2[2]);
+                string[] timeParts=arr[1].Split(':');
+                short hour = Convert.ToInt16(timeParts[0]);
+                short minute = Convert.ToInt16(timeParts[1]);
+                short sec = Convert.ToInt16(timeParts[2]);
 
                 system_time.wDay =day;
                 system_time.wMonth =month;
@@ -228,16 +228,16 @@ namespace GamingApplication
         /// first. Returns 1 when the name is rejected or no row exists; otherwise it returns the
         /// last row's value. A NULL value throws in Convert.ToInt32.
         /// </summary>
-        public int printerwidth(string prntrppr)
+        public int printerwidth(string columnName)
         {
             int data=1;
-            if (!IsPlainColumnName(prntrppr))
+            if (!IsPlainColumnName(columnName))
             {
                 return data;
             }
             OleDbConnection con = new OleDbConnection();
             con = GlobalConnection.Connection;
-            OleDbCommand com = new OleDbCommand("select " + prntrppr + " from login_info", con);
+            OleDbCommand com = new OleDbCommand("select " + columnName + " from login_info", con);
             com.CommandType = CommandType.Text;
             OleDbDataReader dr = null;
             if (GlobalConnection.Connection.State == ConnectionState.Closed) { com.Connection.Open(); }
