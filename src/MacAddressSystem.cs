@@ -36,16 +36,16 @@ namespace GamingApplication
             }
             try
             {
-                using (ManagementObjectSearcher index = new ManagementObjectSearcher("Select * From win32_logicaldisk"))
+                using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("Select * From win32_logicaldisk"))
                 {
-                    ManagementObjectCollection queryObj = index.Get();
+                    ManagementObjectCollection disks = searcher.Get();
                     string volSerial = "";
              
-                    foreach (ManagementObject queryObj1 in queryObj)
+                    foreach (ManagementObject disk in disks)
                     {
-                        if (queryObj1["DeviceID"].ToString() == "C:")
+                        if (disk["DeviceID"].ToString() == "C:")
                         {
-                            volSerial = queryObj1["volumeSerialNumber"].ToString();
+                            volSerial = disk["volumeSerialNumber"].ToString();
                             macAddress = macAddress + volSerial;
                         }
                     }
