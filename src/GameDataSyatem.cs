@@ -796,16 +796,16 @@ namespace GamingApplication
             conn = GlobalConnection.Connection;
 
             OleDbCommand objCmd = null;
-            string[] rstr = resStr.Split('!');
-            for (int i = 0; i < rstr.Length - 1; i++)
+            string[] records = resStr.Split('!');
+            for (int i = 0; i < records.Length - 1; i++)
             {
-                string[] rstr1 = rstr[i].Split('~');
-                string[] rsts = rstr1[2].Split(' ');
+                string[] fields = records[i].Split('~');
+                string[] dateAndTime = fields[2].Split(' ');
                 objCmd = new OleDbCommand("update draw_def set winno=?, restime=? where game_code=? and scheme_code=?", conn);
-                AddParam(objCmd, (rstr1[3].Trim() + rstr1[4].Trim() + rstr1[5].Trim()).Trim());
-                AddParam(objCmd, rsts[1]);
-                AddParam(objCmd, rstr1[0]);
-                AddParam(objCmd, rstr1[1]);
+                AddParam(objCmd, (fields[3].Trim() + fields[4].Trim() + fields[5].Trim()).Trim());
+                AddParam(objCmd, dateAndTime[1]);
+                AddParam(objCmd, fields[0]);
+                AddParam(objCmd, fields[1]);
                 objCmd.CommandType = CommandType.Text;
 
                 if (GlobalConnection.Connection.State == ConnectionState.Closed)
@@ -828,16 +828,16 @@ namespace GamingApplication
             conn = GlobalConnection.Connection;
 
             OleDbCommand objCmd = null;
-            string[] rstr = resStr.Split('#');
-            for (int i = 1; i < rstr.Length - 1; i++)
+            string[] records = resStr.Split('#');
+            for (int i = 1; i < records.Length - 1; i++)
             {
-                string[] rstr1 = rstr[i].Split('~');
-                string[] rsts = rstr1[1].Split(' ');
+                string[] fields = records[i].Split('~');
+                string[] dateAndTime = fields[1].Split(' ');
                 objCmd = new OleDbCommand("update draw_def set winno=?, restime=? where game_code=? and scheme_code=?", conn);
-                AddParam(objCmd, rstr1[3]);
-                AddParam(objCmd, rsts[1]);
-                AddParam(objCmd, rstr[0]);
-                AddParam(objCmd, rstr1[0]);
+                AddParam(objCmd, fields[3]);
+                AddParam(objCmd, dateAndTime[1]);
+                AddParam(objCmd, records[0]);
+                AddParam(objCmd, fields[0]);
                 objCmd.CommandType = CommandType.Text;
 
                 if (GlobalConnection.Connection.State == ConnectionState.Closed)
@@ -902,7 +902,7 @@ namespace GamingApplication
             OleDbConnection conn = new OleDbConnection();
             conn = GlobalConnection.Connection;
 
-            string name = "";
+            string winno = "";
             OleDbCommand objCmd = new OleDbCommand("select winno from draw_def where scheme_code = ? ",conn);
             AddParam(objCmd, prevschcd);
             objCmd.CommandType = CommandType.Text;  
@@ -919,9 +919,9 @@ namespace GamingApplication
 
             while (dr.Read())
             {
-                name = dr["winno"].ToString();
+                winno = dr["winno"].ToString();
             }
-            return name;
+            return winno;
         }
 
         /// <summary>
@@ -933,7 +933,7 @@ namespace GamingApplication
             OleDbConnection conn = new OleDbConnection();
             conn = GlobalConnection.Connection;
 
-            string name = "";
+            string drawTime = "";
             OleDbCommand objCmd = new OleDbCommand("select winno, draw_time from draw_def where scheme_code = ? ", conn);
             AddParam(objCmd, prevschcd);
             objCmd.CommandType = CommandType.Text;
@@ -950,9 +950,9 @@ namespace GamingApplication
 
             while (dr.Read())
             {
-                name = dr["draw_time"].ToString();
+                drawTime = dr["draw_time"].ToString();
             }
-            return name;
+            return drawTime;
         }
 
         /// <summary>
