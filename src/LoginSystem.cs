@@ -79,7 +79,7 @@ namespace GamingApplication
               else
               {
 
-                  system_time.wMinute = Convert.ToInt16(mnt);
+                  system_time.wMinute = mnt;
                   system_time.wHour = Convert.ToInt16(system_time.wHour - 6);
               }     
               if (system_time.wHour < 0)
