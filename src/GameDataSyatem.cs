@@ -965,7 +965,6 @@ namespace GamingApplication
         {
             string schcd="";
             OleDbDataReader dr = null;
-            DataSet myDS = new DataSet();
 
             OleDbConnection conn = new OleDbConnection();
             conn = GlobalConnection.Connection;
