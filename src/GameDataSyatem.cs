@@ -9,8 +9,7 @@ using GamingApplication.ServiceReference1;
 namespace GamingApplication
 {
     /// <summary>
-    /// Every method works on the single shared GlobalConnection.Connection. The OleDbConnection
-    /// created first is replaced at once.
+    /// Every method works on the single shared GlobalConnection.Connection.
     /// </summary>
     public class GameDataSyatem
     {
@@ -37,8 +36,7 @@ namespace GamingApplication
         /// </summary>
         public DataSet GetMrp()
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
             OleDbCommand objCmd = new OleDbCommand("select mrp from game_def where game_code = 'jk01' ",conn);
             DataSet myDS = new DataSet();
             OleDbDataAdapter myDA = new OleDbDataAdapter();
@@ -55,8 +53,7 @@ namespace GamingApplication
         /// </summary>
         public void SetVersion(string ver)
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
             
             OleDbCommand objCmd = new OleDbCommand("update login_info set exe_ver =?" ,conn);
             AddParam(objCmd, ver.Trim());
@@ -77,8 +74,7 @@ namespace GamingApplication
         /// </summary>
         public string GetVersion()
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
 
             OleDbCommand objCmd = new OleDbCommand("select exe_ver from login_info ", conn);
@@ -109,8 +105,7 @@ namespace GamingApplication
         /// </summary>
         public int GetGameCount()
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
 
             OleDbCommand objCmd = new OleDbCommand("select count(*) as gameCount from game_def ", conn);
@@ -141,8 +136,7 @@ namespace GamingApplication
         /// </summary>
         public void delTableData(string tblName)
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
 
             OleDbCommand objCmd = new OleDbCommand("delete from [" + tblName.Replace("]", "]]") + "]", conn);
@@ -166,8 +160,7 @@ namespace GamingApplication
         /// </summary>
         public void deletedatabefore5days()
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
 
             OleDbCommand objCmd = new OleDbCommand("delete  from bet_def where bet_date < Date() - 1", conn);
@@ -197,8 +190,7 @@ namespace GamingApplication
 
         public int GetSchemeCount()
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
 
             OleDbCommand objCmd = new OleDbCommand("select count(*) as schemeCount from scheme_def ", conn);
@@ -229,8 +221,7 @@ namespace GamingApplication
         /// </summary>
         public void InsertNewGame(string gmCd, string gmNm, string dtTm, int intrvl, double mrp, string lisd, int orgcd, int srlno)
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
 
             OleDbCommand objCmd = new OleDbCommand("insert into game_def values (?, ?, ?, "+ intrvl.ToString() +", " + mrp.ToString(CultureInfo.InvariantCulture) + ", ?, " + orgcd.ToString() + "," + srlno.ToString() + ")", conn);
@@ -257,8 +248,7 @@ namespace GamingApplication
         /// </summary>
         public void InsertNewScheme(string schcode, string schname, string gmCd, int schmDay, int seqc, double winamt)
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
 
             OleDbCommand objCmd = new OleDbCommand("insert into scheme_def values(?, ?, ?, "+ schmDay.ToString(  ) + ", "+seqc.ToString()+", "+winamt.ToString(CultureInfo.InvariantCulture)  +",'NULL')", conn);
@@ -288,8 +278,7 @@ namespace GamingApplication
         public void insertCurrData()
         {
             delTableData("draw_def");
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
             OleDbCommand objCmd = new OleDbCommand("insert into draw_def(scheme_code,game_code,draw_code,draw_time,draw_stoptime,mrp,scheme_name,color_code,sequence) " + 
                 "select a.scheme_code,a.game_code,'0' ,dateadd('s',a.sequence*b.interval,b.start_time) , dateadd('s',a.sequence*b.interval,b.start_time)  ,b.mrp,a.scheme_name,a.color_code,a.sequence " +
@@ -311,8 +300,7 @@ namespace GamingApplication
 
         public DataSet NoOFGame()
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
             
             OleDbCommand objCmd = new OleDbCommand("select game_code from game_def order by  serial_no",conn);
             objCmd.CommandType = CommandType.Text;
@@ -329,8 +317,7 @@ namespace GamingApplication
         /// </summary>
         public DataSet getDrawTime(string gmcd)
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
             OleDbCommand objCmd = new OleDbCommand("SELECT scheme_code, Format(draw_time, \"hh:mm AMPM\") as draw_time FROM draw_def WHERE game_code=? and draw_time>time() ORDER BY sequence", conn);
             AddParam(objCmd, gmcd);
@@ -347,8 +334,7 @@ namespace GamingApplication
         /// </summary>
         public DataSet getDrawTimend(string gmcd)
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
             OleDbCommand objCmd = new OleDbCommand("SELECT scheme_code, Format(draw_time, \"hh:mm AMPM\") as draw_time FROM draw_def WHERE game_code=? ORDER BY sequence", conn);
             AddParam(objCmd, gmcd);
@@ -367,8 +353,7 @@ namespace GamingApplication
         /// </summary>
         public DataSet getDrawTime_abj(string gmcd)
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
             OleDbCommand objCmd = new OleDbCommand("SELECT scheme_code, Format(draw_time, \"hh:mm AMPM\") as draw_time, Format(DateAdd('s',900,draw_time),\"hh:mm AMPM\") as draw_timec FROM draw_def WHERE game_code=? and draw_time>time() and draw_stoptime <= #10:45:00# ORDER BY sequence", conn);
             AddParam(objCmd, gmcd);
@@ -386,8 +371,7 @@ namespace GamingApplication
         /// </summary>
         public DataSet getDrawTime_close(string gmcd)
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
             OleDbCommand objCmd = new OleDbCommand("SELECT scheme_code, Format(draw_time, \"hh:mm AMPM\") as draw_time, Format(DateAdd('s',900,draw_time),\"hh:mm AMPM\") as draw_timec FROM draw_def WHERE game_code=? and DateAdd('s',900,draw_time)>time() ORDER BY sequence", conn);
             AddParam(objCmd, gmcd);
@@ -415,8 +399,7 @@ namespace GamingApplication
 
             if (schcd == "")
             {
-                OleDbConnection conn = new OleDbConnection();
-                conn = GlobalConnection.Connection;
+                OleDbConnection conn = GlobalConnection.Connection;
 
                 string strSql = "select Format(Now(), \"dd/mm/yyyy\") as curr_date,scheme_code,scheme_name, Format(draw_stoptime,\"hh:mm AMPM\")as drtm,mrp, Format(DateAdd('s',900,draw_time),\"hh:mm AMPM\") as drtmc, Format(DateAdd('s',-900,draw_time),\"hh:mm AMPM\") as drtmcb,datediff('s',time(),draw_stoptime) as diff,sequence from draw_def ";
                 // The game code is bound twice because the subquery filters by game as well;
@@ -434,8 +417,7 @@ namespace GamingApplication
             }
             else if (gmcd == "")
             {
-                OleDbConnection conn = new OleDbConnection();
-                conn = GlobalConnection.Connection;
+                OleDbConnection conn = GlobalConnection.Connection;
 
                 // This mode returns game_code instead of scheme_code, includes seconds in drtm,
                 // and has no diff or drtmc columns.
@@ -449,8 +431,7 @@ namespace GamingApplication
             }
             else
             {
-                OleDbConnection conn = new OleDbConnection();
-                conn = GlobalConnection.Connection;
+                OleDbConnection conn = GlobalConnection.Connection;
 
                 string strSql = "select Format(Now(), \"dd/mm/yyyy\") as curr_date,scheme_code,scheme_name, Format(draw_stoptime,\"hh:mm AMPM\")as drtm,mrp, Format(DateAdd('s',900,draw_time),\"hh:mm AMPM\") as drtmc, Format(DateAdd('s',-900,draw_time),\"hh:mm AMPM\") as drtmcb,datediff('s',time(),draw_stoptime) as diff from draw_def ";
                 strSql = strSql + " where game_code=? and  scheme_code=?";
@@ -479,8 +460,7 @@ namespace GamingApplication
 
             if (schcd == "")
             {
-                OleDbConnection conn = new OleDbConnection();
-                conn = GlobalConnection.Connection;
+                OleDbConnection conn = GlobalConnection.Connection;
 
                 string strSql = "select Format(Now(), \"dd/mm/yyyy\") as curr_date,scheme_code,scheme_name, Format(draw_stoptime,\"hh:mm AMPM\")as drtm,mrp, Format(DateAdd('s',900,draw_time),\"hh:mm AMPM\") as drtmc, Format(DateAdd('s',-900,draw_time),\"hh:mm AMPM\") as drtmcb,datediff('s',time(),draw_stoptime) as diff,sequence from draw_def ";
                 strSql = strSql + " where game_code=? and  draw_stoptime=(select min(draw_stoptime) from draw_def where DateAdd('s',900,draw_stoptime)>time() and game_code=?)";
@@ -495,8 +475,7 @@ namespace GamingApplication
             }
             else if (gmcd == "")
             {
-                OleDbConnection conn = new OleDbConnection();
-                conn = GlobalConnection.Connection;
+                OleDbConnection conn = GlobalConnection.Connection;
 
                 OleDbCommand objCmd = new OleDbCommand("select Format(Now(), \"dd/mm/yyyy\") as curr_date,game_code,scheme_name, Format(draw_stoptime,\"hh:mm:ss AMPM\")as drtm,mrp from draw_def " +
                     " where scheme_code=?", conn);
@@ -508,8 +487,7 @@ namespace GamingApplication
             }
             else
             {
-                OleDbConnection conn = new OleDbConnection();
-                conn = GlobalConnection.Connection;
+                OleDbConnection conn = GlobalConnection.Connection;
 
                 string strSql = "select Format(Now(), \"dd/mm/yyyy\") as curr_date,scheme_code,scheme_name, Format(draw_stoptime,\"hh:mm AMPM\")as drtm,mrp, Format(DateAdd('s',900,draw_time),\"hh:mm AMPM\") as drtmc, Format(DateAdd('s',-900,draw_time),\"hh:mm AMPM\") as drtmcb,datediff('s',time(),draw_stoptime) as diff from draw_def ";
                 strSql = strSql + " where game_code=? and  scheme_code=?";
@@ -538,8 +516,7 @@ namespace GamingApplication
 
             if (schcd == "")
             {
-                OleDbConnection conn = new OleDbConnection();
-                conn = GlobalConnection.Connection;
+                OleDbConnection conn = GlobalConnection.Connection;
 
                 string strSql = "select Format(Now()+1, \"dd/mm/yyyy\") as curr_date,scheme_code,scheme_name, Format(draw_stoptime,\"hh:mm:ss AMPM\")as drtm,mrp from draw_def ";
                 strSql = strSql + " where game_code=? and  draw_stoptime=(select min( draw_stoptime) from draw_def where game_code=?)";
@@ -554,8 +531,7 @@ namespace GamingApplication
             }
             else if (gmcd == "")
             {
-                OleDbConnection conn = new OleDbConnection();
-                conn = GlobalConnection.Connection;
+                OleDbConnection conn = GlobalConnection.Connection;
 
                 OleDbCommand objCmd = new OleDbCommand("select Format(Now()+1, \"dd/mm/yyyy\") as curr_date,game_code,scheme_name, Format(draw_stoptime,\"hh:mm:ss AMPM\")as drtm,mrp from draw_def " +
                     " where scheme_code=?", conn);
@@ -567,8 +543,7 @@ namespace GamingApplication
             }
             else
             {
-                OleDbConnection conn = new OleDbConnection();
-                conn = GlobalConnection.Connection;
+                OleDbConnection conn = GlobalConnection.Connection;
 
                 string strSql = "select Format(Now()+1, \"dd/mm/yyyy\") as curr_date,scheme_code,scheme_name, Format(draw_stoptime,\"hh:mm:ss AMPM\")as drtm,mrp from draw_def ";
                 strSql = strSql + " where game_code=? and  scheme_code=?";
@@ -595,8 +570,7 @@ namespace GamingApplication
 
             if (schcd == "")
             {
-                OleDbConnection conn = new OleDbConnection();
-                conn = GlobalConnection.Connection;
+                OleDbConnection conn = GlobalConnection.Connection;
 
                 string strSql = "select Format(Now(), \"dd/mm/yyyy\") as curr_date,scheme_code,scheme_name, Format(draw_stoptime,\"hh:mm:ss AMPM\")as drtm,mrp from draw_def ";
                 strSql = strSql + " where game_code=? and  draw_stoptime=(select min( draw_stoptime) from draw_def where  draw_stoptime>time() and game_code=?)";
@@ -611,8 +585,7 @@ namespace GamingApplication
             }
             else if (gmcd == "")
             {
-                OleDbConnection conn = new OleDbConnection();
-                conn = GlobalConnection.Connection;
+                OleDbConnection conn = GlobalConnection.Connection;
 
                 OleDbCommand objCmd = new OleDbCommand("select Format(Now(), \"dd/mm/yyyy\") as curr_date,game_code,scheme_name, Format(draw_stoptime,\"hh:mm:ss AMPM\")as drtm,mrp from draw_def " +
                     " where scheme_code=?", conn);
@@ -624,8 +597,7 @@ namespace GamingApplication
             }
             else
             {
-                OleDbConnection conn = new OleDbConnection();
-                conn = GlobalConnection.Connection;
+                OleDbConnection conn = GlobalConnection.Connection;
 
                 string strSql = "select Format(Now(), \"dd/mm/yyyy\") as curr_date,scheme_code,scheme_name, Format(draw_stoptime,\"hh:mm:ss AMPM\")as drtm,mrp from draw_def ";
                 strSql = strSql + " where game_code=? and  scheme_code=?";
@@ -647,8 +619,7 @@ namespace GamingApplication
         /// </summary>
         public DataSet getResInfo(string gmcd)
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
             OleDbCommand objCmd = new OleDbCommand("select  scheme_code from  draw_def where draw_time<time() and game_code=? order by sequence", conn);
             AddParam(objCmd, gmcd);
@@ -662,8 +633,7 @@ namespace GamingApplication
 
         public DataSet getSchDetPrn(string schcd)
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
             OleDbCommand objCmd = new OleDbCommand("select  scheme_name,mrp,Format(draw_time,\"hh:mm:ss AMPM\")as drtm,Format(DateAdd('s',900,draw_time),\"hh:mm AMPM\") as draw_timec  from  draw_def where scheme_code=?", conn);
             AddParam(objCmd, schcd);
@@ -682,8 +652,7 @@ namespace GamingApplication
         {
 
             string schname = "";
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
             OleDbCommand objCmd = new OleDbCommand("select scheme_name from scheme_def where scheme_code=?", conn);
             AddParam(objCmd, schcode);
@@ -712,8 +681,7 @@ namespace GamingApplication
         public DataSet getNextAnimTime()
         {
             DataSet myDS = new DataSet();
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
             OleDbCommand objCmd = new OleDbCommand("select game_code, scheme_code, Format(draw_time,\"hh:mm:ss AMPM\")as drtm from draw_def " +
                 "where draw_time=(select min( draw_time) from draw_def where  draw_time>time())", conn);
@@ -735,8 +703,7 @@ namespace GamingApplication
         public DataSet getAnimDet(string gmcode, string schcode)
         {
             DataSet myDS = new DataSet();
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
             OleDbCommand objCmd = new OleDbCommand("select  scheme_name, mrp, Format(draw_time, \"hh:mm AMPM\") as drtm," +
                 " winno  from draw_def where game_code = ? and scheme_code=?" , conn);
@@ -752,8 +719,7 @@ namespace GamingApplication
 
         public DataSet getGNameRslt()
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
             OleDbCommand objCmd = new OleDbCommand("select game_code, game_name from  game_def order by serial_no", conn);
             objCmd.CommandType = CommandType.Text;
@@ -770,8 +736,7 @@ namespace GamingApplication
         /// </summary>
         public DataSet getGNameRpt()
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
             OleDbCommand objCmd = new OleDbCommand("select 'ALL' as game_code, 'ALL' as game_name from  game_def union select game_code, game_name from  game_def", conn);
             objCmd.CommandType = CommandType.Text;
@@ -792,8 +757,7 @@ namespace GamingApplication
         /// </summary>
         public void updateResults(string resStr)
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
             OleDbCommand objCmd = null;
             string[] records = resStr.Split('!');
@@ -824,8 +788,7 @@ namespace GamingApplication
         /// </summary>
         public void updateResultsDG(string resStr)
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
             OleDbCommand objCmd = null;
             string[] records = resStr.Split('#');
@@ -856,8 +819,7 @@ namespace GamingApplication
         public string getResDG(string gmcode)
         {
             string resstr = "";
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
             OleDbCommand objCmd = new OleDbCommand("select top 1 winno from draw_def where game_code=? and winno<>'0' order by sequence desc", conn);
             AddParam(objCmd, gmcode);
@@ -880,8 +842,7 @@ namespace GamingApplication
         /// </summary>
         public DataSet getResHTML(string gmcode)
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
             OleDbCommand objCmd = new OleDbCommand("select winno,Format(draw_time,\"hh:mm AMPM\")as drtm from draw_def where game_code=? order by sequence", conn);
             AddParam(objCmd, gmcode);
@@ -899,8 +860,7 @@ namespace GamingApplication
         /// </summary>
         public string CheckResult(string prevschcd)
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
             string winno = "";
             OleDbCommand objCmd = new OleDbCommand("select winno from draw_def where scheme_code = ? ",conn);
@@ -930,8 +890,7 @@ namespace GamingApplication
         /// </summary>
         public string CheckResulttime(string prevschcd)
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
             string drawTime = "";
             OleDbCommand objCmd = new OleDbCommand("select winno, draw_time from draw_def where scheme_code = ? ", conn);
@@ -966,8 +925,7 @@ namespace GamingApplication
             string schcd="";
             OleDbDataReader dr = null;
 
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
 
                 OleDbCommand objCmd = new OleDbCommand("select scheme_code from draw_def where game_code=? and  draw_stoptime=(select max( draw_stoptime) from draw_def where  draw_stoptime<time() and game_code=?)", conn);
@@ -994,8 +952,7 @@ namespace GamingApplication
         /// </summary>
         public void setBetData(Int64 betId, DateTime betDate, string schName, string drTime, string betDet1, string betDet2, string betDet3)
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
 
             string qrystr = "insert into bet_def(bet_id,bet_date,schname,drtime,bet_det1,bet_det2,bet_det3) ";
@@ -1028,8 +985,7 @@ namespace GamingApplication
         /// </summary>
         public void setBetDataupdate(Int64 betId, string betDet2,string betDet3)
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
 
             OleDbCommand objCmd = new OleDbCommand("Update bet_def set bet_det2 =? ,bet_det3=?  where bet_id=" + betId.ToString() ,conn);
@@ -1051,8 +1007,7 @@ namespace GamingApplication
         /// </summary>
         public void setBetcancelupdate(string tsn)
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
 
             OleDbCommand objCmd = new OleDbCommand("Update bet_def set schname ='Y' where bet_det2=?", conn);
@@ -1076,8 +1031,7 @@ namespace GamingApplication
         /// </summary>
         public DataSet getbetdet()
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
             OleDbCommand objCmd = new OleDbCommand("select drtime,bet_det1,bet_det2,bet_det3,schname from bet_def where bet_det2 <> ''  order by bet_date desc",conn);
             objCmd.CommandType = CommandType.Text;
@@ -1091,8 +1045,7 @@ namespace GamingApplication
 
         public DataSet getBetData(Int64 betId)
         {
-             OleDbConnection conn = new OleDbConnection();
-             conn = GlobalConnection.Connection;
+             OleDbConnection conn = GlobalConnection.Connection;
 
 
              OleDbCommand objCmd = new OleDbCommand("select * from bet_def where bet_id=" + betId.ToString(),conn);
@@ -1111,8 +1064,7 @@ namespace GamingApplication
         /// </summary>
         public Int64 getMaxId()
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
             OleDbCommand objCmd = new OleDbCommand("select max(bet_id) as maxid from bet_def",conn);
             objCmd.CommandType = CommandType.Text;
@@ -1140,8 +1092,7 @@ namespace GamingApplication
 
         public DataSet getConnectivityInfo()
         {
-            OleDbConnection conn = new OleDbConnection();
-            conn = GlobalConnection.Connection;
+            OleDbConnection conn = GlobalConnection.Connection;
 
             OleDbCommand objCmd = new OleDbCommand("select connectivity, username, pword from login_info",conn);
             objCmd.CommandType = CommandType.Text;

@@ -105,8 +105,7 @@ namespace GamingApplication
         /// </summary>
         public void Loginpasssave(string mypass)
         {
-            OleDbConnection con = new OleDbConnection();
-            con = GlobalConnection.Connection;
+            OleDbConnection con = GlobalConnection.Connection;
             OleDbCommand com = new OleDbCommand("select count(*) as cnt from login_info", con);
             com.CommandType = CommandType.Text;
             
@@ -129,8 +128,7 @@ namespace GamingApplication
         /// </summary>
         public void LoginFlagInfo(string agCode, string agName, string flag, string connrctivitynm, string connectivityuser, string connectivitypass)
         {
-            OleDbConnection con=new OleDbConnection();
-            con = GlobalConnection.Connection;
+            OleDbConnection con=GlobalConnection.Connection;
             OleDbCommand com;
             com = new OleDbCommand("select count(*) as cnt from login_info", con);
             com.CommandType = CommandType.Text;
@@ -205,8 +203,7 @@ namespace GamingApplication
         /// </summary>
         public string CheckData()
         {
-            OleDbConnection con = new OleDbConnection();
-            con = GlobalConnection.Connection;
+            OleDbConnection con = GlobalConnection.Connection;
             OleDbCommand com = new OleDbCommand("select agent_code,flag,agent_name from login_info", con);
             com.CommandType = CommandType.Text;
             OleDbDataReader dr = null;
@@ -235,8 +232,7 @@ namespace GamingApplication
             {
                 return data;
             }
-            OleDbConnection con = new OleDbConnection();
-            con = GlobalConnection.Connection;
+            OleDbConnection con = GlobalConnection.Connection;
             OleDbCommand com = new OleDbCommand("select " + columnName + " from login_info", con);
             com.CommandType = CommandType.Text;
             OleDbDataReader dr = null;
@@ -303,8 +299,7 @@ namespace GamingApplication
         /// </summary>
         internal void insAgcdSysid(string agCodeSysid)
         {
-            OleDbConnection con = new OleDbConnection();
-            con = GlobalConnection.Connection;
+            OleDbConnection con = GlobalConnection.Connection;
             OleDbCommand com = new OleDbCommand("update login_info set agent_code =?", con);
             com.CommandType = CommandType.Text;
             com.Parameters.AddWithValue("@agent_code", agCodeSysid ?? "");
