@@ -49,13 +49,13 @@ namespace GamingApplication
             try
             {
                 SYSTEMTIME system_time=new SYSTEMTIME();
-                string[] arr = servertime.Split(' ');
-                string[] dateParts=arr[0].Split('/');
+                string[] dateAndTime = servertime.Split(' ');
+                string[] dateParts=dateAndTime[0].Split('/');
                 short month =Convert.ToInt16(dateParts[0]);
                 short day = Convert.ToInt16(dateParts[1]);
                 short year = Convert.ToInt16(dateParts[2]);
 
-                string[] timeParts=arr[1].Split(':');
+                string[] timeParts=dateAndTime[1].Split(':');
                 short hour = Convert.ToInt16(timeParts[0]);
                 short minute = Convert.ToInt16(timeParts[1]);
                 short sec = Convert.ToInt16(timeParts[2]);
