@@ -49,16 +49,16 @@ namespace GamingApplication
             try
             {
                 SYSTEMTIME system_time=new SYSTEMTIME();
-                string[] arr = servertime.Split(' ');
-                string[] demo1=arr[0].Split('/');
-                short month =Convert.ToInt16(demo1[0]);
-                short day = Convert.ToInt16(demo1[1]);
-                short year = Convert.ToInt16(demo1[2]);
+                string[] dateAndTime = servertime.Split(' ');
+                string[] dateParts=dateAndTime[0].Split('/');
+                short month =Convert.ToInt16(dateParts[0]);
+                short day = Convert.ToInt16(dateParts[1]);
+                short year = Convert.ToInt16(dateParts[2]);
 
-                string[] demo2=arr[1].Split(':');
-                short hour = Convert.ToInt16(demo2[0]);
-                short minute = Convert.ToInt16(demo2[1]);
-                short sec = Convert.ToInt16(demo2[2]);
+                string[] timeParts=dateAndTime[1].Split(':');
+                short hour = Convert.ToInt16(timeParts[0]);
+                short minute = Convert.ToInt16(timeParts[1]);
+                short sec = Convert.ToInt16(timeParts[2]);
 
                 system_time.wDay =day;
                 system_time.wMonth =month;
@@ -79,7 +79,7 @@ namespace GamingApplication
               else
               {
 
-                  system_time.wMinute = Convert.ToInt16(mnt);
+                  system_time.wMinute = mnt;
                   system_time.wHour = Convert.ToInt16(system_time.wHour - 6);
               }     
               if (system_time.wHour < 0)
@@ -105,8 +105,7 @@ namespace GamingApplication
         /// </summary>
         public void Loginpasssave(string mypass)
         {
-            OleDbConnection con = new OleDbConnection();
-            con = GlobalConnection.Connection;
+            OleDbConnection con = GlobalConnection.Connection;
             OleDbCommand com = new OleDbCommand("select count(*) as cnt from login_info", con);
             com.CommandType = CommandType.Text;
             
@@ -129,8 +128,7 @@ namespace GamingApplication
         /// </summary>
         public void LoginFlagInfo(string agCode, string agName, string flag, string connrctivitynm, string connectivityuser, string connectivitypass)
         {
-            OleDbConnection con=new OleDbConnection();
-            con = GlobalConnection.Connection;
+            OleDbConnection con=GlobalConnection.Connection;
             OleDbCommand com;
             com = new OleDbCommand("select count(*) as cnt from login_info", con);
             com.CommandType = CommandType.Text;
@@ -205,8 +203,7 @@ namespace GamingApplication
         /// </summary>
         public string CheckData()
         {
-            OleDbConnection con = new OleDbConnection();
-            con = GlobalConnection.Connection;
+            OleDbConnection con = GlobalConnection.Connection;
             OleDbCommand com = new OleDbCommand("select agent_code,flag,agent_name from login_info", con);
             com.CommandType = CommandType.Text;
             OleDbDataReader dr = null;
@@ -228,16 +225,15 @@ namespace GamingApplication
         /// first. Returns 1 when the name is rejected or no row exists; otherwise it returns the
         /// last row's value. A NULL value throws in Convert.ToInt32.
         /// </summary>
-        public int printerwidth(string prntrppr)
+        public int printerwidth(string columnName)
         {
             int data=1;
-            if (!IsPlainColumnName(prntrppr))
+            if (!IsPlainColumnName(columnName))
             {
                 return data;
             }
-            OleDbConnection con = new OleDbConnection();
-            con = GlobalConnection.Connection;
-            OleDbCommand com = new OleDbCommand("select " + prntrppr + " from login_info", con);
+            OleDbConnection con = GlobalConnection.Connection;
+            OleDbCommand com = new OleDbCommand("select " + columnName + " from login_info", con);
             com.CommandType = CommandType.Text;
             OleDbDataReader dr = null;
             if (GlobalConnection.Connection.State == ConnectionState.Closed) { com.Connection.Open(); }
@@ -303,8 +299,7 @@ namespace GamingApplication
         /// </summary>
         internal void insAgcdSysid(string agCodeSysid)
         {
-            OleDbConnection con = new OleDbConnection();
-            con = GlobalConnection.Connection;
+            OleDbConnection con = GlobalConnection.Connection;
             OleDbCommand com = new OleDbCommand("update login_info set agent_code =?", con);
             com.CommandType = CommandType.Text;
             com.Parameters.AddWithValue("@agent_code", agCodeSysid ?? "");
