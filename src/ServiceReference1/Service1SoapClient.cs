@@ -1,6 +1,4 @@
 namespace GamingApplication.ServiceReference1 {
-    using System.Diagnostics;
-
 
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
