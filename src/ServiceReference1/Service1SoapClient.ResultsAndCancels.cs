@@ -13,8 +13,6 @@ namespace GamingApplication.ServiceReference1 {
             // The null checks mean the first getresAsync call sets up the delegates, and every
             // later call reuses them.
             if ((this.onBegingetresDelegate == null)) {
-                // The three delegates are built on first use and kept in fields, so later calls
-                // reuse them rather than allocating new ones.
                 this.onBegingetresDelegate = new System.ServiceModel.ClientBase<Service1Soap>.BeginOperationDelegate(this.OnBegingetres);
             }
             if ((this.onEndgetresDelegate == null)) {
