@@ -668,7 +668,7 @@ namespace GamingApplication
                                      string[] SS = S[i].Split('~'); //splitting data based on ~
                                      string betType = "";
                                      string BTwitoutmm;
-                                     string g_Code;
+                                     string betQty;
                                      string B_qty;
                                      // Both branches read the same fields, so a record needs at
                                      // least four '~' fields. SS[0] must contain a comma, because
@@ -678,35 +678,35 @@ namespace GamingApplication
                                      {
                                          betType = SS[0].Split(',')[1].Substring(0, 1);
                                          BTwitoutmm = SS[1];            // Getting Bet Number
-                                         g_Code = SS[2];      // Getting Qty
+                                         betQty = SS[2];      // Getting Qty
                                          B_qty = SS[3]; //Getting Result Of Bet
                                      }
                                      else
                                      {
                                          betType = SS[0].Split(',')[1].Substring(0, 1);
                                          BTwitoutmm = SS[1];            // Getting Bet Number
-                                         g_Code = SS[2];      // Getting Qty
+                                         betQty = SS[2];      // Getting Qty
                                          B_qty = SS[3]; //Getting Result Of Bet
                                      }
 
-                                     double c = System.Convert.ToDouble(g_Code);
+                                     double c = System.Convert.ToDouble(betQty);
                                      double b = System.Convert.ToDouble(coupon_point);
-                                     qty = qty + System.Convert.ToInt16(g_Code);
+                                     qty = qty + System.Convert.ToInt16(betQty);
                                      // Type "J" counts quantity times coupon points, and every
                                      // other type counts ten times that. Example: quantity 5 with
                                      // coupon 2 adds 10 for J and 100 otherwise.
                                      if (betType == "J")
                                      {
-                                         amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                                         amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
                                      }
                                      else
                                      {
-                                         amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point) * 10;
+                                         amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point) * 10;
                                      }
 
                                      writer.Write(BTwitoutmm);
                                      writer.Write(" - ");
-                                     writer.Write(g_Code + "    ");
+                                     writer.Write(betQty + "    ");
 
                                      // cnt starts at 1, so the third, sixth, ninth bet and so on
                                      // ends its row, giving three bets per line. The two spaces
@@ -751,20 +751,20 @@ namespace GamingApplication
                                      string[] SS = S[i].Split('~'); //splitting data based on ~
                                      string betType = "";
                                      string BTwitoutmm;
-                                     string g_Code;
+                                     string betQty;
                                      string delivery;
                                      if (SS.Length < 4)
                                      {
                                          betType = SS[0].Split(',')[1].Substring(0, 1);
                                          BTwitoutmm = SS[1];            // Getting Bet Number
-                                         g_Code = SS[2];      // Getting Qty
+                                         betQty = SS[2];      // Getting Qty
                                          delivery = SS[3]; //Getting Result Of Bet
                                      }
                                      else
                                      {
                                          betType = SS[0].Split(',')[1].Substring(0, 1);
                                          BTwitoutmm = SS[1];            // Getting Bet Number
-                                         g_Code = SS[2];      // Getting Qty
+                                         betQty = SS[2];      // Getting Qty
                                          delivery = SS[3]; //Getting Result Of Bet
                                      }
                                      if (delivery == "KB")
@@ -786,21 +786,21 @@ namespace GamingApplication
                                      }
 
                                      writer.Write("-");
-                                     writer.Write(g_Code);
-                                     double c = System.Convert.ToDouble(g_Code);
+                                     writer.Write(betQty);
+                                     double c = System.Convert.ToDouble(betQty);
                                      double b = System.Convert.ToDouble(coupon_point);
                                      // Overflow above 32767 and culture-dependent parsing apply
                                      // here just as in the other layout.
-                                     qty = qty + System.Convert.ToInt16(g_Code);
+                                     qty = qty + System.Convert.ToInt16(betQty);
                                      // Same rule as the other layout: J counts quantity times
                                      // coupon points, and other types count ten times that.
                                      if (betType == "J")
                                      {
-                                         amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                                         amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
                                      }
                                      else
                                      {
-                                         amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point) * 10;
+                                         amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point) * 10;
                                      }
 
                                      cnt = cnt + 1;
@@ -1081,7 +1081,7 @@ namespace GamingApplication
                                      string[] SS = S[i].Split('~'); //splitting data based on ~
                                      string BT;
                                      string BTwitoutmm;
-                                     string g_Code;
+                                     string betQty;
                                      string B_qty;
                                      // Both branches read the same four fields, so a record needs
                                      // at least four '~' fields.
@@ -1089,23 +1089,23 @@ namespace GamingApplication
                                      {
                                          BT = SS[0];            // Getting Bet Type
                                          BTwitoutmm = SS[1];            // Getting Bet Number
-                                         g_Code = SS[2];      // Getting Qty
+                                         betQty = SS[2];      // Getting Qty
                                          B_qty = SS[3]; //Getting Result Of Bet
                                      }
                                      else
                                      {
                                          BT = SS[0];            // Getting Bet Type
                                          BTwitoutmm = SS[1];            // Getting Bet Number
-                                         g_Code = SS[2];      // Getting Qty
+                                         betQty = SS[2];      // Getting Qty
                                          B_qty = SS[3]; //Getting Result Of Bet
                                      }
 
-                                     double c = System.Convert.ToDouble(g_Code);
+                                     double c = System.Convert.ToDouble(betQty);
                                      double b = System.Convert.ToDouble(coupon_point);
-                                     qty = qty + System.Convert.ToInt16(g_Code);
+                                     qty = qty + System.Convert.ToInt16(betQty);
                                      // This game has no multiplier: the amount is quantity times
                                      // coupon points. Example: quantity 4 with coupon 2.5 adds 10.
-                                     amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                                     amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
 
 
 
@@ -1113,7 +1113,7 @@ namespace GamingApplication
                                      // comma as in other games.
                                      writer.Write(BT + "-" + BTwitoutmm);
                                      writer.Write(" : ");
-                                     writer.Write(g_Code + "    ");
+                                     writer.Write(betQty + "    ");
 
                                      // Three bets per line. cnt starts at 1, so the break follows
                                      // bets 3, 6, 9 and so on.
@@ -1155,7 +1155,7 @@ namespace GamingApplication
                                      string[] SS = S[i].Split('~'); //splitting data based on ~
                                      string BT;
                                      string BTwitoutmm;
-                                     string g_Code;
+                                     string betQty;
                                      string delivery;
                                      // Both branches read the same four fields, so a record needs
                                      // at least four '~' fields.
@@ -1163,14 +1163,14 @@ namespace GamingApplication
                                      {
                                          BT = SS[0];            // Getting Bet Type
                                          BTwitoutmm = SS[1];            // Getting Bet Number
-                                         g_Code = SS[2];      // Getting Qty
+                                         betQty = SS[2];      // Getting Qty
                                          delivery = SS[3]; //Getting Result Of Bet
                                      }
                                      else
                                      {
                                          BT = SS[0];            // Getting Bet Type
                                          BTwitoutmm = SS[1];            // Getting Bet Number
-                                         g_Code = SS[2];      // Getting Qty
+                                         betQty = SS[2];      // Getting Qty
                                          delivery = SS[3]; //Getting Result Of Bet
                                      }
                                      if (delivery == "KB")
@@ -1190,12 +1190,12 @@ namespace GamingApplication
                                      }
 
                                      writer.Write(" : ");
-                                     writer.Write(g_Code);
-                                     double c = System.Convert.ToDouble(g_Code);
+                                     writer.Write(betQty);
+                                     double c = System.Convert.ToDouble(betQty);
                                      double b = System.Convert.ToDouble(coupon_point);
-                                     qty = qty + System.Convert.ToInt16(g_Code);
+                                     qty = qty + System.Convert.ToInt16(betQty);
                                      // Quantity times coupon points, with no multiplier.
-                                     amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                                     amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
 
                                      cnt = cnt + 1;
 
@@ -1340,7 +1340,7 @@ namespace GamingApplication
                                          string BT;
                                          string betType = "";
                                          string BTwitoutmm;
-                                         string g_Code;
+                                         string betQty;
                                          string B_qty;
                                          if (SS.Length < 4)
                                          {
@@ -1351,7 +1351,7 @@ namespace GamingApplication
                                              BT = BT.Split(',')[1];
                                              betType = BT.Substring(0, 1);
                                              BTwitoutmm = SS[1];            // Getting Bet Number
-                                             g_Code = SS[2];      // Getting Qty
+                                             betQty = SS[2];      // Getting Qty
                                              B_qty = SS[3]; //Getting Result Of Bet
                                          }
                                          else
@@ -1360,27 +1360,27 @@ namespace GamingApplication
                                              BT = BT.Split(',')[1];
                                              betType = BT.Substring(0, 1);
                                              BTwitoutmm = SS[1];            // Getting Bet Number
-                                             g_Code = SS[2];      // Getting Qty
+                                             betQty = SS[2];      // Getting Qty
                                              B_qty = SS[3]; //Getting Result Of Bet
                                          }
 
-                                         double c = System.Convert.ToDouble(g_Code);
+                                         double c = System.Convert.ToDouble(betQty);
                                          double b = System.Convert.ToDouble(coupon_point);
-                                         qty = qty + System.Convert.ToInt16(g_Code);
+                                         qty = qty + System.Convert.ToInt16(betQty);
                                          // J counts quantity times coupon points, and other types
                                          // count ten times that. Example: quantity 3 with coupon 2
                                          // adds 6 for J and 60 otherwise.
                                          if (betType == "J")
                                          {
-                                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
                                          }
                                          else
                                          {
-                                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point) * 10;
+                                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point) * 10;
                                          }
                                          writer.Write(BT + BTwitoutmm);
                                          writer.Write("*");
-                                         writer.Write(g_Code + " ");
+                                         writer.Write(betQty + " ");
 
                                          // cnt starts at 1, so bets 5, 10, 15 and so on end their
                                          // line: five per line.
@@ -1442,7 +1442,7 @@ namespace GamingApplication
                                          string BT;
                                          string betType = "";
                                          string BTwitoutmm;
-                                         string g_Code;
+                                         string betQty;
                                          string delivery;
                                          if (SS.Length < 4)
                                          {
@@ -1450,7 +1450,7 @@ namespace GamingApplication
                                              BT = BT.Split(',')[1];
                                              betType = BT.Substring(0, 1);
                                              BTwitoutmm = SS[1];            // Getting Bet Number
-                                             g_Code = SS[2];      // Getting Qty
+                                             betQty = SS[2];      // Getting Qty
                                              delivery = SS[3]; //Getting Result Of Bet
                                          }
                                          else
@@ -1459,7 +1459,7 @@ namespace GamingApplication
                                              BT = BT.Split(',')[1];
                                              betType = BT.Substring(0, 1);
                                              BTwitoutmm = SS[1];            // Getting Bet Number
-                                             g_Code = SS[2];      // Getting Qty
+                                             betQty = SS[2];      // Getting Qty
                                              delivery = SS[3]; //Getting Result Of Bet
                                          }
                                          // The code KB prints as nothing after the quantity. Any
@@ -1470,20 +1470,20 @@ namespace GamingApplication
                                          }
                                          writer.Write(BT + BTwitoutmm);
                                          writer.Write("*");
-                                         writer.Write(g_Code);
-                                         double c = System.Convert.ToDouble(g_Code);
+                                         writer.Write(betQty);
+                                         double c = System.Convert.ToDouble(betQty);
                                          double b = System.Convert.ToDouble(coupon_point);
                                          writer.Write(" " + delivery);
                                          // Overflows above 32767.
-                                         qty = qty + System.Convert.ToInt16(g_Code);
+                                         qty = qty + System.Convert.ToInt16(betQty);
 
                                          if (betType == "J")
                                          {
-                                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
                                          }
                                          else
                                          {
-                                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point) * 10;
+                                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point) * 10;
                                          }
 
                                          // Four bets per line in this layout.
@@ -1709,7 +1709,7 @@ namespace GamingApplication
                          {
                              string[] SS = S[i].Split('~'); //splitting data based on ~
                              string BTwitoutmm;
-                             string g_Code;
+                             string betQty;
                              string B_qty;
                              // A record with fewer than four fields has no leading type field, so
                              // number, quantity and result start at SS[0]. With four or more
@@ -1718,27 +1718,27 @@ namespace GamingApplication
                              if (SS.Length < 4)
                              {
                                  BTwitoutmm = SS[0];            // Getting Bet Number
-                                 g_Code = SS[1];      // Getting Qty
+                                 betQty = SS[1];      // Getting Qty
                                  B_qty = SS[2]; //Getting Result Of Bet
                              }
                              else
                              {
                                  BTwitoutmm = SS[1];            // Getting Bet Number
-                                 g_Code = SS[2];      // Getting Qty
+                                 betQty = SS[2];      // Getting Qty
                                  B_qty = SS[3]; //Getting Result Of Bet
                              }
 
 
-                             double c = System.Convert.ToDouble(g_Code);
+                             double c = System.Convert.ToDouble(betQty);
                              double b = System.Convert.ToDouble(coupon_point);
-                             qty = qty + System.Convert.ToInt16(g_Code);
+                             qty = qty + System.Convert.ToInt16(betQty);
                              // No multiplier here: quantity times coupon points.
-                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
 
 
                              writer.Write(BTwitoutmm);
                              writer.Write("*");
-                             writer.Write(g_Code + " ");
+                             writer.Write(betQty + " ");
 
                              // cnt starts at 1, so every second bet ends its line: two per line.
                              if ((cnt % 2) == 0)
@@ -1771,20 +1771,20 @@ namespace GamingApplication
                          {
                              string[] SS = S[i].Split('~'); //splitting data based on ~
                              string BTwitoutmm;
-                             string g_Code;
+                             string betQty;
                              string delivery;
                              // Same rule as the other layout: three fields mean no leading type
                              // field, four or more mean SS[0] is skipped.
                              if (SS.Length < 4)
                              {
                                  BTwitoutmm = SS[0];            // Getting Bet Number
-                                 g_Code = SS[1];      // Getting Qty
+                                 betQty = SS[1];      // Getting Qty
                                  delivery = SS[2]; //Getting Result Of Bet
                              }
                              else
                              {
                                  BTwitoutmm = SS[1];            // Getting Bet Number
-                                 g_Code = SS[2];      // Getting Qty
+                                 betQty = SS[2];      // Getting Qty
                                  delivery = SS[3]; //Getting Result Of Bet
                              }
                              if (delivery == "KB")
@@ -1794,11 +1794,11 @@ namespace GamingApplication
 
                              writer.Write(BTwitoutmm);
                              writer.Write("*");
-                             writer.Write(g_Code + " ");
-                             double c = System.Convert.ToDouble(g_Code);
+                             writer.Write(betQty + " ");
+                             double c = System.Convert.ToDouble(betQty);
                              double b = System.Convert.ToDouble(coupon_point);
-                             qty = qty + System.Convert.ToInt16(g_Code);
-                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                             qty = qty + System.Convert.ToInt16(betQty);
+                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
 
                              // cnt % 1 is always 0, so every bet ends its own line.
                              if ((cnt % 1) == 0)
@@ -2016,18 +2016,18 @@ namespace GamingApplication
                              string B1 = SS[1];
                              string B2 = SS[2];
                              string B3 = SS[3];
-                             string g_Code = SS[4];
+                             string betQty = SS[4];
                              string B_qty = SS[5]; //Getting Result Of Bet
 
-                             double c = System.Convert.ToDouble(g_Code);
+                             double c = System.Convert.ToDouble(betQty);
                              double b = System.Convert.ToDouble(coupon_point);
-                             qty = qty + System.Convert.ToInt16(g_Code);
+                             qty = qty + System.Convert.ToInt16(betQty);
                              // No multiplier: quantity times coupon points.
-                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
 
                              writer.Write(B_type + ":");
                              writer.Write(B1 + B2 + B3 + "-");
-                             writer.Write(g_Code + "  ");
+                             writer.Write(betQty + "  ");
 
                              // cnt starts at 1, so four bets per line.
                              if ((cnt % 4) == 0)
@@ -2063,15 +2063,15 @@ namespace GamingApplication
                              string B1 = SS[1];
                              string B2 = SS[2];
                              string B3 = SS[3];
-                             string g_Code = SS[4];  //Getting Qty
+                             string betQty = SS[4];  //Getting Qty
                              string B_qty = SS[5];  //Getting Result Of Bet
                              writer.Write(B_type + ":");
                              writer.Write(B1 + B2 + B3 + "-");
-                             writer.Write(g_Code + "  ");
-                             double c = System.Convert.ToDouble(g_Code);
+                             writer.Write(betQty + "  ");
+                             double c = System.Convert.ToDouble(betQty);
                              double b = System.Convert.ToDouble(coupon_point);
-                             qty = qty + System.Convert.ToInt16(g_Code);
-                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                             qty = qty + System.Convert.ToInt16(betQty);
+                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
 
                              // Three bets per line in this layout.
                              if ((cnt % 3) == 0)
@@ -2294,16 +2294,16 @@ namespace GamingApplication
                              string B1 = SS[2];
                              string B2 = SS[3];
                              string B3 = SS[4];
-                             string g_Code = SS[5];
+                             string betQty = SS[5];
 
-                             double c = System.Convert.ToDouble(g_Code);
+                             double c = System.Convert.ToDouble(betQty);
                              double b = System.Convert.ToDouble(coupon_point);
-                             qty = qty + System.Convert.ToInt16(g_Code);
-                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                             qty = qty + System.Convert.ToInt16(betQty);
+                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
 
                              writer.Write(set + ":" + B_type + ":");
                              writer.Write(B1 + B2 + B3 + "-");
-                             writer.Write(g_Code + "  ");
+                             writer.Write(betQty + "  ");
 
                              // Four bets per line.
                              if ((cnt % 4) == 0)
@@ -2341,15 +2341,15 @@ namespace GamingApplication
                              string B1 = SS[1];
                              string B2 = SS[2];
                              string B3 = SS[3];
-                             string g_Code = SS[4];  //Getting Qty
+                             string betQty = SS[4];  //Getting Qty
                              string set = SS[5];
                              writer.Write(B_type + ":");
                              writer.Write(B1 + B2 + B3 + "-");
-                             writer.Write(g_Code + "  ");
-                             double c = System.Convert.ToDouble(g_Code);
+                             writer.Write(betQty + "  ");
+                             double c = System.Convert.ToDouble(betQty);
                              double b = System.Convert.ToDouble(coupon_point);
-                             qty = qty + System.Convert.ToInt16(g_Code);
-                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                             qty = qty + System.Convert.ToInt16(betQty);
+                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
 
                              // Three bets per line.
                              if ((cnt % 3) == 0)
@@ -3870,20 +3870,20 @@ namespace GamingApplication
                                  BT = SS[0].Split(',')[1];
                              }
                              string BTwitoutmm = SS[1];            // Getting Bet Number
-                             string g_Code = SS[2];      // Getting Qty
+                             string betQty = SS[2];      // Getting Qty
                              string B_qty = SS[3]; //Getting Result Of Bet
 
-                             double c = System.Convert.ToDouble(g_Code);
+                             double c = System.Convert.ToDouble(betQty);
                              double b = System.Convert.ToDouble(coupon_point);
-                             qty = qty + System.Convert.ToInt16(g_Code);
+                             qty = qty + System.Convert.ToInt16(betQty);
                              // No multiplier here: quantity times coupon points. Example: quantity
                              // 6 with coupon 1.5 adds 9.
-                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
 
 
                              writer.Write(BTwitoutmm);
                              writer.Write("-");
-                             writer.Write(g_Code + " ");
+                             writer.Write(betQty + " ");
 
                              // cnt starts at 1, so four bets per line.
                              if ((cnt % 4) == 0)
@@ -3922,21 +3922,21 @@ namespace GamingApplication
                          for (int i = 0; i < S.Length - 1; i++)
                          {
                              string[] SS = S[i].Split('~'); //splitting data based on ~
-                             string BT, BTwitoutmm, g_Code, delivery;
+                             string BT, BTwitoutmm, betQty, delivery;
                              // Same fields in both branches, so at least four '~' fields and a
                              // comma in SS[0].
                              if (SS.Length < 4)
                              {
                                  BT = SS[0].Split(',')[1];
                                  BTwitoutmm = SS[1];            // Getting Bet Number
-                                 g_Code = SS[2];      // Getting Qty
+                                 betQty = SS[2];      // Getting Qty
                                  delivery = SS[3]; //Getting Result Of Bet
                              }
                              else
                              {
                                  BT = SS[0].Split(',')[1];
                                  BTwitoutmm = SS[1];            // Getting Bet Number
-                                 g_Code = SS[2];      // Getting Qty
+                                 betQty = SS[2];      // Getting Qty
                                  delivery = SS[3]; //Getting Result Of Bet
                              }
                              if (delivery == "KB")
@@ -3956,11 +3956,11 @@ namespace GamingApplication
                              }
 
                              writer.Write("-");
-                             writer.Write(g_Code);
-                             double c = System.Convert.ToDouble(g_Code);
+                             writer.Write(betQty);
+                             double c = System.Convert.ToDouble(betQty);
                              double b = System.Convert.ToDouble(coupon_point);
-                             qty = qty + System.Convert.ToInt16(g_Code);
-                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                             qty = qty + System.Convert.ToInt16(betQty);
+                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
 
                              cnt = cnt + 1;
 
