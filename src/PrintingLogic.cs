@@ -669,7 +669,7 @@ namespace GamingApplication
                                      string betType = "";
                                      string BTwitoutmm;
                                      string betQty;
-                                     string B_qty;
+                                     string delivery;
                                      // Both branches read the same fields, so a record needs at
                                      // least four '~' fields. SS[0] must contain a comma, because
                                      // betType is the first character after the first comma. Fewer
@@ -679,14 +679,14 @@ namespace GamingApplication
                                          betType = SS[0].Split(',')[1].Substring(0, 1);
                                          BTwitoutmm = SS[1];            // Getting Bet Number
                                          betQty = SS[2];      // Getting Qty
-                                         B_qty = SS[3]; //Getting Result Of Bet
+                                         delivery = SS[3]; //Getting Result Of Bet
                                      }
                                      else
                                      {
                                          betType = SS[0].Split(',')[1].Substring(0, 1);
                                          BTwitoutmm = SS[1];            // Getting Bet Number
                                          betQty = SS[2];      // Getting Qty
-                                         B_qty = SS[3]; //Getting Result Of Bet
+                                         delivery = SS[3]; //Getting Result Of Bet
                                      }
 
                                      double c = System.Convert.ToDouble(betQty);
@@ -1082,7 +1082,7 @@ namespace GamingApplication
                                      string BT;
                                      string BTwitoutmm;
                                      string betQty;
-                                     string B_qty;
+                                     string delivery;
                                      // Both branches read the same four fields, so a record needs
                                      // at least four '~' fields.
                                      if (SS.Length < 4)
@@ -1090,14 +1090,14 @@ namespace GamingApplication
                                          BT = SS[0];            // Getting Bet Type
                                          BTwitoutmm = SS[1];            // Getting Bet Number
                                          betQty = SS[2];      // Getting Qty
-                                         B_qty = SS[3]; //Getting Result Of Bet
+                                         delivery = SS[3]; //Getting Result Of Bet
                                      }
                                      else
                                      {
                                          BT = SS[0];            // Getting Bet Type
                                          BTwitoutmm = SS[1];            // Getting Bet Number
                                          betQty = SS[2];      // Getting Qty
-                                         B_qty = SS[3]; //Getting Result Of Bet
+                                         delivery = SS[3]; //Getting Result Of Bet
                                      }
 
                                      double c = System.Convert.ToDouble(betQty);
@@ -1341,7 +1341,7 @@ namespace GamingApplication
                                          string betType = "";
                                          string BTwitoutmm;
                                          string betQty;
-                                         string B_qty;
+                                         string delivery;
                                          if (SS.Length < 4)
                                          {
                                              BT = SS[0];            // Getting Bet Type
@@ -1352,7 +1352,7 @@ namespace GamingApplication
                                              betType = BT.Substring(0, 1);
                                              BTwitoutmm = SS[1];            // Getting Bet Number
                                              betQty = SS[2];      // Getting Qty
-                                             B_qty = SS[3]; //Getting Result Of Bet
+                                             delivery = SS[3]; //Getting Result Of Bet
                                          }
                                          else
                                          {
@@ -1361,7 +1361,7 @@ namespace GamingApplication
                                              betType = BT.Substring(0, 1);
                                              BTwitoutmm = SS[1];            // Getting Bet Number
                                              betQty = SS[2];      // Getting Qty
-                                             B_qty = SS[3]; //Getting Result Of Bet
+                                             delivery = SS[3]; //Getting Result Of Bet
                                          }
 
                                          double c = System.Convert.ToDouble(betQty);
@@ -1710,7 +1710,7 @@ namespace GamingApplication
                              string[] SS = S[i].Split('~'); //splitting data based on ~
                              string BTwitoutmm;
                              string betQty;
-                             string B_qty;
+                             string delivery;
                              // A record with fewer than four fields has no leading type field, so
                              // number, quantity and result start at SS[0]. With four or more
                              // fields, SS[0] is skipped. Example: "12~5~R" and "X~12~5~R" print
@@ -1719,13 +1719,13 @@ namespace GamingApplication
                              {
                                  BTwitoutmm = SS[0];            // Getting Bet Number
                                  betQty = SS[1];      // Getting Qty
-                                 B_qty = SS[2]; //Getting Result Of Bet
+                                 delivery = SS[2]; //Getting Result Of Bet
                              }
                              else
                              {
                                  BTwitoutmm = SS[1];            // Getting Bet Number
                                  betQty = SS[2];      // Getting Qty
-                                 B_qty = SS[3]; //Getting Result Of Bet
+                                 delivery = SS[3]; //Getting Result Of Bet
                              }
 
 
@@ -2017,7 +2017,7 @@ namespace GamingApplication
                              string B2 = SS[2];
                              string B3 = SS[3];
                              string betQty = SS[4];
-                             string B_qty = SS[5]; //Getting Result Of Bet
+                             string delivery = SS[5]; //Getting Result Of Bet
 
                              double c = System.Convert.ToDouble(betQty);
                              double b = System.Convert.ToDouble(coupon_point);
@@ -2064,7 +2064,7 @@ namespace GamingApplication
                              string B2 = SS[2];
                              string B3 = SS[3];
                              string betQty = SS[4];  //Getting Qty
-                             string B_qty = SS[5];  //Getting Result Of Bet
+                             string delivery = SS[5];  //Getting Result Of Bet
                              writer.Write(B_type + ":");
                              writer.Write(B1 + B2 + B3 + "-");
                              writer.Write(betQty + "  ");
@@ -3871,7 +3871,7 @@ namespace GamingApplication
                              }
                              string BTwitoutmm = SS[1];            // Getting Bet Number
                              string betQty = SS[2];      // Getting Qty
-                             string B_qty = SS[3]; //Getting Result Of Bet
+                             string delivery = SS[3]; //Getting Result Of Bet
 
                              double c = System.Convert.ToDouble(betQty);
                              double b = System.Convert.ToDouble(coupon_point);
