@@ -667,7 +667,7 @@ namespace GamingApplication
                                      // records; "a!b" prints only "a".
                                      string[] SS = S[i].Split('~'); //splitting data based on ~
                                      string betType = "";
-                                     string BTwitoutmm;
+                                     string betNumber;
                                      string betQty;
                                      string delivery;
                                      // Both branches read the same fields, so a record needs at
@@ -677,14 +677,14 @@ namespace GamingApplication
                                      if (SS.Length < 4)
                                      {
                                          betType = SS[0].Split(',')[1].Substring(0, 1);
-                                         BTwitoutmm = SS[1];            // Getting Bet Number
+                                         betNumber = SS[1];            // Getting Bet Number
                                          betQty = SS[2];      // Getting Qty
                                          delivery = SS[3]; //Getting Result Of Bet
                                      }
                                      else
                                      {
                                          betType = SS[0].Split(',')[1].Substring(0, 1);
-                                         BTwitoutmm = SS[1];            // Getting Bet Number
+                                         betNumber = SS[1];            // Getting Bet Number
                                          betQty = SS[2];      // Getting Qty
                                          delivery = SS[3]; //Getting Result Of Bet
                                      }
@@ -704,7 +704,7 @@ namespace GamingApplication
                                          amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point) * 10;
                                      }
 
-                                     writer.Write(BTwitoutmm);
+                                     writer.Write(betNumber);
                                      writer.Write(" - ");
                                      writer.Write(betQty + "    ");
 
@@ -750,20 +750,20 @@ namespace GamingApplication
                                  {
                                      string[] SS = S[i].Split('~'); //splitting data based on ~
                                      string betType = "";
-                                     string BTwitoutmm;
+                                     string betNumber;
                                      string betQty;
                                      string delivery;
                                      if (SS.Length < 4)
                                      {
                                          betType = SS[0].Split(',')[1].Substring(0, 1);
-                                         BTwitoutmm = SS[1];            // Getting Bet Number
+                                         betNumber = SS[1];            // Getting Bet Number
                                          betQty = SS[2];      // Getting Qty
                                          delivery = SS[3]; //Getting Result Of Bet
                                      }
                                      else
                                      {
                                          betType = SS[0].Split(',')[1].Substring(0, 1);
-                                         BTwitoutmm = SS[1];            // Getting Bet Number
+                                         betNumber = SS[1];            // Getting Bet Number
                                          betQty = SS[2];      // Getting Qty
                                          delivery = SS[3]; //Getting Result Of Bet
                                      }
@@ -778,11 +778,11 @@ namespace GamingApplication
                                      if ((i % 3) == 0)
                                      {
                                          writer.Write('\n');
-                                         writer.Write(BTwitoutmm);
+                                         writer.Write(betNumber);
                                      }
                                      else
                                      {
-                                         writer.Write("   " + BTwitoutmm);
+                                         writer.Write("   " + betNumber);
                                      }
 
                                      writer.Write("-");
@@ -1080,7 +1080,7 @@ namespace GamingApplication
                                  {
                                      string[] SS = S[i].Split('~'); //splitting data based on ~
                                      string BT;
-                                     string BTwitoutmm;
+                                     string betNumber;
                                      string betQty;
                                      string delivery;
                                      // Both branches read the same four fields, so a record needs
@@ -1088,14 +1088,14 @@ namespace GamingApplication
                                      if (SS.Length < 4)
                                      {
                                          BT = SS[0];            // Getting Bet Type
-                                         BTwitoutmm = SS[1];            // Getting Bet Number
+                                         betNumber = SS[1];            // Getting Bet Number
                                          betQty = SS[2];      // Getting Qty
                                          delivery = SS[3]; //Getting Result Of Bet
                                      }
                                      else
                                      {
                                          BT = SS[0];            // Getting Bet Type
-                                         BTwitoutmm = SS[1];            // Getting Bet Number
+                                         betNumber = SS[1];            // Getting Bet Number
                                          betQty = SS[2];      // Getting Qty
                                          delivery = SS[3]; //Getting Result Of Bet
                                      }
@@ -1111,7 +1111,7 @@ namespace GamingApplication
 
                                      // BT is the whole first field here, not the text after a
                                      // comma as in other games.
-                                     writer.Write(BT + "-" + BTwitoutmm);
+                                     writer.Write(BT + "-" + betNumber);
                                      writer.Write(" : ");
                                      writer.Write(betQty + "    ");
 
@@ -1154,7 +1154,7 @@ namespace GamingApplication
                                  {
                                      string[] SS = S[i].Split('~'); //splitting data based on ~
                                      string BT;
-                                     string BTwitoutmm;
+                                     string betNumber;
                                      string betQty;
                                      string delivery;
                                      // Both branches read the same four fields, so a record needs
@@ -1162,14 +1162,14 @@ namespace GamingApplication
                                      if (SS.Length < 4)
                                      {
                                          BT = SS[0];            // Getting Bet Type
-                                         BTwitoutmm = SS[1];            // Getting Bet Number
+                                         betNumber = SS[1];            // Getting Bet Number
                                          betQty = SS[2];      // Getting Qty
                                          delivery = SS[3]; //Getting Result Of Bet
                                      }
                                      else
                                      {
                                          BT = SS[0];            // Getting Bet Type
-                                         BTwitoutmm = SS[1];            // Getting Bet Number
+                                         betNumber = SS[1];            // Getting Bet Number
                                          betQty = SS[2];      // Getting Qty
                                          delivery = SS[3]; //Getting Result Of Bet
                                      }
@@ -1182,11 +1182,11 @@ namespace GamingApplication
                                      if ((i % 3) == 0)
                                      {
                                          writer.Write('\n');
-                                         writer.Write(BT + "-" + BTwitoutmm);
+                                         writer.Write(BT + "-" + betNumber);
                                      }
                                      else
                                      {
-                                         writer.Write("  " + BT + "-" + BTwitoutmm);
+                                         writer.Write("  " + BT + "-" + betNumber);
                                      }
 
                                      writer.Write(" : ");
@@ -1339,7 +1339,7 @@ namespace GamingApplication
                                          string[] SS = S[i].Split('~'); //splitting data based on ~
                                          string BT;
                                          string betType = "";
-                                         string BTwitoutmm;
+                                         string betNumber;
                                          string betQty;
                                          string delivery;
                                          if (SS.Length < 4)
@@ -1350,7 +1350,7 @@ namespace GamingApplication
                                              // its first letter, and a comma is required.
                                              BT = BT.Split(',')[1];
                                              betType = BT.Substring(0, 1);
-                                             BTwitoutmm = SS[1];            // Getting Bet Number
+                                             betNumber = SS[1];            // Getting Bet Number
                                              betQty = SS[2];      // Getting Qty
                                              delivery = SS[3]; //Getting Result Of Bet
                                          }
@@ -1359,7 +1359,7 @@ namespace GamingApplication
                                              BT = SS[0];            // Getting Bet Type
                                              BT = BT.Split(',')[1];
                                              betType = BT.Substring(0, 1);
-                                             BTwitoutmm = SS[1];            // Getting Bet Number
+                                             betNumber = SS[1];            // Getting Bet Number
                                              betQty = SS[2];      // Getting Qty
                                              delivery = SS[3]; //Getting Result Of Bet
                                          }
@@ -1378,7 +1378,7 @@ namespace GamingApplication
                                          {
                                              amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point) * 10;
                                          }
-                                         writer.Write(BT + BTwitoutmm);
+                                         writer.Write(BT + betNumber);
                                          writer.Write("*");
                                          writer.Write(betQty + " ");
 
@@ -1441,7 +1441,7 @@ namespace GamingApplication
                                          string[] SS = S[i].Split('~'); //splitting data based on ~
                                          string BT;
                                          string betType = "";
-                                         string BTwitoutmm;
+                                         string betNumber;
                                          string betQty;
                                          string delivery;
                                          if (SS.Length < 4)
@@ -1449,7 +1449,7 @@ namespace GamingApplication
                                              BT = SS[0];            // Getting Bet Type
                                              BT = BT.Split(',')[1];
                                              betType = BT.Substring(0, 1);
-                                             BTwitoutmm = SS[1];            // Getting Bet Number
+                                             betNumber = SS[1];            // Getting Bet Number
                                              betQty = SS[2];      // Getting Qty
                                              delivery = SS[3]; //Getting Result Of Bet
                                          }
@@ -1458,7 +1458,7 @@ namespace GamingApplication
                                              BT = SS[0];            // Getting Bet Type
                                              BT = BT.Split(',')[1];
                                              betType = BT.Substring(0, 1);
-                                             BTwitoutmm = SS[1];            // Getting Bet Number
+                                             betNumber = SS[1];            // Getting Bet Number
                                              betQty = SS[2];      // Getting Qty
                                              delivery = SS[3]; //Getting Result Of Bet
                                          }
@@ -1468,7 +1468,7 @@ namespace GamingApplication
                                          {
                                              delivery = "";
                                          }
-                                         writer.Write(BT + BTwitoutmm);
+                                         writer.Write(BT + betNumber);
                                          writer.Write("*");
                                          writer.Write(betQty);
                                          double c = System.Convert.ToDouble(betQty);
@@ -1708,7 +1708,7 @@ namespace GamingApplication
                          for (int i = 0; i < S.Length - 1; i++)
                          {
                              string[] SS = S[i].Split('~'); //splitting data based on ~
-                             string BTwitoutmm;
+                             string betNumber;
                              string betQty;
                              string delivery;
                              // A record with fewer than four fields has no leading type field, so
@@ -1717,13 +1717,13 @@ namespace GamingApplication
                              // the same "12*5".
                              if (SS.Length < 4)
                              {
-                                 BTwitoutmm = SS[0];            // Getting Bet Number
+                                 betNumber = SS[0];            // Getting Bet Number
                                  betQty = SS[1];      // Getting Qty
                                  delivery = SS[2]; //Getting Result Of Bet
                              }
                              else
                              {
-                                 BTwitoutmm = SS[1];            // Getting Bet Number
+                                 betNumber = SS[1];            // Getting Bet Number
                                  betQty = SS[2];      // Getting Qty
                                  delivery = SS[3]; //Getting Result Of Bet
                              }
@@ -1736,7 +1736,7 @@ namespace GamingApplication
                              amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
 
 
-                             writer.Write(BTwitoutmm);
+                             writer.Write(betNumber);
                              writer.Write("*");
                              writer.Write(betQty + " ");
 
@@ -1770,20 +1770,20 @@ namespace GamingApplication
                          for (int i = 0; i < S.Length - 1; i++)
                          {
                              string[] SS = S[i].Split('~'); //splitting data based on ~
-                             string BTwitoutmm;
+                             string betNumber;
                              string betQty;
                              string delivery;
                              // Same rule as the other layout: three fields mean no leading type
                              // field, four or more mean SS[0] is skipped.
                              if (SS.Length < 4)
                              {
-                                 BTwitoutmm = SS[0];            // Getting Bet Number
+                                 betNumber = SS[0];            // Getting Bet Number
                                  betQty = SS[1];      // Getting Qty
                                  delivery = SS[2]; //Getting Result Of Bet
                              }
                              else
                              {
-                                 BTwitoutmm = SS[1];            // Getting Bet Number
+                                 betNumber = SS[1];            // Getting Bet Number
                                  betQty = SS[2];      // Getting Qty
                                  delivery = SS[3]; //Getting Result Of Bet
                              }
@@ -1792,7 +1792,7 @@ namespace GamingApplication
                                  delivery = "";
                              }
 
-                             writer.Write(BTwitoutmm);
+                             writer.Write(betNumber);
                              writer.Write("*");
                              writer.Write(betQty + " ");
                              double c = System.Convert.ToDouble(betQty);
@@ -3869,7 +3869,7 @@ namespace GamingApplication
                              {
                                  BT = SS[0].Split(',')[1];
                              }
-                             string BTwitoutmm = SS[1];            // Getting Bet Number
+                             string betNumber = SS[1];            // Getting Bet Number
                              string betQty = SS[2];      // Getting Qty
                              string delivery = SS[3]; //Getting Result Of Bet
 
@@ -3881,7 +3881,7 @@ namespace GamingApplication
                              amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
 
 
-                             writer.Write(BTwitoutmm);
+                             writer.Write(betNumber);
                              writer.Write("-");
                              writer.Write(betQty + " ");
 
@@ -3922,20 +3922,20 @@ namespace GamingApplication
                          for (int i = 0; i < S.Length - 1; i++)
                          {
                              string[] SS = S[i].Split('~'); //splitting data based on ~
-                             string BT, BTwitoutmm, betQty, delivery;
+                             string BT, betNumber, betQty, delivery;
                              // Same fields in both branches, so at least four '~' fields and a
                              // comma in SS[0].
                              if (SS.Length < 4)
                              {
                                  BT = SS[0].Split(',')[1];
-                                 BTwitoutmm = SS[1];            // Getting Bet Number
+                                 betNumber = SS[1];            // Getting Bet Number
                                  betQty = SS[2];      // Getting Qty
                                  delivery = SS[3]; //Getting Result Of Bet
                              }
                              else
                              {
                                  BT = SS[0].Split(',')[1];
-                                 BTwitoutmm = SS[1];            // Getting Bet Number
+                                 betNumber = SS[1];            // Getting Bet Number
                                  betQty = SS[2];      // Getting Qty
                                  delivery = SS[3]; //Getting Result Of Bet
                              }
@@ -3948,11 +3948,11 @@ namespace GamingApplication
                              if ((i % 3) == 0)
                              {
                                  writer.Write('\n');
-                                 writer.Write(BTwitoutmm);
+                                 writer.Write(betNumber);
                              }
                              else
                              {
-                                 writer.Write(" " + BTwitoutmm);
+                                 writer.Write(" " + betNumber);
                              }
 
                              writer.Write("-");
