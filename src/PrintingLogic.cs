@@ -2559,9 +2559,9 @@ namespace GamingApplication
                          writer.Write((char)27);
                          writer.Write('t');
                          writer.Write(1);
-                         // cc is declared outside the loop. A record whose Bs is not C, D, H or S
+                         // suitCode is declared outside the loop. A record whose Bs is not C, D, H or S
                          // prints the previous record's code, or 0 if none has matched yet.
-                         int cc = 0;
+                         int suitCode = 0;
                          int qty = 0;
                          double amt = 0;
 
@@ -2592,19 +2592,19 @@ namespace GamingApplication
 
                              if (Bs == "C")
                              {
-                                 cc = (char)0xeb;
+                                 suitCode = (char)0xeb;
                              }
                              else if (Bs == "D")
                              {
-                                 cc = (char)0xea;
+                                 suitCode = (char)0xea;
                              }
                              else if (Bs == "H")
                              {
-                                 cc = (char)0xe9;
+                                 suitCode = (char)0xe9;
                              }
                              else if (Bs == "S")
                              {
-                                 cc = (char)0xe8;
+                                 suitCode = (char)0xe8;
                              }
 
 
@@ -2616,7 +2616,7 @@ namespace GamingApplication
                                  writer.Write((char)33);
                                  writer.Write(32);
 
-                                 writer.Write(cc);
+                                 writer.Write(suitCode);
                                  writer.Write((char)27);
                                  writer.Write((char)33);
                                  writer.Write(0);
@@ -2688,7 +2688,7 @@ namespace GamingApplication
                                  writer.Write((char)33);
                                  writer.Write(32);
 
-                                 writer.Write(cc);
+                                 writer.Write(suitCode);
                                  writer.Write((char)27);
                                  writer.Write((char)33);
                                  writer.Write(0);
@@ -2796,7 +2796,7 @@ namespace GamingApplication
                          writer.Write(1);
                          // Carried over from the previous record when Bs matches none of C, D, H
                          // or S.
-                         int cc = 0;
+                         int suitCode = 0;
                          int qty = 0;
                          double amt = 0;
 
@@ -2825,19 +2825,19 @@ namespace GamingApplication
 
                              if (Bs == "C")
                              {
-                                 cc = (char)0xeb;
+                                 suitCode = (char)0xeb;
                              }
                              else if (Bs == "D")
                              {
-                                 cc = (char)0xea;
+                                 suitCode = (char)0xea;
                              }
                              else if (Bs == "H")
                              {
-                                 cc = (char)0xe9;
+                                 suitCode = (char)0xe9;
                              }
                              else if (Bs == "S")
                              {
-                                 cc = (char)0xe8;
+                                 suitCode = (char)0xe8;
                              }
 
 
@@ -2850,7 +2850,7 @@ namespace GamingApplication
                                  writer.Write((char)33);
                                  writer.Write(32);
 
-                                 writer.Write(cc);
+                                 writer.Write(suitCode);
                                  writer.Write((char)27);
                                  writer.Write((char)33);
                                  writer.Write(0);
@@ -2917,7 +2917,7 @@ namespace GamingApplication
                                  writer.Write((char)33);
                                  writer.Write(32);
 
-                                 writer.Write(cc);
+                                 writer.Write(suitCode);
                                  writer.Write((char)27);
                                  writer.Write((char)33);
                                  writer.Write(0);
@@ -3431,7 +3431,7 @@ namespace GamingApplication
                      writer.Write(1);
                      // Both codes live outside the loop. A card whose second character is not C,
                      // D, H or S keeps the previous record's code, or 0 before any match.
-                     int cc1 = 0, cc2 = 0;
+                     int suitCode1 = 0, suitCode2 = 0;
                      int qty = 0;
                      double amt = 0;
 
@@ -3461,36 +3461,36 @@ namespace GamingApplication
                          // second character picks the code.
                          if (B2.Substring(1, 1) == "C")
                          {
-                             cc2 = (char)0xeb;
+                             suitCode2 = (char)0xeb;
                          }
                          else if (B2.Substring(1, 1) == "D")
                          {
-                             cc2 = (char)0xea;
+                             suitCode2 = (char)0xea;
                          }
                          else if (B2.Substring(1, 1) == "H")
                          {
-                             cc2 = (char)0xe9;
+                             suitCode2 = (char)0xe9;
                          }
                          else if (B2.Substring(1, 1) == "S")
                          {
-                             cc2 = (char)0xe8;
+                             suitCode2 = (char)0xe8;
                          }
 
                          if (B1.Substring(1, 1) == "C")
                          {
-                             cc1 = (char)0xeb;
+                             suitCode1 = (char)0xeb;
                          }
                          else if (B1.Substring(1, 1) == "D")
                          {
-                             cc1 = (char)0xea;
+                             suitCode1 = (char)0xea;
                          }
                          else if (B1.Substring(1, 1) == "H")
                          {
-                             cc1 = (char)0xe9;
+                             suitCode1 = (char)0xe9;
                          }
                          else if (B1.Substring(1, 1) == "S")
                          {
-                             cc1 = (char)0xe8;
+                             suitCode1 = (char)0xe8;
                          }
 
 
@@ -3522,7 +3522,7 @@ namespace GamingApplication
                              writer.Write((char)33);
                              writer.Write(32);
 
-                             writer.Write(cc1);
+                             writer.Write(suitCode1);
                              writer.Write((char)27);
                              writer.Write((char)33);
                              writer.Write(0);
@@ -3533,7 +3533,7 @@ namespace GamingApplication
                              writer.Write((char)33);
                              writer.Write(32);
 
-                             writer.Write(cc2);
+                             writer.Write(suitCode2);
                              writer.Write((char)27);
                              writer.Write((char)33);
                              writer.Write(0);
@@ -3549,7 +3549,7 @@ namespace GamingApplication
                              writer.Write((char)33);
                              writer.Write(32);
 
-                             writer.Write(cc1);
+                             writer.Write(suitCode1);
                              writer.Write((char)27);
                              writer.Write((char)33);
                              writer.Write(0);
@@ -3560,7 +3560,7 @@ namespace GamingApplication
                              writer.Write((char)33);
                              writer.Write(32);
 
-                             writer.Write(cc2);
+                             writer.Write(suitCode2);
                              writer.Write((char)27);
                              writer.Write((char)33);
                              writer.Write(0);
