@@ -1040,8 +1040,8 @@ namespace GamingApplication
 
                              writer.Write((byte)35);
                              // Header field 9 must contain a '$'. Its two parts print on separate
-                             // lines, and a field without '$' throws when cnt2[1] is read.
-                             string[] cnt2 = Sarrhead[9].Split('$');
+                             // lines, and a field without '$' throws when field9Lines[1] is read.
+                             string[] field9Lines = Sarrhead[9].Split('$');
                              writer.Write('\n');
                              writer.Write("Terminal ID:" + MDIParent1.agcode);
                              writer.Write('\n');
@@ -1051,9 +1051,9 @@ namespace GamingApplication
                              writer.Write('\n');
                              writer.Write("Game DT:" + Sarrhead[8]);
                              writer.Write('\n');
-                             writer.Write(cnt2[0]);
+                             writer.Write(field9Lines[0]);
                              writer.Write('\n');
-                             writer.Write(cnt2[1]);
+                             writer.Write(field9Lines[1]);
 
                              if (MDIParent1.paperType == 1)
                              {
