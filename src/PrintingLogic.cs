@@ -226,15 +226,13 @@ namespace GamingApplication
 
                     int bytesWritten;
 
-                    byte[] managedData = document;
-
                     // WritePrinter is given an IntPtr here, so the bytes are first copied into
                     // task memory of the same length.
-                    IntPtr unmanagedData = Marshal.AllocCoTaskMem(managedData.Length);
+                    IntPtr unmanagedData = Marshal.AllocCoTaskMem(document.Length);
 
                     // Copy the managed byte array into the unmanaged array.
 
-                    Marshal.Copy(managedData, 0, unmanagedData, managedData.Length);
+                    Marshal.Copy(document, 0, unmanagedData, document.Length);
 
                     // Send the unmanaged bytes to the printer.
 
@@ -246,9 +244,9 @@ namespace GamingApplication
 
                                                              unmanagedData,
 
-                                                             managedData.Length,
+                                                             document.Length,
 
-                                                             out bytesWritten) || bytesWritten != managedData.Length)
+                                                             out bytesWritten) || bytesWritten != document.Length)
                         {
                             failure = new Win32Exception();
                         }
