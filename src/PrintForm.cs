@@ -190,7 +190,7 @@ namespace GamingApplication
                 yPos += 14;
             }
             e.Graphics.DrawString("Total Bets: " + totBets.ToString() + "           Total Amt: ", printFontBig, System.Drawing.Brushes.Black, new System.Drawing.PointF(10, yPos));
-            e.Graphics.DrawString("Rs. " + formatDecimal(totalAmt.ToString()), dateFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(180, yPos - 2));
+            e.Graphics.DrawString("Rs. " + formatDecimal(totalAmt), dateFont, System.Drawing.Brushes.Black, new System.Drawing.PointF(180, yPos - 2));
             yPos += 14;
 
             

@@ -2579,7 +2579,7 @@ namespace GamingApplication
                              // delivery.
                              string[] SS = S[i].Split('~'); //splitting data based on ~
                              string Bn = SS[0];            // Getting Bet Type
-                             string Bs = SS[1].ToString();            // Getting Bet Number
+                             string Bs = SS[1];            // Getting Bet Number
                              string Bv = SS[2];      // Getting Qty
                              string Br = SS[3]; //Getting Result Of Bet
                              // KB prints as nothing after the amount.
@@ -2813,7 +2813,7 @@ namespace GamingApplication
                              // Same four-field record as the other layout.
                              string[] SS = S[i].Split('~'); //splitting data based on ~
                              string Bn = SS[0];            // Getting Bet Type
-                             string Bs = SS[1].ToString();            // Getting Bet Number
+                             string Bs = SS[1];            // Getting Bet Number
                              string Bv = SS[2];      // Getting Qty
                              string Br = SS[3]; //Getting Result Of Bet
                              if (Br == "KB")
@@ -3204,7 +3204,7 @@ namespace GamingApplication
                      writer.Write('\n');
                      writer.Write("Won Pt.");
 
-                     writer.Write(Sarr1[1].ToString());
+                     writer.Write(Sarr1[1]);
 
                      writer.Write('\n');
 
@@ -4069,7 +4069,7 @@ namespace GamingApplication
              string[] Sarr = prnStr.Split('#');
 
              string[] Sarrhead = Sarr[0].Split('!');
-             string listcnt = Sarr[2].ToString();
+             string listcnt = Sarr[2];
 
 
              using (var stream = new MemoryStream())
@@ -4118,7 +4118,7 @@ namespace GamingApplication
                                  // throws.
                                  cur = System.Convert.ToInt32(SS2[1]);
                                  // Single-digit numbers get a leading zero: 7 prints as 07.
-                                 if (SS2[0].ToString().Length == 1) { SS2[0] = "0" + SS2[0].ToString(); }
+                                 if (SS2[0].Length == 1) { SS2[0] = "0" + SS2[0]; }
 
 
 
@@ -4126,14 +4126,14 @@ namespace GamingApplication
                                  if (count % 4 == 0 && count != 0)
                                  {
                                      writer.Write(S1);
-                                     writer.Write(SS2[0].ToString());
+                                     writer.Write(SS2[0]);
                                      writer.Write("*" + cur.ToString());
                                      writer.Write('\n');
                                  }
                                  else
                                  {
                                      writer.Write(S1);
-                                     writer.Write(SS2[0].ToString());
+                                     writer.Write(SS2[0]);
                                      writer.Write("*" + cur.ToString());
                                  }
                                  // Convert.ToInt16 throws above 32767 even though cur is an int.
@@ -4149,7 +4149,7 @@ namespace GamingApplication
                          writer.Write("Total Qty:" + qty.ToString());
                          // Total points are printed as sent in header field 10, not computed from
                          // the bets.
-                         writer.Write(" Total points:" + Sarrhead[10].ToString());
+                         writer.Write(" Total points:" + Sarrhead[10]);
                      }
 
                      else
@@ -4200,30 +4200,30 @@ namespace GamingApplication
                                      // on: the first line holds three entries and later lines two.
                                      if (count % 2 == 0 && count != 0)
                                      {
-                                         writer.Write(" "+S1+SS2[0].ToString()+ "x" + cur.ToString() + " ");
+                                         writer.Write(" "+S1+SS2[0]+ "x" + cur.ToString() + " ");
                                          writer.Write('\n');
                                      }
                                      else
                                      {
-                                         writer.Write(S1+SS2[0].ToString() + "x" + cur.ToString() + " ");
+                                         writer.Write(S1+SS2[0] + "x" + cur.ToString() + " ");
                                      }
 
                                  }
                                  else
                                  {
-                                     if (SS2[0].ToString().Length == 1) { SS2[0] = "0" + SS2[0].ToString(); }
+                                     if (SS2[0].Length == 1) { SS2[0] = "0" + SS2[0]; }
                                      // Break before entries 3, 6, 9 and so on: three per line.
                                      if (count % 3 == 0 && count != 0)
                                      {
                                          writer.Write('\n');
                                          writer.Write(S1);
-                                         writer.Write(SS2[0].ToString());
+                                         writer.Write(SS2[0]);
                                          writer.Write("*" + cur.ToString() + " ");
                                      }
                                      else
                                      {
                                          writer.Write(S1);
-                                         writer.Write(SS2[0].ToString());
+                                         writer.Write(SS2[0]);
                                          writer.Write("*" + cur.ToString() + " ");
                                      }
                                  }
@@ -4239,7 +4239,7 @@ namespace GamingApplication
                          writer.Write((byte)30);
                          writer.Write(" Total Qty: " + qty.ToString());
                          writer.Write('\n');
-                         writer.Write(" Total Amt(Pt.): " + Sarrhead[10].ToString());
+                         writer.Write(" Total Amt(Pt.): " + Sarrhead[10]);
                      }
                      writer.Write('\n');
 
