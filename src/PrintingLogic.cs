@@ -823,12 +823,12 @@ namespace GamingApplication
                              writer.Write('\n');
 
                              // GS h 55 sets the barcode height to 55 dots.
-                             writer.Write((char)(int)0x1D);//barcode
+                             writer.Write((char)0x1D);//barcode
 
                              writer.Write('h');                //Sets barcode height
                              writer.Write((byte)(55));
 
-                             writer.Write((char)(int)0x1D);//bracode
+                             writer.Write((char)0x1D);//bracode
 
                              writer.Write('w');
                              // GS w sets the bar module width. The cast keeps only the low 8 bits
@@ -836,7 +836,7 @@ namespace GamingApplication
                              writer.Write((byte)(MDIParent1.barcdwdth));    //Sets width
 
 
-                             writer.Write((char)(int)0x1D);//bracode
+                             writer.Write((char)0x1D);//bracode
 
                              writer.Write('k');
                              // GS k with 69 selects Code 39 in the form where the data must be
@@ -1214,19 +1214,19 @@ namespace GamingApplication
 
                              writer.Write('\n');
 
-                             writer.Write((char)(int)0x1D);//barcode
+                             writer.Write((char)0x1D);//barcode
 
                              writer.Write('h');                //Sets barcode height
                              writer.Write((byte)(55));
 
-                             writer.Write((char)(int)0x1D);//bracode
+                             writer.Write((char)0x1D);//bracode
 
                              writer.Write('w');
                              // Only the low 8 bits of barcdwdth reach the printer.
                              writer.Write((byte)(MDIParent1.barcdwdth));    //Sets width
 
 
-                             writer.Write((char)(int)0x1D);//bracode
+                             writer.Write((char)0x1D);//bracode
 
                              writer.Write('k');
                              writer.Write((byte)69);
@@ -1506,19 +1506,19 @@ namespace GamingApplication
                                                 writer.Write('\n');
 
 
-                                                writer.Write((char)(int)0x1D);//barcode
+                                                writer.Write((char)0x1D);//barcode
 
                                                 writer.Write('h');                //Sets barcode height
                                                 writer.Write((byte)(55));
 
-                                                writer.Write((char)(int)0x1D);//bracode
+                                                writer.Write((char)0x1D);//bracode
 
                                                 writer.Write('w');
                                                 // Only the low 8 bits of barcdwdth are sent.
                                                 writer.Write((byte)(MDIParent1.barcdwdth));    //Sets width
 
 
-                                                writer.Write((char)(int)0x1D);//bracode
+                                                writer.Write((char)0x1D);//bracode
 
                                                 writer.Write('k');
                                                 writer.Write((byte)69);
@@ -1820,19 +1820,19 @@ namespace GamingApplication
                      writer.Write('\n');
 
 
-                     writer.Write((char)(int)0x1D);//barcode
+                     writer.Write((char)0x1D);//barcode
 
                      writer.Write('h');                //Sets barcode height
                      writer.Write((byte)(55));
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('w');
                      // Only the low 8 bits of barcdwdth are sent.
                      writer.Write((byte)(MDIParent1.barcdwdth));    //Sets width
 
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('k');
                      writer.Write((byte)69);
@@ -2093,19 +2093,19 @@ namespace GamingApplication
                      writer.Write('\n');
 
 
-                     writer.Write((char)(int)0x1D);//barcode
+                     writer.Write((char)0x1D);//barcode
 
                      writer.Write('h');                //Sets barcode height
                      writer.Write((byte)(55));
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('w');
                      // Only the low 8 bits of barcdwdth are sent.
                      writer.Write((byte)(MDIParent1.barcdwdth));    //Sets width
 
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('k');
                      writer.Write((byte)69);
@@ -2371,19 +2371,19 @@ namespace GamingApplication
                      writer.Write('\n');
 
 
-                     writer.Write((char)(int)0x1D);//barcode
+                     writer.Write((char)0x1D);//barcode
 
                      writer.Write('h');                //Sets barcode height
                      writer.Write((byte)(55));
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('w');
                      // Only the low 8 bits of barcdwdth are sent.
                      writer.Write((byte)(MDIParent1.barcdwdth));    //Sets width
 
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('k');
                      writer.Write((byte)69);
@@ -2991,19 +2991,19 @@ namespace GamingApplication
                      writer.Write('\n');
 
 
-                     writer.Write((char)(int)0x1D);//barcode
+                     writer.Write((char)0x1D);//barcode
 
                      writer.Write('h');                //Sets barcode height
                      writer.Write((byte)(55));
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('w');
                      // Only the low 8 bits of barcdwdth are sent.
                      writer.Write((byte)(MDIParent1.barcdwdth));    //Sets width
 
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('k');
                      writer.Write((byte)69);
@@ -3014,7 +3014,7 @@ namespace GamingApplication
 
                      writer.Write('\n');
                      writer.Write('\n');
-                     writer.Write((char)(int)0x1D);
+                     writer.Write((char)0x1D);
 
                      writer.Write('V');
 
@@ -3640,19 +3640,19 @@ namespace GamingApplication
                      writer.Write('\n');
 
 
-                     writer.Write((char)(int)0x1D);//barcode
+                     writer.Write((char)0x1D);//barcode
 
                      writer.Write('h');                //Sets barcode height
                      writer.Write((byte)(55));
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('w');
                      // Only the low 8 bits of barcdwdth are sent.
                      writer.Write((byte)(MDIParent1.barcdwdth));    //Sets width
 
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('k');
                      writer.Write((byte)69);
@@ -3977,19 +3977,19 @@ namespace GamingApplication
                      writer.Write('\n');
 
 
-                     writer.Write((char)(int)0x1D);//barcode
+                     writer.Write((char)0x1D);//barcode
 
                      writer.Write('h');                //Sets barcode height
                      writer.Write((byte)(55));
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('w');
                      // Only the low 8 bits of barcdwdth are sent.
                      writer.Write((byte)(MDIParent1.barcdwdth));    //Sets width
 
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('k');
                      writer.Write((byte)69);
@@ -4244,19 +4244,19 @@ namespace GamingApplication
                      writer.Write('\n');
 
 
-                     writer.Write((char)(int)0x1D);//barcode
+                     writer.Write((char)0x1D);//barcode
 
                      writer.Write('h');                //Sets barcode height
                      writer.Write((byte)(55));
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('w');
                      // Only the low 8 bits of barcdwdth are sent.
                      writer.Write((byte)(MDIParent1.barcdwdth));    //Sets width
 
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('k');
                      writer.Write((byte)69);
