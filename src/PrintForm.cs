@@ -567,24 +567,24 @@ namespace GamingApplication
             Close();
         }
         //Added for appending zero to a decimal
-        private string formatDecimal(string a)
+        private string formatDecimal(string number)
         {
-            string t = a;
+            string formatted = number;
             // Pads a number string to two decimals. For example, "25" becomes "25.00", "12.5"
             // becomes "12.50", and "12.345" is returned unchanged. Only '.' is recognised as the
             // separator, so text without one always gets ".00" appended.
-            int i = a.IndexOf('.');
+            int i = number.IndexOf('.');
             if (i == -1)
             {
-                t = a + ".00";
+                formatted = number + ".00";
             }
             // Only one digit after decimal point
-            else if (a.Length - i == 2)
+            else if (number.Length - i == 2)
             {
-                t = a + "0";
+                formatted = number + "0";
             }
 
-            return t;
+            return formatted;
         }
 
         #region Windows Form Designer generated code
