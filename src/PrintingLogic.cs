@@ -226,15 +226,13 @@ namespace GamingApplication
 
                     int bytesWritten;
 
-                    byte[] managedData = document;
-
                     // WritePrinter is given an IntPtr here, so the bytes are first copied into
                     // task memory of the same length.
-                    IntPtr unmanagedData = Marshal.AllocCoTaskMem(managedData.Length);
+                    IntPtr unmanagedData = Marshal.AllocCoTaskMem(document.Length);
 
                     // Copy the managed byte array into the unmanaged array.
 
-                    Marshal.Copy(managedData, 0, unmanagedData, managedData.Length);
+                    Marshal.Copy(document, 0, unmanagedData, document.Length);
 
                     // Send the unmanaged bytes to the printer.
 
@@ -246,9 +244,9 @@ namespace GamingApplication
 
                                                              unmanagedData,
 
-                                                             managedData.Length,
+                                                             document.Length,
 
-                                                             out bytesWritten) || bytesWritten != managedData.Length)
+                                                             out bytesWritten) || bytesWritten != document.Length)
                         {
                             failure = new Win32Exception();
                         }
@@ -667,9 +665,9 @@ namespace GamingApplication
                                      // records; "a!b" prints only "a".
                                      string[] SS = S[i].Split('~'); //splitting data based on ~
                                      string betType = "";
-                                     string BTwitoutmm;
-                                     string g_Code;
-                                     string B_qty;
+                                     string betNumber;
+                                     string betQty;
+                                     string delivery;
                                      // Both branches read the same fields, so a record needs at
                                      // least four '~' fields. SS[0] must contain a comma, because
                                      // betType is the first character after the first comma. Fewer
@@ -677,36 +675,36 @@ namespace GamingApplication
                                      if (SS.Length < 4)
                                      {
                                          betType = SS[0].Split(',')[1].Substring(0, 1);
-                                         BTwitoutmm = SS[1];            // Getting Bet Number
-                                         g_Code = SS[2];      // Getting Qty
-                                         B_qty = SS[3]; //Getting Result Of Bet
+                                         betNumber = SS[1];            // Getting Bet Number
+                                         betQty = SS[2];      // Getting Qty
+                                         delivery = SS[3]; //Getting Result Of Bet
                                      }
                                      else
                                      {
                                          betType = SS[0].Split(',')[1].Substring(0, 1);
-                                         BTwitoutmm = SS[1];            // Getting Bet Number
-                                         g_Code = SS[2];      // Getting Qty
-                                         B_qty = SS[3]; //Getting Result Of Bet
+                                         betNumber = SS[1];            // Getting Bet Number
+                                         betQty = SS[2];      // Getting Qty
+                                         delivery = SS[3]; //Getting Result Of Bet
                                      }
 
-                                     double c = System.Convert.ToDouble(g_Code);
+                                     double c = System.Convert.ToDouble(betQty);
                                      double b = System.Convert.ToDouble(coupon_point);
-                                     qty = qty + System.Convert.ToInt16(g_Code);
+                                     qty = qty + System.Convert.ToInt16(betQty);
                                      // Type "J" counts quantity times coupon points, and every
                                      // other type counts ten times that. Example: quantity 5 with
                                      // coupon 2 adds 10 for J and 100 otherwise.
                                      if (betType == "J")
                                      {
-                                         amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                                         amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
                                      }
                                      else
                                      {
-                                         amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point) * 10;
+                                         amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point) * 10;
                                      }
 
-                                     writer.Write(BTwitoutmm);
+                                     writer.Write(betNumber);
                                      writer.Write(" - ");
-                                     writer.Write(g_Code + "    ");
+                                     writer.Write(betQty + "    ");
 
                                      // cnt starts at 1, so the third, sixth, ninth bet and so on
                                      // ends its row, giving three bets per line. The two spaces
@@ -750,21 +748,21 @@ namespace GamingApplication
                                  {
                                      string[] SS = S[i].Split('~'); //splitting data based on ~
                                      string betType = "";
-                                     string BTwitoutmm;
-                                     string g_Code;
+                                     string betNumber;
+                                     string betQty;
                                      string delivery;
                                      if (SS.Length < 4)
                                      {
                                          betType = SS[0].Split(',')[1].Substring(0, 1);
-                                         BTwitoutmm = SS[1];            // Getting Bet Number
-                                         g_Code = SS[2];      // Getting Qty
+                                         betNumber = SS[1];            // Getting Bet Number
+                                         betQty = SS[2];      // Getting Qty
                                          delivery = SS[3]; //Getting Result Of Bet
                                      }
                                      else
                                      {
                                          betType = SS[0].Split(',')[1].Substring(0, 1);
-                                         BTwitoutmm = SS[1];            // Getting Bet Number
-                                         g_Code = SS[2];      // Getting Qty
+                                         betNumber = SS[1];            // Getting Bet Number
+                                         betQty = SS[2];      // Getting Qty
                                          delivery = SS[3]; //Getting Result Of Bet
                                      }
                                      if (delivery == "KB")
@@ -778,29 +776,29 @@ namespace GamingApplication
                                      if ((i % 3) == 0)
                                      {
                                          writer.Write('\n');
-                                         writer.Write(BTwitoutmm);
+                                         writer.Write(betNumber);
                                      }
                                      else
                                      {
-                                         writer.Write("   " + BTwitoutmm);
+                                         writer.Write("   " + betNumber);
                                      }
 
                                      writer.Write("-");
-                                     writer.Write(g_Code);
-                                     double c = System.Convert.ToDouble(g_Code);
+                                     writer.Write(betQty);
+                                     double c = System.Convert.ToDouble(betQty);
                                      double b = System.Convert.ToDouble(coupon_point);
                                      // Overflow above 32767 and culture-dependent parsing apply
                                      // here just as in the other layout.
-                                     qty = qty + System.Convert.ToInt16(g_Code);
+                                     qty = qty + System.Convert.ToInt16(betQty);
                                      // Same rule as the other layout: J counts quantity times
                                      // coupon points, and other types count ten times that.
                                      if (betType == "J")
                                      {
-                                         amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                                         amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
                                      }
                                      else
                                      {
-                                         amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point) * 10;
+                                         amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point) * 10;
                                      }
 
                                      cnt = cnt + 1;
@@ -825,12 +823,12 @@ namespace GamingApplication
                              writer.Write('\n');
 
                              // GS h 55 sets the barcode height to 55 dots.
-                             writer.Write((char)(int)0x1D);//barcode
+                             writer.Write((char)0x1D);//barcode
 
                              writer.Write('h');                //Sets barcode height
                              writer.Write((byte)(55));
 
-                             writer.Write((char)(int)0x1D);//bracode
+                             writer.Write((char)0x1D);//bracode
 
                              writer.Write('w');
                              // GS w sets the bar module width. The cast keeps only the low 8 bits
@@ -838,7 +836,7 @@ namespace GamingApplication
                              writer.Write((byte)(MDIParent1.barcdwdth));    //Sets width
 
 
-                             writer.Write((char)(int)0x1D);//bracode
+                             writer.Write((char)0x1D);//bracode
 
                              writer.Write('k');
                              // GS k with 69 selects Code 39 in the form where the data must be
@@ -1040,8 +1038,8 @@ namespace GamingApplication
 
                              writer.Write((byte)35);
                              // Header field 9 must contain a '$'. Its two parts print on separate
-                             // lines, and a field without '$' throws when cnt2[1] is read.
-                             string[] cnt2 = Sarrhead[9].Split('$');
+                             // lines, and a field without '$' throws when field9Lines[1] is read.
+                             string[] field9Lines = Sarrhead[9].Split('$');
                              writer.Write('\n');
                              writer.Write("Terminal ID:" + MDIParent1.agcode);
                              writer.Write('\n');
@@ -1051,9 +1049,9 @@ namespace GamingApplication
                              writer.Write('\n');
                              writer.Write("Game DT:" + Sarrhead[8]);
                              writer.Write('\n');
-                             writer.Write(cnt2[0]);
+                             writer.Write(field9Lines[0]);
                              writer.Write('\n');
-                             writer.Write(cnt2[1]);
+                             writer.Write(field9Lines[1]);
 
                              if (MDIParent1.paperType == 1)
                              {
@@ -1080,40 +1078,40 @@ namespace GamingApplication
                                  {
                                      string[] SS = S[i].Split('~'); //splitting data based on ~
                                      string BT;
-                                     string BTwitoutmm;
-                                     string g_Code;
-                                     string B_qty;
+                                     string betNumber;
+                                     string betQty;
+                                     string delivery;
                                      // Both branches read the same four fields, so a record needs
                                      // at least four '~' fields.
                                      if (SS.Length < 4)
                                      {
                                          BT = SS[0];            // Getting Bet Type
-                                         BTwitoutmm = SS[1];            // Getting Bet Number
-                                         g_Code = SS[2];      // Getting Qty
-                                         B_qty = SS[3]; //Getting Result Of Bet
+                                         betNumber = SS[1];            // Getting Bet Number
+                                         betQty = SS[2];      // Getting Qty
+                                         delivery = SS[3]; //Getting Result Of Bet
                                      }
                                      else
                                      {
                                          BT = SS[0];            // Getting Bet Type
-                                         BTwitoutmm = SS[1];            // Getting Bet Number
-                                         g_Code = SS[2];      // Getting Qty
-                                         B_qty = SS[3]; //Getting Result Of Bet
+                                         betNumber = SS[1];            // Getting Bet Number
+                                         betQty = SS[2];      // Getting Qty
+                                         delivery = SS[3]; //Getting Result Of Bet
                                      }
 
-                                     double c = System.Convert.ToDouble(g_Code);
+                                     double c = System.Convert.ToDouble(betQty);
                                      double b = System.Convert.ToDouble(coupon_point);
-                                     qty = qty + System.Convert.ToInt16(g_Code);
+                                     qty = qty + System.Convert.ToInt16(betQty);
                                      // This game has no multiplier: the amount is quantity times
                                      // coupon points. Example: quantity 4 with coupon 2.5 adds 10.
-                                     amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                                     amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
 
 
 
                                      // BT is the whole first field here, not the text after a
                                      // comma as in other games.
-                                     writer.Write(BT + "-" + BTwitoutmm);
+                                     writer.Write(BT + "-" + betNumber);
                                      writer.Write(" : ");
-                                     writer.Write(g_Code + "    ");
+                                     writer.Write(betQty + "    ");
 
                                      // Three bets per line. cnt starts at 1, so the break follows
                                      // bets 3, 6, 9 and so on.
@@ -1154,23 +1152,23 @@ namespace GamingApplication
                                  {
                                      string[] SS = S[i].Split('~'); //splitting data based on ~
                                      string BT;
-                                     string BTwitoutmm;
-                                     string g_Code;
+                                     string betNumber;
+                                     string betQty;
                                      string delivery;
                                      // Both branches read the same four fields, so a record needs
                                      // at least four '~' fields.
                                      if (SS.Length < 4)
                                      {
                                          BT = SS[0];            // Getting Bet Type
-                                         BTwitoutmm = SS[1];            // Getting Bet Number
-                                         g_Code = SS[2];      // Getting Qty
+                                         betNumber = SS[1];            // Getting Bet Number
+                                         betQty = SS[2];      // Getting Qty
                                          delivery = SS[3]; //Getting Result Of Bet
                                      }
                                      else
                                      {
                                          BT = SS[0];            // Getting Bet Type
-                                         BTwitoutmm = SS[1];            // Getting Bet Number
-                                         g_Code = SS[2];      // Getting Qty
+                                         betNumber = SS[1];            // Getting Bet Number
+                                         betQty = SS[2];      // Getting Qty
                                          delivery = SS[3]; //Getting Result Of Bet
                                      }
                                      if (delivery == "KB")
@@ -1182,20 +1180,20 @@ namespace GamingApplication
                                      if ((i % 3) == 0)
                                      {
                                          writer.Write('\n');
-                                         writer.Write(BT + "-" + BTwitoutmm);
+                                         writer.Write(BT + "-" + betNumber);
                                      }
                                      else
                                      {
-                                         writer.Write("  " + BT + "-" + BTwitoutmm);
+                                         writer.Write("  " + BT + "-" + betNumber);
                                      }
 
                                      writer.Write(" : ");
-                                     writer.Write(g_Code);
-                                     double c = System.Convert.ToDouble(g_Code);
+                                     writer.Write(betQty);
+                                     double c = System.Convert.ToDouble(betQty);
                                      double b = System.Convert.ToDouble(coupon_point);
-                                     qty = qty + System.Convert.ToInt16(g_Code);
+                                     qty = qty + System.Convert.ToInt16(betQty);
                                      // Quantity times coupon points, with no multiplier.
-                                     amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                                     amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
 
                                      cnt = cnt + 1;
 
@@ -1216,19 +1214,19 @@ namespace GamingApplication
 
                              writer.Write('\n');
 
-                             writer.Write((char)(int)0x1D);//barcode
+                             writer.Write((char)0x1D);//barcode
 
                              writer.Write('h');                //Sets barcode height
                              writer.Write((byte)(55));
 
-                             writer.Write((char)(int)0x1D);//bracode
+                             writer.Write((char)0x1D);//bracode
 
                              writer.Write('w');
                              // Only the low 8 bits of barcdwdth reach the printer.
                              writer.Write((byte)(MDIParent1.barcdwdth));    //Sets width
 
 
-                             writer.Write((char)(int)0x1D);//bracode
+                             writer.Write((char)0x1D);//bracode
 
                              writer.Write('k');
                              writer.Write((byte)69);
@@ -1339,9 +1337,9 @@ namespace GamingApplication
                                          string[] SS = S[i].Split('~'); //splitting data based on ~
                                          string BT;
                                          string betType = "";
-                                         string BTwitoutmm;
-                                         string g_Code;
-                                         string B_qty;
+                                         string betNumber;
+                                         string betQty;
+                                         string delivery;
                                          if (SS.Length < 4)
                                          {
                                              BT = SS[0];            // Getting Bet Type
@@ -1350,37 +1348,37 @@ namespace GamingApplication
                                              // its first letter, and a comma is required.
                                              BT = BT.Split(',')[1];
                                              betType = BT.Substring(0, 1);
-                                             BTwitoutmm = SS[1];            // Getting Bet Number
-                                             g_Code = SS[2];      // Getting Qty
-                                             B_qty = SS[3]; //Getting Result Of Bet
+                                             betNumber = SS[1];            // Getting Bet Number
+                                             betQty = SS[2];      // Getting Qty
+                                             delivery = SS[3]; //Getting Result Of Bet
                                          }
                                          else
                                          {
                                              BT = SS[0];            // Getting Bet Type
                                              BT = BT.Split(',')[1];
                                              betType = BT.Substring(0, 1);
-                                             BTwitoutmm = SS[1];            // Getting Bet Number
-                                             g_Code = SS[2];      // Getting Qty
-                                             B_qty = SS[3]; //Getting Result Of Bet
+                                             betNumber = SS[1];            // Getting Bet Number
+                                             betQty = SS[2];      // Getting Qty
+                                             delivery = SS[3]; //Getting Result Of Bet
                                          }
 
-                                         double c = System.Convert.ToDouble(g_Code);
+                                         double c = System.Convert.ToDouble(betQty);
                                          double b = System.Convert.ToDouble(coupon_point);
-                                         qty = qty + System.Convert.ToInt16(g_Code);
+                                         qty = qty + System.Convert.ToInt16(betQty);
                                          // J counts quantity times coupon points, and other types
                                          // count ten times that. Example: quantity 3 with coupon 2
                                          // adds 6 for J and 60 otherwise.
                                          if (betType == "J")
                                          {
-                                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
                                          }
                                          else
                                          {
-                                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point) * 10;
+                                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point) * 10;
                                          }
-                                         writer.Write(BT + BTwitoutmm);
+                                         writer.Write(BT + betNumber);
                                          writer.Write("*");
-                                         writer.Write(g_Code + " ");
+                                         writer.Write(betQty + " ");
 
                                          // cnt starts at 1, so bets 5, 10, 15 and so on end their
                                          // line: five per line.
@@ -1441,16 +1439,16 @@ namespace GamingApplication
                                          string[] SS = S[i].Split('~'); //splitting data based on ~
                                          string BT;
                                          string betType = "";
-                                         string BTwitoutmm;
-                                         string g_Code;
+                                         string betNumber;
+                                         string betQty;
                                          string delivery;
                                          if (SS.Length < 4)
                                          {
                                              BT = SS[0];            // Getting Bet Type
                                              BT = BT.Split(',')[1];
                                              betType = BT.Substring(0, 1);
-                                             BTwitoutmm = SS[1];            // Getting Bet Number
-                                             g_Code = SS[2];      // Getting Qty
+                                             betNumber = SS[1];            // Getting Bet Number
+                                             betQty = SS[2];      // Getting Qty
                                              delivery = SS[3]; //Getting Result Of Bet
                                          }
                                          else
@@ -1458,8 +1456,8 @@ namespace GamingApplication
                                              BT = SS[0];            // Getting Bet Type
                                              BT = BT.Split(',')[1];
                                              betType = BT.Substring(0, 1);
-                                             BTwitoutmm = SS[1];            // Getting Bet Number
-                                             g_Code = SS[2];      // Getting Qty
+                                             betNumber = SS[1];            // Getting Bet Number
+                                             betQty = SS[2];      // Getting Qty
                                              delivery = SS[3]; //Getting Result Of Bet
                                          }
                                          // The code KB prints as nothing after the quantity. Any
@@ -1468,22 +1466,22 @@ namespace GamingApplication
                                          {
                                              delivery = "";
                                          }
-                                         writer.Write(BT + BTwitoutmm);
+                                         writer.Write(BT + betNumber);
                                          writer.Write("*");
-                                         writer.Write(g_Code);
-                                         double c = System.Convert.ToDouble(g_Code);
+                                         writer.Write(betQty);
+                                         double c = System.Convert.ToDouble(betQty);
                                          double b = System.Convert.ToDouble(coupon_point);
                                          writer.Write(" " + delivery);
                                          // Overflows above 32767.
-                                         qty = qty + System.Convert.ToInt16(g_Code);
+                                         qty = qty + System.Convert.ToInt16(betQty);
 
                                          if (betType == "J")
                                          {
-                                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
                                          }
                                          else
                                          {
-                                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point) * 10;
+                                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point) * 10;
                                          }
 
                                          // Four bets per line in this layout.
@@ -1508,19 +1506,19 @@ namespace GamingApplication
                                                 writer.Write('\n');
 
 
-                                                writer.Write((char)(int)0x1D);//barcode
+                                                writer.Write((char)0x1D);//barcode
 
                                                 writer.Write('h');                //Sets barcode height
                                                 writer.Write((byte)(55));
 
-                                                writer.Write((char)(int)0x1D);//bracode
+                                                writer.Write((char)0x1D);//bracode
 
                                                 writer.Write('w');
                                                 // Only the low 8 bits of barcdwdth are sent.
                                                 writer.Write((byte)(MDIParent1.barcdwdth));    //Sets width
 
 
-                                                writer.Write((char)(int)0x1D);//bracode
+                                                writer.Write((char)0x1D);//bracode
 
                                                 writer.Write('k');
                                                 writer.Write((byte)69);
@@ -1708,37 +1706,37 @@ namespace GamingApplication
                          for (int i = 0; i < S.Length - 1; i++)
                          {
                              string[] SS = S[i].Split('~'); //splitting data based on ~
-                             string BTwitoutmm;
-                             string g_Code;
-                             string B_qty;
+                             string betNumber;
+                             string betQty;
+                             string delivery;
                              // A record with fewer than four fields has no leading type field, so
                              // number, quantity and result start at SS[0]. With four or more
                              // fields, SS[0] is skipped. Example: "12~5~R" and "X~12~5~R" print
                              // the same "12*5".
                              if (SS.Length < 4)
                              {
-                                 BTwitoutmm = SS[0];            // Getting Bet Number
-                                 g_Code = SS[1];      // Getting Qty
-                                 B_qty = SS[2]; //Getting Result Of Bet
+                                 betNumber = SS[0];            // Getting Bet Number
+                                 betQty = SS[1];      // Getting Qty
+                                 delivery = SS[2]; //Getting Result Of Bet
                              }
                              else
                              {
-                                 BTwitoutmm = SS[1];            // Getting Bet Number
-                                 g_Code = SS[2];      // Getting Qty
-                                 B_qty = SS[3]; //Getting Result Of Bet
+                                 betNumber = SS[1];            // Getting Bet Number
+                                 betQty = SS[2];      // Getting Qty
+                                 delivery = SS[3]; //Getting Result Of Bet
                              }
 
 
-                             double c = System.Convert.ToDouble(g_Code);
+                             double c = System.Convert.ToDouble(betQty);
                              double b = System.Convert.ToDouble(coupon_point);
-                             qty = qty + System.Convert.ToInt16(g_Code);
+                             qty = qty + System.Convert.ToInt16(betQty);
                              // No multiplier here: quantity times coupon points.
-                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
 
 
-                             writer.Write(BTwitoutmm);
+                             writer.Write(betNumber);
                              writer.Write("*");
-                             writer.Write(g_Code + " ");
+                             writer.Write(betQty + " ");
 
                              // cnt starts at 1, so every second bet ends its line: two per line.
                              if ((cnt % 2) == 0)
@@ -1770,21 +1768,21 @@ namespace GamingApplication
                          for (int i = 0; i < S.Length - 1; i++)
                          {
                              string[] SS = S[i].Split('~'); //splitting data based on ~
-                             string BTwitoutmm;
-                             string g_Code;
+                             string betNumber;
+                             string betQty;
                              string delivery;
                              // Same rule as the other layout: three fields mean no leading type
                              // field, four or more mean SS[0] is skipped.
                              if (SS.Length < 4)
                              {
-                                 BTwitoutmm = SS[0];            // Getting Bet Number
-                                 g_Code = SS[1];      // Getting Qty
+                                 betNumber = SS[0];            // Getting Bet Number
+                                 betQty = SS[1];      // Getting Qty
                                  delivery = SS[2]; //Getting Result Of Bet
                              }
                              else
                              {
-                                 BTwitoutmm = SS[1];            // Getting Bet Number
-                                 g_Code = SS[2];      // Getting Qty
+                                 betNumber = SS[1];            // Getting Bet Number
+                                 betQty = SS[2];      // Getting Qty
                                  delivery = SS[3]; //Getting Result Of Bet
                              }
                              if (delivery == "KB")
@@ -1792,13 +1790,13 @@ namespace GamingApplication
                                  delivery = "";
                              }
 
-                             writer.Write(BTwitoutmm);
+                             writer.Write(betNumber);
                              writer.Write("*");
-                             writer.Write(g_Code + " ");
-                             double c = System.Convert.ToDouble(g_Code);
+                             writer.Write(betQty + " ");
+                             double c = System.Convert.ToDouble(betQty);
                              double b = System.Convert.ToDouble(coupon_point);
-                             qty = qty + System.Convert.ToInt16(g_Code);
-                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                             qty = qty + System.Convert.ToInt16(betQty);
+                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
 
                              // cnt % 1 is always 0, so every bet ends its own line.
                              if ((cnt % 1) == 0)
@@ -1822,19 +1820,19 @@ namespace GamingApplication
                      writer.Write('\n');
 
 
-                     writer.Write((char)(int)0x1D);//barcode
+                     writer.Write((char)0x1D);//barcode
 
                      writer.Write('h');                //Sets barcode height
                      writer.Write((byte)(55));
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('w');
                      // Only the low 8 bits of barcdwdth are sent.
                      writer.Write((byte)(MDIParent1.barcdwdth));    //Sets width
 
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('k');
                      writer.Write((byte)69);
@@ -2016,18 +2014,18 @@ namespace GamingApplication
                              string B1 = SS[1];
                              string B2 = SS[2];
                              string B3 = SS[3];
-                             string g_Code = SS[4];
-                             string B_qty = SS[5]; //Getting Result Of Bet
+                             string betQty = SS[4];
+                             string delivery = SS[5]; //Getting Result Of Bet
 
-                             double c = System.Convert.ToDouble(g_Code);
+                             double c = System.Convert.ToDouble(betQty);
                              double b = System.Convert.ToDouble(coupon_point);
-                             qty = qty + System.Convert.ToInt16(g_Code);
+                             qty = qty + System.Convert.ToInt16(betQty);
                              // No multiplier: quantity times coupon points.
-                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
 
                              writer.Write(B_type + ":");
                              writer.Write(B1 + B2 + B3 + "-");
-                             writer.Write(g_Code + "  ");
+                             writer.Write(betQty + "  ");
 
                              // cnt starts at 1, so four bets per line.
                              if ((cnt % 4) == 0)
@@ -2063,15 +2061,15 @@ namespace GamingApplication
                              string B1 = SS[1];
                              string B2 = SS[2];
                              string B3 = SS[3];
-                             string g_Code = SS[4];  //Getting Qty
-                             string B_qty = SS[5];  //Getting Result Of Bet
+                             string betQty = SS[4];  //Getting Qty
+                             string delivery = SS[5];  //Getting Result Of Bet
                              writer.Write(B_type + ":");
                              writer.Write(B1 + B2 + B3 + "-");
-                             writer.Write(g_Code + "  ");
-                             double c = System.Convert.ToDouble(g_Code);
+                             writer.Write(betQty + "  ");
+                             double c = System.Convert.ToDouble(betQty);
                              double b = System.Convert.ToDouble(coupon_point);
-                             qty = qty + System.Convert.ToInt16(g_Code);
-                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                             qty = qty + System.Convert.ToInt16(betQty);
+                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
 
                              // Three bets per line in this layout.
                              if ((cnt % 3) == 0)
@@ -2095,19 +2093,19 @@ namespace GamingApplication
                      writer.Write('\n');
 
 
-                     writer.Write((char)(int)0x1D);//barcode
+                     writer.Write((char)0x1D);//barcode
 
                      writer.Write('h');                //Sets barcode height
                      writer.Write((byte)(55));
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('w');
                      // Only the low 8 bits of barcdwdth are sent.
                      writer.Write((byte)(MDIParent1.barcdwdth));    //Sets width
 
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('k');
                      writer.Write((byte)69);
@@ -2294,16 +2292,16 @@ namespace GamingApplication
                              string B1 = SS[2];
                              string B2 = SS[3];
                              string B3 = SS[4];
-                             string g_Code = SS[5];
+                             string betQty = SS[5];
 
-                             double c = System.Convert.ToDouble(g_Code);
+                             double c = System.Convert.ToDouble(betQty);
                              double b = System.Convert.ToDouble(coupon_point);
-                             qty = qty + System.Convert.ToInt16(g_Code);
-                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                             qty = qty + System.Convert.ToInt16(betQty);
+                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
 
                              writer.Write(set + ":" + B_type + ":");
                              writer.Write(B1 + B2 + B3 + "-");
-                             writer.Write(g_Code + "  ");
+                             writer.Write(betQty + "  ");
 
                              // Four bets per line.
                              if ((cnt % 4) == 0)
@@ -2341,15 +2339,15 @@ namespace GamingApplication
                              string B1 = SS[1];
                              string B2 = SS[2];
                              string B3 = SS[3];
-                             string g_Code = SS[4];  //Getting Qty
+                             string betQty = SS[4];  //Getting Qty
                              string set = SS[5];
                              writer.Write(B_type + ":");
                              writer.Write(B1 + B2 + B3 + "-");
-                             writer.Write(g_Code + "  ");
-                             double c = System.Convert.ToDouble(g_Code);
+                             writer.Write(betQty + "  ");
+                             double c = System.Convert.ToDouble(betQty);
                              double b = System.Convert.ToDouble(coupon_point);
-                             qty = qty + System.Convert.ToInt16(g_Code);
-                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                             qty = qty + System.Convert.ToInt16(betQty);
+                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
 
                              // Three bets per line.
                              if ((cnt % 3) == 0)
@@ -2373,19 +2371,19 @@ namespace GamingApplication
                      writer.Write('\n');
 
 
-                     writer.Write((char)(int)0x1D);//barcode
+                     writer.Write((char)0x1D);//barcode
 
                      writer.Write('h');                //Sets barcode height
                      writer.Write((byte)(55));
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('w');
                      // Only the low 8 bits of barcdwdth are sent.
                      writer.Write((byte)(MDIParent1.barcdwdth));    //Sets width
 
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('k');
                      writer.Write((byte)69);
@@ -2559,9 +2557,9 @@ namespace GamingApplication
                          writer.Write((char)27);
                          writer.Write('t');
                          writer.Write(1);
-                         // cc is declared outside the loop. A record whose Bs is not C, D, H or S
+                         // suitCode is declared outside the loop. A record whose Bs is not C, D, H or S
                          // prints the previous record's code, or 0 if none has matched yet.
-                         int cc = 0;
+                         int suitCode = 0;
                          int qty = 0;
                          double amt = 0;
 
@@ -2581,7 +2579,7 @@ namespace GamingApplication
                              // delivery.
                              string[] SS = S[i].Split('~'); //splitting data based on ~
                              string Bn = SS[0];            // Getting Bet Type
-                             string Bs = SS[1].ToString();            // Getting Bet Number
+                             string Bs = SS[1];            // Getting Bet Number
                              string Bv = SS[2];      // Getting Qty
                              string Br = SS[3]; //Getting Result Of Bet
                              // KB prints as nothing after the amount.
@@ -2592,19 +2590,19 @@ namespace GamingApplication
 
                              if (Bs == "C")
                              {
-                                 cc = (char)0xeb;
+                                 suitCode = (char)0xeb;
                              }
                              else if (Bs == "D")
                              {
-                                 cc = (char)0xea;
+                                 suitCode = (char)0xea;
                              }
                              else if (Bs == "H")
                              {
-                                 cc = (char)0xe9;
+                                 suitCode = (char)0xe9;
                              }
                              else if (Bs == "S")
                              {
-                                 cc = (char)0xe8;
+                                 suitCode = (char)0xe8;
                              }
 
 
@@ -2616,7 +2614,7 @@ namespace GamingApplication
                                  writer.Write((char)33);
                                  writer.Write(32);
 
-                                 writer.Write(cc);
+                                 writer.Write(suitCode);
                                  writer.Write((char)27);
                                  writer.Write((char)33);
                                  writer.Write(0);
@@ -2688,7 +2686,7 @@ namespace GamingApplication
                                  writer.Write((char)33);
                                  writer.Write(32);
 
-                                 writer.Write(cc);
+                                 writer.Write(suitCode);
                                  writer.Write((char)27);
                                  writer.Write((char)33);
                                  writer.Write(0);
@@ -2796,7 +2794,7 @@ namespace GamingApplication
                          writer.Write(1);
                          // Carried over from the previous record when Bs matches none of C, D, H
                          // or S.
-                         int cc = 0;
+                         int suitCode = 0;
                          int qty = 0;
                          double amt = 0;
 
@@ -2815,7 +2813,7 @@ namespace GamingApplication
                              // Same four-field record as the other layout.
                              string[] SS = S[i].Split('~'); //splitting data based on ~
                              string Bn = SS[0];            // Getting Bet Type
-                             string Bs = SS[1].ToString();            // Getting Bet Number
+                             string Bs = SS[1];            // Getting Bet Number
                              string Bv = SS[2];      // Getting Qty
                              string Br = SS[3]; //Getting Result Of Bet
                              if (Br == "KB")
@@ -2825,19 +2823,19 @@ namespace GamingApplication
 
                              if (Bs == "C")
                              {
-                                 cc = (char)0xeb;
+                                 suitCode = (char)0xeb;
                              }
                              else if (Bs == "D")
                              {
-                                 cc = (char)0xea;
+                                 suitCode = (char)0xea;
                              }
                              else if (Bs == "H")
                              {
-                                 cc = (char)0xe9;
+                                 suitCode = (char)0xe9;
                              }
                              else if (Bs == "S")
                              {
-                                 cc = (char)0xe8;
+                                 suitCode = (char)0xe8;
                              }
 
 
@@ -2850,7 +2848,7 @@ namespace GamingApplication
                                  writer.Write((char)33);
                                  writer.Write(32);
 
-                                 writer.Write(cc);
+                                 writer.Write(suitCode);
                                  writer.Write((char)27);
                                  writer.Write((char)33);
                                  writer.Write(0);
@@ -2917,7 +2915,7 @@ namespace GamingApplication
                                  writer.Write((char)33);
                                  writer.Write(32);
 
-                                 writer.Write(cc);
+                                 writer.Write(suitCode);
                                  writer.Write((char)27);
                                  writer.Write((char)33);
                                  writer.Write(0);
@@ -2993,19 +2991,19 @@ namespace GamingApplication
                      writer.Write('\n');
 
 
-                     writer.Write((char)(int)0x1D);//barcode
+                     writer.Write((char)0x1D);//barcode
 
                      writer.Write('h');                //Sets barcode height
                      writer.Write((byte)(55));
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('w');
                      // Only the low 8 bits of barcdwdth are sent.
                      writer.Write((byte)(MDIParent1.barcdwdth));    //Sets width
 
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('k');
                      writer.Write((byte)69);
@@ -3016,7 +3014,7 @@ namespace GamingApplication
 
                      writer.Write('\n');
                      writer.Write('\n');
-                     writer.Write((char)(int)0x1D);
+                     writer.Write((char)0x1D);
 
                      writer.Write('V');
 
@@ -3206,7 +3204,7 @@ namespace GamingApplication
                      writer.Write('\n');
                      writer.Write("Won Pt.");
 
-                     writer.Write(Sarr1[1].ToString());
+                     writer.Write(Sarr1[1]);
 
                      writer.Write('\n');
 
@@ -3431,7 +3429,7 @@ namespace GamingApplication
                      writer.Write(1);
                      // Both codes live outside the loop. A card whose second character is not C,
                      // D, H or S keeps the previous record's code, or 0 before any match.
-                     int cc1 = 0, cc2 = 0;
+                     int suitCode1 = 0, suitCode2 = 0;
                      int qty = 0;
                      double amt = 0;
 
@@ -3461,36 +3459,36 @@ namespace GamingApplication
                          // second character picks the code.
                          if (B2.Substring(1, 1) == "C")
                          {
-                             cc2 = (char)0xeb;
+                             suitCode2 = (char)0xeb;
                          }
                          else if (B2.Substring(1, 1) == "D")
                          {
-                             cc2 = (char)0xea;
+                             suitCode2 = (char)0xea;
                          }
                          else if (B2.Substring(1, 1) == "H")
                          {
-                             cc2 = (char)0xe9;
+                             suitCode2 = (char)0xe9;
                          }
                          else if (B2.Substring(1, 1) == "S")
                          {
-                             cc2 = (char)0xe8;
+                             suitCode2 = (char)0xe8;
                          }
 
                          if (B1.Substring(1, 1) == "C")
                          {
-                             cc1 = (char)0xeb;
+                             suitCode1 = (char)0xeb;
                          }
                          else if (B1.Substring(1, 1) == "D")
                          {
-                             cc1 = (char)0xea;
+                             suitCode1 = (char)0xea;
                          }
                          else if (B1.Substring(1, 1) == "H")
                          {
-                             cc1 = (char)0xe9;
+                             suitCode1 = (char)0xe9;
                          }
                          else if (B1.Substring(1, 1) == "S")
                          {
-                             cc1 = (char)0xe8;
+                             suitCode1 = (char)0xe8;
                          }
 
 
@@ -3522,7 +3520,7 @@ namespace GamingApplication
                              writer.Write((char)33);
                              writer.Write(32);
 
-                             writer.Write(cc1);
+                             writer.Write(suitCode1);
                              writer.Write((char)27);
                              writer.Write((char)33);
                              writer.Write(0);
@@ -3533,7 +3531,7 @@ namespace GamingApplication
                              writer.Write((char)33);
                              writer.Write(32);
 
-                             writer.Write(cc2);
+                             writer.Write(suitCode2);
                              writer.Write((char)27);
                              writer.Write((char)33);
                              writer.Write(0);
@@ -3549,7 +3547,7 @@ namespace GamingApplication
                              writer.Write((char)33);
                              writer.Write(32);
 
-                             writer.Write(cc1);
+                             writer.Write(suitCode1);
                              writer.Write((char)27);
                              writer.Write((char)33);
                              writer.Write(0);
@@ -3560,7 +3558,7 @@ namespace GamingApplication
                              writer.Write((char)33);
                              writer.Write(32);
 
-                             writer.Write(cc2);
+                             writer.Write(suitCode2);
                              writer.Write((char)27);
                              writer.Write((char)33);
                              writer.Write(0);
@@ -3642,19 +3640,19 @@ namespace GamingApplication
                      writer.Write('\n');
 
 
-                     writer.Write((char)(int)0x1D);//barcode
+                     writer.Write((char)0x1D);//barcode
 
                      writer.Write('h');                //Sets barcode height
                      writer.Write((byte)(55));
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('w');
                      // Only the low 8 bits of barcdwdth are sent.
                      writer.Write((byte)(MDIParent1.barcdwdth));    //Sets width
 
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('k');
                      writer.Write((byte)69);
@@ -3869,21 +3867,21 @@ namespace GamingApplication
                              {
                                  BT = SS[0].Split(',')[1];
                              }
-                             string BTwitoutmm = SS[1];            // Getting Bet Number
-                             string g_Code = SS[2];      // Getting Qty
-                             string B_qty = SS[3]; //Getting Result Of Bet
+                             string betNumber = SS[1];            // Getting Bet Number
+                             string betQty = SS[2];      // Getting Qty
+                             string delivery = SS[3]; //Getting Result Of Bet
 
-                             double c = System.Convert.ToDouble(g_Code);
+                             double c = System.Convert.ToDouble(betQty);
                              double b = System.Convert.ToDouble(coupon_point);
-                             qty = qty + System.Convert.ToInt16(g_Code);
+                             qty = qty + System.Convert.ToInt16(betQty);
                              // No multiplier here: quantity times coupon points. Example: quantity
                              // 6 with coupon 1.5 adds 9.
-                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
 
 
-                             writer.Write(BTwitoutmm);
+                             writer.Write(betNumber);
                              writer.Write("-");
-                             writer.Write(g_Code + " ");
+                             writer.Write(betQty + " ");
 
                              // cnt starts at 1, so four bets per line.
                              if ((cnt % 4) == 0)
@@ -3922,21 +3920,21 @@ namespace GamingApplication
                          for (int i = 0; i < S.Length - 1; i++)
                          {
                              string[] SS = S[i].Split('~'); //splitting data based on ~
-                             string BT, BTwitoutmm, g_Code, delivery;
+                             string BT, betNumber, betQty, delivery;
                              // Same fields in both branches, so at least four '~' fields and a
                              // comma in SS[0].
                              if (SS.Length < 4)
                              {
                                  BT = SS[0].Split(',')[1];
-                                 BTwitoutmm = SS[1];            // Getting Bet Number
-                                 g_Code = SS[2];      // Getting Qty
+                                 betNumber = SS[1];            // Getting Bet Number
+                                 betQty = SS[2];      // Getting Qty
                                  delivery = SS[3]; //Getting Result Of Bet
                              }
                              else
                              {
                                  BT = SS[0].Split(',')[1];
-                                 BTwitoutmm = SS[1];            // Getting Bet Number
-                                 g_Code = SS[2];      // Getting Qty
+                                 betNumber = SS[1];            // Getting Bet Number
+                                 betQty = SS[2];      // Getting Qty
                                  delivery = SS[3]; //Getting Result Of Bet
                              }
                              if (delivery == "KB")
@@ -3948,19 +3946,19 @@ namespace GamingApplication
                              if ((i % 3) == 0)
                              {
                                  writer.Write('\n');
-                                 writer.Write(BTwitoutmm);
+                                 writer.Write(betNumber);
                              }
                              else
                              {
-                                 writer.Write(" " + BTwitoutmm);
+                                 writer.Write(" " + betNumber);
                              }
 
                              writer.Write("-");
-                             writer.Write(g_Code);
-                             double c = System.Convert.ToDouble(g_Code);
+                             writer.Write(betQty);
+                             double c = System.Convert.ToDouble(betQty);
                              double b = System.Convert.ToDouble(coupon_point);
-                             qty = qty + System.Convert.ToInt16(g_Code);
-                             amt = amt + System.Convert.ToDouble(g_Code) * System.Convert.ToDouble(coupon_point);
+                             qty = qty + System.Convert.ToInt16(betQty);
+                             amt = amt + System.Convert.ToDouble(betQty) * System.Convert.ToDouble(coupon_point);
 
                              cnt = cnt + 1;
 
@@ -3979,19 +3977,19 @@ namespace GamingApplication
                      writer.Write('\n');
 
 
-                     writer.Write((char)(int)0x1D);//barcode
+                     writer.Write((char)0x1D);//barcode
 
                      writer.Write('h');                //Sets barcode height
                      writer.Write((byte)(55));
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('w');
                      // Only the low 8 bits of barcdwdth are sent.
                      writer.Write((byte)(MDIParent1.barcdwdth));    //Sets width
 
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('k');
                      writer.Write((byte)69);
@@ -4071,7 +4069,7 @@ namespace GamingApplication
              string[] Sarr = prnStr.Split('#');
 
              string[] Sarrhead = Sarr[0].Split('!');
-             string listcnt = Sarr[2].ToString();
+             string listcnt = Sarr[2];
 
 
              using (var stream = new MemoryStream())
@@ -4120,7 +4118,7 @@ namespace GamingApplication
                                  // throws.
                                  cur = System.Convert.ToInt32(SS2[1]);
                                  // Single-digit numbers get a leading zero: 7 prints as 07.
-                                 if (SS2[0].ToString().Length == 1) { SS2[0] = "0" + SS2[0].ToString(); }
+                                 if (SS2[0].Length == 1) { SS2[0] = "0" + SS2[0]; }
 
 
 
@@ -4128,14 +4126,14 @@ namespace GamingApplication
                                  if (count % 4 == 0 && count != 0)
                                  {
                                      writer.Write(S1);
-                                     writer.Write(SS2[0].ToString());
+                                     writer.Write(SS2[0]);
                                      writer.Write("*" + cur.ToString());
                                      writer.Write('\n');
                                  }
                                  else
                                  {
                                      writer.Write(S1);
-                                     writer.Write(SS2[0].ToString());
+                                     writer.Write(SS2[0]);
                                      writer.Write("*" + cur.ToString());
                                  }
                                  // Convert.ToInt16 throws above 32767 even though cur is an int.
@@ -4151,7 +4149,7 @@ namespace GamingApplication
                          writer.Write("Total Qty:" + qty.ToString());
                          // Total points are printed as sent in header field 10, not computed from
                          // the bets.
-                         writer.Write(" Total points:" + Sarrhead[10].ToString());
+                         writer.Write(" Total points:" + Sarrhead[10]);
                      }
 
                      else
@@ -4202,30 +4200,30 @@ namespace GamingApplication
                                      // on: the first line holds three entries and later lines two.
                                      if (count % 2 == 0 && count != 0)
                                      {
-                                         writer.Write(" "+S1+SS2[0].ToString()+ "x" + cur.ToString() + " ");
+                                         writer.Write(" "+S1+SS2[0]+ "x" + cur.ToString() + " ");
                                          writer.Write('\n');
                                      }
                                      else
                                      {
-                                         writer.Write(S1+SS2[0].ToString() + "x" + cur.ToString() + " ");
+                                         writer.Write(S1+SS2[0] + "x" + cur.ToString() + " ");
                                      }
 
                                  }
                                  else
                                  {
-                                     if (SS2[0].ToString().Length == 1) { SS2[0] = "0" + SS2[0].ToString(); }
+                                     if (SS2[0].Length == 1) { SS2[0] = "0" + SS2[0]; }
                                      // Break before entries 3, 6, 9 and so on: three per line.
                                      if (count % 3 == 0 && count != 0)
                                      {
                                          writer.Write('\n');
                                          writer.Write(S1);
-                                         writer.Write(SS2[0].ToString());
+                                         writer.Write(SS2[0]);
                                          writer.Write("*" + cur.ToString() + " ");
                                      }
                                      else
                                      {
                                          writer.Write(S1);
-                                         writer.Write(SS2[0].ToString());
+                                         writer.Write(SS2[0]);
                                          writer.Write("*" + cur.ToString() + " ");
                                      }
                                  }
@@ -4241,24 +4239,24 @@ namespace GamingApplication
                          writer.Write((byte)30);
                          writer.Write(" Total Qty: " + qty.ToString());
                          writer.Write('\n');
-                         writer.Write(" Total Amt(Pt.): " + Sarrhead[10].ToString());
+                         writer.Write(" Total Amt(Pt.): " + Sarrhead[10]);
                      }
                      writer.Write('\n');
 
 
-                     writer.Write((char)(int)0x1D);//barcode
+                     writer.Write((char)0x1D);//barcode
 
                      writer.Write('h');                //Sets barcode height
                      writer.Write((byte)(55));
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('w');
                      // Only the low 8 bits of barcdwdth are sent.
                      writer.Write((byte)(MDIParent1.barcdwdth));    //Sets width
 
 
-                     writer.Write((char)(int)0x1D);//bracode
+                     writer.Write((char)0x1D);//bracode
 
                      writer.Write('k');
                      writer.Write((byte)69);
