@@ -257,7 +257,6 @@ namespace GamingApplication
         {
             try
             {
-                String key = Convert.ToString(e.KeyValue.ToString());
                 if (e.KeyCode == Keys.Space)
                 {
                     MDIParent1.animonflag = false; this.Close();

@@ -173,7 +173,6 @@ namespace GamingApplication
             try
             {
 
-                string key = Convert.ToString(e.KeyValue.ToString());
                 if (e.KeyCode == Keys.Space)
                 {
                     // Only the Space path clears animonflag; the Close button does not.

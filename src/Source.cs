@@ -253,7 +253,6 @@ namespace GamingApplication
         {
             try
             {
-                String kVal = Convert.ToString(e.KeyValue.ToString());
                 if (e.KeyCode == Keys.Space)
                 {
                     MDIParent1.animonflag = false;
@@ -578,7 +577,6 @@ namespace GamingApplication
         {
             try
             {
-                String kVal = Convert.ToString(e.KeyValue.ToString());
                 if (e.KeyCode == Keys.Space)
                 {
                     MDIParent1.animonflag = false;

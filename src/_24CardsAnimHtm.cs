@@ -243,7 +243,6 @@ namespace GamingApplication
         {
             try
             {
-                string ax = Convert.ToString(e.KeyValue.ToString());
                 if (e.KeyCode == Keys.Space)
                 {
                     MDIParent1.animonflag = false;

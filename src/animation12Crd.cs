@@ -221,7 +221,6 @@ namespace GamingApplication
             try
             {
 
-                string s = Convert.ToString(e.KeyValue.ToString());
                 if (e.KeyCode == Keys.Escape)
                 {
                     // All three exit paths clear these MDIParent1 values before Close. Keep them
