@@ -88,8 +88,7 @@ namespace GamingApplication
         private void timer1_Tick(object sender, EventArgs e)
         {
             TimeSpan fromTime;
-            DateTime toTime = Convert.ToDateTime(d);
-            fromTime = toTime.Subtract(Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt")));
+            fromTime = d.Subtract(Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt")));
             
             if (fromTime.Hours <= 0 && fromTime.Minutes <= 0 && fromTime.Seconds <= 0)
             {

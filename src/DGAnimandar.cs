@@ -99,8 +99,7 @@ namespace GamingApplication
         {
 
             TimeSpan ts;
-            DateTime dt = Convert.ToDateTime(d);
-            ts = dt.Subtract(Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt")));
+            ts = d.Subtract(Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt")));
             if (ts.Hours <= 0 && ts.Minutes <= 0 && ts.Seconds <= 0)
             {
                 // Pushes the target far ahead so later ticks see a positive gap and the animation

@@ -184,9 +184,7 @@ namespace GamingApplication
         /// </summary>
         private void tmrAnim_Tick(object sender, EventArgs e)
         {
-            DateTime time = Convert.ToDateTime(this.d);
-
-            TimeSpan span = time.Subtract(Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt")));
+            TimeSpan span = this.d.Subtract(Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt")));
             // The span comes from a single subtraction, so once now reaches or passes d, all three
             // parts are zero or negative together.
             if ((((span.Hours <= 0) && (span.Minutes <= 0)) && (span.Seconds <= 0)))

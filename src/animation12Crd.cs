@@ -197,9 +197,7 @@ namespace GamingApplication
             // Time left until d, to whole seconds. Requiring hours, minutes and seconds all at or
             // below zero fires once the target is reached or passed.
             TimeSpan ts;
-            DateTime d1 = Convert.ToDateTime(d);
-            d1 = Convert.ToDateTime(d1);
-            ts = d1.Subtract(Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt")));
+            ts = d.Subtract(Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt")));
             if (ts.Hours <= 0 && ts.Minutes <= 0 && ts.Seconds <= 0)
             {
                 
