@@ -16,14 +16,14 @@ namespace GamingApplication
         string winstr = "";
         private string[] temp2;
         bool animFlagDG = true;
-        int seccntdl;
-        string numdl1 = "";
-        string numdl2 = "";
-        int frhctdl;
-        int angledl2 = 0;
-        int angledl = 0;
-        int blkcntdl2 = 0;
-        int blkcntdl = 0;
+        int innerStopTick;
+        string outerDigit = "";
+        string innerDigit = "";
+        int outerStopTick;
+        int innerAngle = 0;
+        int outerAngle = 0;
+        int innerTick = 0;
+        int outerTick = 0;
         Bitmap image;
         /// <summary>
         /// This is the digit order around the wheels. sdtreslocation gives a digit's slot ("7" is
@@ -67,8 +67,8 @@ namespace GamingApplication
             // at least two characters. The first character drives the outer wheel and the second
             // the inner wheel.
             temp2 = winstr.Split(new char[] { '$' });
-            numdl1 = temp2[0].Substring(0, 1);
-            numdl2 = temp2[0].Substring(1, 1);
+            outerDigit = temp2[0].Substring(0, 1);
+            innerDigit = temp2[0].Substring(1, 1);
             pbm1.Visible = false;
             pbm2.Visible = false;
             lbldlres.Visible = false;
@@ -157,74 +157,74 @@ namespace GamingApplication
             {
                 if (animFlagDG == true)
                 {
-                    if (numdl1 != "")
+                    if (outerDigit != "")
                     {
-                        blkcntdl++;
-                        if (blkcntdl == 1)
+                        outerTick++;
+                        if (outerTick == 1)
                         {
                             lbldlres.Visible = false;
-                            lbldlres.Text = numdl1 + numdl2;
+                            lbldlres.Text = outerDigit + innerDigit;
                             tmrAnimDG.Interval = 5;
                             // Each tick turns the wheel 18°, so a full turn is 20 ticks and one
                             // slot is 2 ticks. For "7" (slot 3) this gives 30 + 7*2 = 44 ticks,
                             // which is 792°: two turns plus 72°.
-                            frhctdl = 30 + ((10 - sdtreslocation(numdl1)) * 2);
+                            outerStopTick = 30 + ((10 - sdtreslocation(outerDigit)) * 2);
                         }
-                        if (blkcntdl <= frhctdl)
+                        if (outerTick <= outerStopTick)
                         {
-                            angledl = angledl + 18;
+                            outerAngle = outerAngle + 18;
                             Stream str = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.rouletteimg.D1.png");
                             // The unrotated image is reloaded each tick and turned by the running
                             // angle, so the rotation never works from an already rotated bitmap.
                             image = new Bitmap(System.Drawing.Image.FromStream(str)); 
-                            pbout.Image = RotateImage(image, angledl);
+                            pbout.Image = RotateImage(image, outerAngle);
                             pbout.Refresh();
                         }
                         else
                         {
                             // This is the stopped face for the digit, for example D17.png for "7".
-                            Stream str = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.rouletteimg.D1" + numdl1 + ".png");
+                            Stream str = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.rouletteimg.D1" + outerDigit + ".png");
                             image = new Bitmap(System.Drawing.Image.FromStream(str)); 
                             pbm2.Image = image;
                             pbm2.Visible = true;
                             // An empty digit marks a wheel as stopped. Both the per-wheel checks
                             // and the result display depend on this.
-                            numdl1 = "";
-                            blkcntdl = 0;
-                            angledl = 0;
+                            outerDigit = "";
+                            outerTick = 0;
+                            outerAngle = 0;
                             // Once the outer wheel stops, the remaining ticks slow to 100 ms.
                             tmrAnimDG.Interval = 100;
                         }
                     }
-                    if (numdl2 != "")
+                    if (innerDigit != "")
                     {
-                        blkcntdl2++;
-                        if (blkcntdl2 == 1)
+                        innerTick++;
+                        if (innerTick == 1)
                         {
                             // The inner wheel turns the other way, so its extra ticks grow with
                             // the slot. For "7" this gives 30 + 3*2 = 36 ticks, which is 648°.
-                            seccntdl = 30 + (sdtreslocation(numdl2) * 2);
+                            innerStopTick = 30 + (sdtreslocation(innerDigit) * 2);
                         }
-                        if (blkcntdl2 <= seccntdl)
+                        if (innerTick <= innerStopTick)
                         {
-                            angledl2 = angledl2 + 18;
+                            innerAngle = innerAngle + 18;
                             Stream str = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.rouletteimg.D2.png");
                             image = new Bitmap(System.Drawing.Image.FromStream(str));
-                            pbin.Image = RotateImage(image, (angledl2 * -1));
+                            pbin.Image = RotateImage(image, (innerAngle * -1));
                             pbin.Refresh();
                         }
                         else
                         {
-                            Stream str = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.rouletteimg.D2" + numdl2 + ".png");
+                            Stream str = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.rouletteimg.D2" + innerDigit + ".png");
                             image = new Bitmap(System.Drawing.Image.FromStream(str));
                             pbm1.Image = image;
                             pbm1.Visible = true;
-                            numdl2 = "";
-                            blkcntdl2 = 0;
-                            angledl2 = 0;
+                            innerDigit = "";
+                            innerTick = 0;
+                            innerAngle = 0;
                         }
                     }
-                    if (numdl1 == "" && numdl2 == "")
+                    if (outerDigit == "" && innerDigit == "")
                     {                      
                         lbldlres.Text = temp2[0];
                         lbldlres.Visible = true;
