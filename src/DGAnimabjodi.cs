@@ -26,10 +26,10 @@ namespace GamingApplication
         int outerTick = 0;
         Bitmap image;
         /// <summary>
-        /// This is the digit order around the wheels. sdtreslocation gives a digit's slot ("7" is
+        /// This is the digit order around the wheels. WheelSlot gives a digit's slot ("7" is
         /// slot 3) and returns -1 for anything not listed.
         /// </summary>
-        string sdtloc = "0,6,4,7,3,8,2,9,1,5";
+        string wheelOrder = "0,6,4,7,3,8,2,9,1,5";
 
         public DGAnimabjodi()
         {
@@ -100,12 +100,12 @@ namespace GamingApplication
                 tmrAnimDG.Start();
             }
         }
-        public int sdtreslocation(String str)
+        public int WheelSlot(String str)
         {
-            String[] toppings = sdtloc.Split(',');
-            for (int i = 0; i < toppings.Length; ++i)
+            String[] digits = wheelOrder.Split(',');
+            for (int i = 0; i < digits.Length; ++i)
             {
-                if (toppings[i] == str)
+                if (digits[i] == str)
                 {
                     return i;
                 }
@@ -168,7 +168,7 @@ namespace GamingApplication
                             // Each tick turns the wheel 18°, so a full turn is 20 ticks and one
                             // slot is 2 ticks. For "7" (slot 3) this gives 30 + 7*2 = 44 ticks,
                             // which is 792°: two turns plus 72°.
-                            outerStopTick = 30 + ((10 - sdtreslocation(outerDigit)) * 2);
+                            outerStopTick = 30 + ((10 - WheelSlot(outerDigit)) * 2);
                         }
                         if (outerTick <= outerStopTick)
                         {
@@ -203,7 +203,7 @@ namespace GamingApplication
                         {
                             // The inner wheel turns the other way, so its extra ticks grow with
                             // the slot. For "7" this gives 30 + 3*2 = 36 ticks, which is 648°.
-                            innerStopTick = 30 + (sdtreslocation(innerDigit) * 2);
+                            innerStopTick = 30 + (WheelSlot(innerDigit) * 2);
                         }
                         if (innerTick <= innerStopTick)
                         {
