@@ -14,7 +14,7 @@ namespace GamingApplication
         DateTime d = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
         int animTimeDG;
         string winstr = "";
-        private string[] temp2;
+        private string[] winParts;
         bool animFlagDG = true;
         int innerStopTick;
         string outerDigit = "";
@@ -66,9 +66,9 @@ namespace GamingApplication
             // The first '$'-separated part of winno (ResultsDisp joins its fields with '$') needs
             // at least two characters. The first character drives the outer wheel and the second
             // the inner wheel.
-            temp2 = winstr.Split(new char[] { '$' });
-            outerDigit = temp2[0].Substring(0, 1);
-            innerDigit = temp2[0].Substring(1, 1);
+            winParts = winstr.Split(new char[] { '$' });
+            outerDigit = winParts[0].Substring(0, 1);
+            innerDigit = winParts[0].Substring(1, 1);
             pbm1.Visible = false;
             pbm2.Visible = false;
             lbldlres.Visible = false;
@@ -226,7 +226,7 @@ namespace GamingApplication
                     }
                     if (outerDigit == "" && innerDigit == "")
                     {                      
-                        lbldlres.Text = temp2[0];
+                        lbldlres.Text = winParts[0];
                         lbldlres.Visible = true;
                     }
 

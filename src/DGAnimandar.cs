@@ -14,7 +14,7 @@ namespace GamingApplication
         int animTimeDG = 0;
         private DateTime d = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
         string winstr = "";
-        string[] temp2;
+        string[] winParts;
         private IContainer components;
         private Button btnClose;
         private Label lblDttm;
@@ -69,11 +69,11 @@ namespace GamingApplication
 
             // The result string needs at least two '$' separators. An empty third part means only
             // the opening values are drawn, so those are animated instead of the closing ones.
-            temp2 = winstr.Split('$');
-            if (temp2[2] != "")
+            winParts = winstr.Split('$');
+            if (winParts[2] != "")
             {
-                lblo.Text = temp2[0].Substring(0, 1);
-                lblopana.Text = temp2[1];
+                lblo.Text = winParts[0].Substring(0, 1);
+                lblopana.Text = winParts[1];
             }
             else
             {
@@ -120,7 +120,7 @@ namespace GamingApplication
             {
                 if (animFlagDG)
                 {
-                    if (temp2[2] != "")
+                    if (winParts[2] != "")
                     {
                         lblc.Text = RandomNumber(0, 9).ToString();
                         lblcpana.Text = RandomNumber(0, 999).ToString("000");
@@ -135,15 +135,15 @@ namespace GamingApplication
                     // 30 ticks at 200 ms is about 6 seconds of cycling.
                     if (animTimeDG == 30)
                     {
-                        if (temp2[2] != "")
+                        if (winParts[2] != "")
                         {
-                            lblc.Text = temp2[0].Substring(1, 1);
-                            lblcpana.Text = temp2[2];
+                            lblc.Text = winParts[0].Substring(1, 1);
+                            lblcpana.Text = winParts[2];
                         }
                         else
                         {
-                            lblo.Text = temp2[0];
-                            lblopana.Text = temp2[1];
+                            lblo.Text = winParts[0];
+                            lblopana.Text = winParts[1];
                         }
 
                         // tmrAnimDG keeps ticking, but the flag stops any further changes to the
