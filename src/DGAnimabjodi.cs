@@ -47,22 +47,22 @@ namespace GamingApplication
             // The spin starts about two seconds after load, and timer1 polls for that moment.
             d = d.AddSeconds(2);
             //Splitting the response.
-            string[] strdttm = MDIParent1.animResDet.Split('~');
+            string[] resultArr = MDIParent1.animResDet.Split('~');
             // An unknown code leaves the designer text "JODI-1".
-            if (strdttm[0] == "HT10")
+            if (resultArr[0] == "HT10")
             {
                 lblSchName.Text = "JODI-1";
             }
-            else if (strdttm[0] == "HT11")
+            else if (resultArr[0] == "HT11")
             {
                 lblSchName.Text = "JODI-2";
             }
-            else if (strdttm[0] == "HT12")
+            else if (resultArr[0] == "HT12")
             {
                 lblSchName.Text = "JODI-5";
             }
-            lblDttm.Text = strdttm[3];
-            winstr = strdttm[4];
+            lblDttm.Text = resultArr[3];
+            winstr = resultArr[4];
             // The first '$'-separated part of winno (ResultsDisp joins its fields with '$') needs
             // at least two characters. The first character drives the outer wheel and the second
             // the inner wheel.
@@ -87,10 +87,10 @@ namespace GamingApplication
         }
         private void timer1_Tick(object sender, EventArgs e)
         {
-            TimeSpan fromTime;
-            fromTime = d.Subtract(Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt")));
+            TimeSpan timeLeft;
+            timeLeft = d.Subtract(Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt")));
             
-            if (fromTime.Hours <= 0 && fromTime.Minutes <= 0 && fromTime.Seconds <= 0)
+            if (timeLeft.Hours <= 0 && timeLeft.Minutes <= 0 && timeLeft.Seconds <= 0)
             {
                 // Pushing the target about 14 hours ahead stops this branch from running again on
                 // the next tick, which would attach another handler and start the animation timer
