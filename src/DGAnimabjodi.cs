@@ -11,7 +11,7 @@ namespace GamingApplication
         /// Formatting to "hh:mm:ss tt" and parsing it back keeps today's date and drops fractional
         /// seconds, so the timing compares whole seconds.
         /// </summary>
-        DateTime d = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
+        DateTime animStart = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
         int animTimeDG;
         string winstr = "";
         private string[] winParts;
@@ -43,9 +43,9 @@ namespace GamingApplication
             pbm1.Parent = pbin;
             pbm2.Parent = pbout;
             lbldlres.Parent = pbm1;
-            d = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
+            animStart = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
             // The spin starts about two seconds after load, and timer1 polls for that moment.
-            d = d.AddSeconds(2);
+            animStart = animStart.AddSeconds(2);
             //Splitting the response.
             string[] resultArr = MDIParent1.animResDet.Split('~');
             // An unknown code leaves the designer text "JODI-1".
@@ -88,14 +88,14 @@ namespace GamingApplication
         private void timer1_Tick(object sender, EventArgs e)
         {
             TimeSpan timeLeft;
-            timeLeft = d.Subtract(Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt")));
+            timeLeft = animStart.Subtract(Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt")));
             
             if (timeLeft.Hours <= 0 && timeLeft.Minutes <= 0 && timeLeft.Seconds <= 0)
             {
                 // Pushing the target about 14 hours ahead stops this branch from running again on
                 // the next tick, which would attach another handler and start the animation timer
                 // once more.
-                d = d.AddSeconds(50000);
+                animStart = animStart.AddSeconds(50000);
                 tmrAnimDG.Tick += new EventHandler(tmrAnimDG_Tick);
                 tmrAnimDG.Start();
             }

@@ -12,7 +12,7 @@ namespace GamingApplication
     public class DGAnimandar : Form
     {
         int animTimeDG = 0;
-        private DateTime d = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
+        private DateTime animStart = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
         string winstr = "";
         string[] winParts;
         private IContainer components;
@@ -58,8 +58,8 @@ namespace GamingApplication
         {
             // Round-tripping through "hh:mm:ss tt" drops fractional seconds and keeps only the
             // time of day; the random cycling starts two seconds after load.
-            d = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
-            d = d.AddSeconds(2);
+            animStart = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
+            animStart = animStart.AddSeconds(2);
 
             // animResDet is '~'-separated: index 3 is the draw time, index 4 the result string.
             string[] resultArr = MDIParent1.animResDet.Split('~');
@@ -99,12 +99,12 @@ namespace GamingApplication
         {
 
             TimeSpan ts;
-            ts = d.Subtract(Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt")));
+            ts = animStart.Subtract(Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt")));
             if (ts.Hours <= 0 && ts.Minutes <= 0 && ts.Seconds <= 0)
             {
                 // Pushes the target far ahead so later ticks see a positive gap and the animation
                 // handler is attached only once.
-                d = d.AddSeconds(50000);
+                animStart = animStart.AddSeconds(50000);
                 tmrAnimDG.Tick += new EventHandler(tmrAnimDG_Tick);
                 tmrAnimDG.Start();
             }

@@ -15,7 +15,7 @@ namespace GamingApplication
     public class animation10Crd : Form
     {
         private IContainer components;
-        private DateTime d = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
+        private DateTime animStart = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
         private string[] drawDet;
         private Button btnExit;
         private Label lblDrawTime;
@@ -60,11 +60,11 @@ namespace GamingApplication
             {
                 this.tm = 0;
                 // Formatting to whole seconds and parsing back drops the fraction of a second, so
-                // d compares in whole seconds with the time read the same way in tmrAnim_Tick.
-                // Adding one second makes the hiding start on the next whole second, about 0 to
-                // 1.5 s after Load.
-                this.d = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
-                this.d = this.d.AddSeconds(1.0);
+                // animStart compares in whole seconds with the time read the same way in
+                // tmrAnim_Tick. Adding one second makes the hiding start on the next whole second,
+                // about 0 to 1.5 s after Load.
+                this.animStart = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
+                this.animStart = this.animStart.AddSeconds(1.0);
                 // Lets the form's KeyDown see Escape even though btnExit holds the focus.
                 base.KeyPreview = true;
                 this.btnExit.Focus();
@@ -179,19 +179,19 @@ namespace GamingApplication
         }
 
         /// <summary>
-        /// Polls every 500 ms until the whole-second clock reaches d. Then it hands over to tmr12C
-        /// once.
+        /// Polls every 500 ms until the whole-second clock reaches animStart. Then it hands over to
+        /// tmr12C once.
         /// </summary>
         private void tmrAnim_Tick(object sender, EventArgs e)
         {
-            TimeSpan span = this.d.Subtract(Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt")));
-            // The span comes from a single subtraction, so once now reaches or passes d, all three
-            // parts are zero or negative together.
+            TimeSpan span = this.animStart.Subtract(Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt")));
+            // The span comes from a single subtraction, so once now reaches or passes animStart,
+            // all three parts are zero or negative together.
             if ((((span.Hours <= 0) && (span.Minutes <= 0)) && (span.Seconds <= 0)))
             {
-                // Pushing d about 14 hours ahead keeps this test from firing again before the Stop
-                // below takes effect.
-                this.d = this.d.AddSeconds(50000.0);
+                // Pushing animStart about 14 hours ahead keeps this test from firing again before
+                // the Stop below takes effect.
+                this.animStart = this.animStart.AddSeconds(50000.0);
                 this.tmr12C.Start();
                 this.tmrAnim.Stop();
             }

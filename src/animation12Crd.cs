@@ -35,7 +35,7 @@ namespace GamingApplication
         /// today's date. That lets it compare with the same parse of the current time in
         /// tmrAnim_Tick.
         /// </summary>
-        DateTime d = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
+        DateTime animStart = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
         string res = "";
 
         public animation12Crd()
@@ -70,9 +70,9 @@ namespace GamingApplication
             {
 
                 tm = 0;
-                d = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
+                animStart = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
                 // Target time for the reveal to begin, one second from now.
-                d = d.AddSeconds(1);
+                animStart = animStart.AddSeconds(1);
                
                 // Lets the form's KeyDown see Escape even while btnExit holds focus.
                 KeyPreview = true;
@@ -194,16 +194,16 @@ namespace GamingApplication
 
         private void tmrAnim_Tick(object sender, EventArgs e)
         {
-            // Time left until d, to whole seconds. Requiring hours, minutes and seconds all at or
-            // below zero fires once the target is reached or passed.
+            // Time left until animStart, to whole seconds. Requiring hours, minutes and seconds all
+            // at or below zero fires once the target is reached or passed.
             TimeSpan ts;
-            ts = d.Subtract(Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt")));
+            ts = animStart.Subtract(Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt")));
             if (ts.Hours <= 0 && ts.Minutes <= 0 && ts.Seconds <= 0)
             {
                 
                 // Pushes the target far ahead so the check cannot succeed again, alongside
                 // stopping tmrAnim.
-                d = d.AddSeconds(50000);
+                animStart = animStart.AddSeconds(50000);
                 tmr12C.Start();
                 tmrAnim.Stop();
                 
