@@ -54,7 +54,7 @@ namespace GamingApplication
             InitializeComponent();
         }
 
-        private void DGAnimjodi_Load(object sender, EventArgs e)
+        private void DGAnimandar_Load(object sender, EventArgs e)
         {
             // Round-tripping through "hh:mm:ss tt" drops fractional seconds and keeps only the
             // time of day; the random cycling starts two seconds after load.
@@ -413,7 +413,7 @@ namespace GamingApplication
             Name = "DGAnimandar";
             ShowIcon = false;
             WindowState = FormWindowState.Maximized;
-            Load += new EventHandler(this.DGAnimjodi_Load);
+            Load += new EventHandler(this.DGAnimandar_Load);
             KeyDown += new KeyEventHandler(this.DGAnim_KeyDown);
             ResumeLayout(false);
             PerformLayout();

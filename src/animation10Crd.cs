@@ -41,7 +41,7 @@ namespace GamingApplication
         private bool animFlagCards = true;
         private int animTimeCards;
         private Timer timer1;
-        private Timer tmr12C;
+        private Timer tmr10C;
         private Timer tmrAnim;
 
         public animation10Crd()
@@ -124,7 +124,7 @@ namespace GamingApplication
                 this.lblMrp.Text = "MRP:-" + str3;
                 // Each list holds the nine card indices other than the winner's, in the order they
                 // are hidden. Index k stands for pby(k+1). For example, Y3 omits 2, so pby3 is
-                // never hidden. A list needs exactly nine entries, because ticks 0 to 8 of tmr12C
+                // never hidden. A list needs exactly nine entries, because ticks 0 to 8 of tmr10C
                 // each read one entry.
                 if (this.res == "Y1")
                 {
@@ -180,7 +180,7 @@ namespace GamingApplication
 
         /// <summary>
         /// Polls every 500 ms until the whole-second clock reaches animStart. Then it hands over to
-        /// tmr12C once.
+        /// tmr10C once.
         /// </summary>
         private void tmrAnim_Tick(object sender, EventArgs e)
         {
@@ -192,7 +192,7 @@ namespace GamingApplication
                 // Pushing animStart about 14 hours ahead keeps this test from firing again before
                 // the Stop below takes effect.
                 this.animStart = this.animStart.AddSeconds(50000.0);
-                this.tmr12C.Start();
+                this.tmr10C.Start();
                 this.tmrAnim.Stop();
             }
         }
@@ -240,7 +240,7 @@ namespace GamingApplication
         /// shows and fills all ten cards. Later ticks do nothing, because animFlagCards is then
         /// false.
         /// </summary>
-        private void tmr12C_Tick(object sender, EventArgs e)
+        private void tmr10C_Tick(object sender, EventArgs e)
         {
             if (animFlagCards == true)
             {
@@ -468,7 +468,7 @@ namespace GamingApplication
         /// Wired to the form's KeyDown in InitializeComponent. With KeyPreview on, keys pressed
         /// while btnExit has focus reach this handler too.
         /// </summary>
-        private void animation12Crd_KeyDown(object sender, KeyEventArgs e)
+        private void animation10Crd_KeyDown(object sender, KeyEventArgs e)
         {
             this.btnMap(e);
         }
@@ -501,7 +501,7 @@ namespace GamingApplication
             this.lblMrp = new Label();
             this.lblSchname = new Label();
             this.tmrAnim = new Timer(this.components);
-            this.tmr12C = new Timer(this.components);
+            this.tmr10C = new Timer(this.components);
             this.pby10 = new PictureBox();
             this.pby9 = new PictureBox();
             this.pby8 = new PictureBox();
@@ -564,8 +564,8 @@ namespace GamingApplication
             this.lblSchname.Text = "SchemeName";
             this.tmrAnim.Interval = 500;
             this.tmrAnim.Tick += new EventHandler(this.tmrAnim_Tick);
-            this.tmr12C.Interval = 600;
-            this.tmr12C.Tick += new EventHandler(this.tmr12C_Tick);
+            this.tmr10C.Interval = 600;
+            this.tmr10C.Tick += new EventHandler(this.tmr10C_Tick);
             this.pby10.Location = new Point(0x25b, 0x207);
             this.pby10.Name = "pby10";
             this.pby10.Size = new Size(0x59, 0x76);
@@ -649,7 +649,7 @@ namespace GamingApplication
             this.ShowIcon = false;
             base.WindowState = FormWindowState.Maximized;
             base.Load += new EventHandler(this.animation10Crd_Load);
-            base.KeyDown += new KeyEventHandler(this.animation12Crd_KeyDown);
+            base.KeyDown += new KeyEventHandler(this.animation10Crd_KeyDown);
             ((ISupportInitialize)this.pby10).EndInit();
             ((ISupportInitialize)this.pby9).EndInit();
             ((ISupportInitialize)this.pby8).EndInit();
