@@ -101,11 +101,9 @@ namespace GamingApplication
                 Stream manifestResourceStream10 = Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.10.png");
                 this.pby10.Image = Image.FromStream(manifestResourceStream10);
                 // The text is split on '~' and must hold at least five fields: [0] scheme code,
-                // [2] price, [3] draw time text, [4] result as Y1..Y10. Field [1] is read but not
-                // used.
+                // [2] price, [3] draw time text, [4] result as Y1..Y10. Field [1] is not used.
                 this.drawDet = MDIParent1.animResDet.Split(new char[] { '~' });
                 string str = this.drawDet[0];
-                string str2 = this.drawDet[1];
                 string str3 = this.drawDet[2];
                 string str4 = this.drawDet[3];
                 this.res = this.drawDet[4];

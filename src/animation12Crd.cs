@@ -121,7 +121,6 @@ namespace GamingApplication
                 // price, 3 the draw time and 4 the result code. With fewer fields this throws and
                 // the catch ends setup.
                 drawDet = MDIParent1.animResDet.Split('~');
-                string animPln = drawDet[0]; string animNumDet = drawDet[1];
                 string mrp = drawDet[2]; string drtime = drawDet[3];
                 res = drawDet[4]; otherarr = null;
                 lblSchname.Text = ("12 YANTRA " + "10");
