@@ -100,17 +100,17 @@ namespace GamingApplication
                 this.pby9.Image = Image.FromStream(manifestResourceStream9);
                 Stream manifestResourceStream10 = Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.10.png");
                 this.pby10.Image = Image.FromStream(manifestResourceStream10);
-                // The text is split on '~' and must hold at least five fields: [0] scheme code,
+                // The text is split on '~' and must hold at least five fields: [0] game code,
                 // [2] price, [3] draw time text, [4] result as Y1..Y10. Field [1] is not used.
                 this.drawDet = MDIParent1.animResDet.Split(new char[] { '~' });
-                string str = this.drawDet[0];
-                string str3 = this.drawDet[2];
-                string str4 = this.drawDet[3];
+                string gameCode = this.drawDet[0];
+                string mrp = this.drawDet[2];
+                string drtime = this.drawDet[3];
                 this.res = this.drawDet[4];
                 this.otherarr = null;
                 // Only the exact code "JK12" selects the first title. Every other code gets the
                 // second.
-                if (str == "JK12")
+                if (gameCode == "JK12")
                 {
                     this.lblSchname.Text = "10 YANTRA 11";
                 }
@@ -118,8 +118,8 @@ namespace GamingApplication
                 {
                     this.lblSchname.Text = "10 YANTRA 10";
                 }
-                this.lblDrawTime.Text = str4;
-                this.lblMrp.Text = "MRP:-" + str3;
+                this.lblDrawTime.Text = drtime;
+                this.lblMrp.Text = "MRP:-" + mrp;
                 // Each list holds the nine card indices other than the winner's, in the order they
                 // are hidden. Index k stands for pby(k+1). For example, Y3 omits 2, so pby3 is
                 // never hidden. A list needs exactly nine entries, because ticks 0 to 8 of tmr10C
