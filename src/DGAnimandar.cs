@@ -12,9 +12,9 @@ namespace GamingApplication
     public class DGAnimandar : Form
     {
         int animTimeDG = 0;
-        private DateTime d = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
+        private DateTime animStart = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
         string winstr = "";
-        string[] temp2;
+        string[] winParts;
         private IContainer components;
         private Button btnClose;
         private Label lblDttm;
@@ -54,12 +54,12 @@ namespace GamingApplication
             InitializeComponent();
         }
 
-        private void DGAnimjodi_Load(object sender, EventArgs e)
+        private void DGAnimandar_Load(object sender, EventArgs e)
         {
             // Round-tripping through "hh:mm:ss tt" drops fractional seconds and keeps only the
             // time of day; the random cycling starts two seconds after load.
-            d = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
-            d = d.AddSeconds(2);
+            animStart = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
+            animStart = animStart.AddSeconds(2);
 
             // animResDet is '~'-separated: index 3 is the draw time, index 4 the result string.
             string[] resultArr = MDIParent1.animResDet.Split('~');
@@ -69,11 +69,11 @@ namespace GamingApplication
 
             // The result string needs at least two '$' separators. An empty third part means only
             // the opening values are drawn, so those are animated instead of the closing ones.
-            temp2 = winstr.Split('$');
-            if (temp2[2] != "")
+            winParts = winstr.Split('$');
+            if (winParts[2] != "")
             {
-                lblo.Text = temp2[0].Substring(0, 1);
-                lblopana.Text = temp2[1];
+                lblo.Text = winParts[0].Substring(0, 1);
+                lblopana.Text = winParts[1];
             }
             else
             {
@@ -99,13 +99,12 @@ namespace GamingApplication
         {
 
             TimeSpan ts;
-            DateTime dt = Convert.ToDateTime(d);
-            ts = dt.Subtract(Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt")));
+            ts = animStart.Subtract(Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt")));
             if (ts.Hours <= 0 && ts.Minutes <= 0 && ts.Seconds <= 0)
             {
                 // Pushes the target far ahead so later ticks see a positive gap and the animation
                 // handler is attached only once.
-                d = d.AddSeconds(50000);
+                animStart = animStart.AddSeconds(50000);
                 tmrAnimDG.Tick += new EventHandler(tmrAnimDG_Tick);
                 tmrAnimDG.Start();
             }
@@ -121,7 +120,7 @@ namespace GamingApplication
             {
                 if (animFlagDG)
                 {
-                    if (temp2[2] != "")
+                    if (winParts[2] != "")
                     {
                         lblc.Text = RandomNumber(0, 9).ToString();
                         lblcpana.Text = RandomNumber(0, 999).ToString("000");
@@ -136,15 +135,15 @@ namespace GamingApplication
                     // 30 ticks at 200 ms is about 6 seconds of cycling.
                     if (animTimeDG == 30)
                     {
-                        if (temp2[2] != "")
+                        if (winParts[2] != "")
                         {
-                            lblc.Text = temp2[0].Substring(1, 1);
-                            lblcpana.Text = temp2[2];
+                            lblc.Text = winParts[0].Substring(1, 1);
+                            lblcpana.Text = winParts[2];
                         }
                         else
                         {
-                            lblo.Text = temp2[0];
-                            lblopana.Text = temp2[1];
+                            lblo.Text = winParts[0];
+                            lblopana.Text = winParts[1];
                         }
 
                         // tmrAnimDG keeps ticking, but the flag stops any further changes to the
@@ -173,7 +172,6 @@ namespace GamingApplication
             try
             {
 
-                string key = Convert.ToString(e.KeyValue.ToString());
                 if (e.KeyCode == Keys.Space)
                 {
                     // Only the Space path clears animonflag; the Close button does not.
@@ -415,7 +413,7 @@ namespace GamingApplication
             Name = "DGAnimandar";
             ShowIcon = false;
             WindowState = FormWindowState.Maximized;
-            Load += new EventHandler(this.DGAnimjodi_Load);
+            Load += new EventHandler(this.DGAnimandar_Load);
             KeyDown += new KeyEventHandler(this.DGAnim_KeyDown);
             ResumeLayout(false);
             PerformLayout();

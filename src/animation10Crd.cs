@@ -15,7 +15,7 @@ namespace GamingApplication
     public class animation10Crd : Form
     {
         private IContainer components;
-        private DateTime d = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
+        private DateTime animStart = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
         private string[] drawDet;
         private Button btnExit;
         private Label lblDrawTime;
@@ -41,7 +41,7 @@ namespace GamingApplication
         private bool animFlagCards = true;
         private int animTimeCards;
         private Timer timer1;
-        private Timer tmr12C;
+        private Timer tmr10C;
         private Timer tmrAnim;
 
         public animation10Crd()
@@ -60,11 +60,11 @@ namespace GamingApplication
             {
                 this.tm = 0;
                 // Formatting to whole seconds and parsing back drops the fraction of a second, so
-                // d compares in whole seconds with the time read the same way in tmrAnim_Tick.
-                // Adding one second makes the hiding start on the next whole second, about 0 to
-                // 1.5 s after Load.
-                this.d = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
-                this.d = this.d.AddSeconds(1.0);
+                // animStart compares in whole seconds with the time read the same way in
+                // tmrAnim_Tick. Adding one second makes the hiding start on the next whole second,
+                // about 0 to 1.5 s after Load.
+                this.animStart = Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt"));
+                this.animStart = this.animStart.AddSeconds(1.0);
                 // Lets the form's KeyDown see Escape even though btnExit holds the focus.
                 base.KeyPreview = true;
                 this.btnExit.Focus();
@@ -100,19 +100,17 @@ namespace GamingApplication
                 this.pby9.Image = Image.FromStream(manifestResourceStream9);
                 Stream manifestResourceStream10 = Assembly.GetExecutingAssembly().GetManifestResourceStream("GamingApplication.yantras.10.png");
                 this.pby10.Image = Image.FromStream(manifestResourceStream10);
-                // The text is split on '~' and must hold at least five fields: [0] scheme code,
-                // [2] price, [3] draw time text, [4] result as Y1..Y10. Field [1] is read but not
-                // used.
+                // The text is split on '~' and must hold at least five fields: [0] game code,
+                // [2] price, [3] draw time text, [4] result as Y1..Y10. Field [1] is not used.
                 this.drawDet = MDIParent1.animResDet.Split(new char[] { '~' });
-                string str = this.drawDet[0];
-                string str2 = this.drawDet[1];
-                string str3 = this.drawDet[2];
-                string str4 = this.drawDet[3];
+                string gameCode = this.drawDet[0];
+                string mrp = this.drawDet[2];
+                string drtime = this.drawDet[3];
                 this.res = this.drawDet[4];
                 this.otherarr = null;
                 // Only the exact code "JK12" selects the first title. Every other code gets the
                 // second.
-                if (str == "JK12")
+                if (gameCode == "JK12")
                 {
                     this.lblSchname.Text = "10 YANTRA 11";
                 }
@@ -120,11 +118,11 @@ namespace GamingApplication
                 {
                     this.lblSchname.Text = "10 YANTRA 10";
                 }
-                this.lblDrawTime.Text = str4;
-                this.lblMrp.Text = "MRP:-" + str3;
+                this.lblDrawTime.Text = drtime;
+                this.lblMrp.Text = "MRP:-" + mrp;
                 // Each list holds the nine card indices other than the winner's, in the order they
                 // are hidden. Index k stands for pby(k+1). For example, Y3 omits 2, so pby3 is
-                // never hidden. A list needs exactly nine entries, because ticks 0 to 8 of tmr12C
+                // never hidden. A list needs exactly nine entries, because ticks 0 to 8 of tmr10C
                 // each read one entry.
                 if (this.res == "Y1")
                 {
@@ -179,22 +177,20 @@ namespace GamingApplication
         }
 
         /// <summary>
-        /// Polls every 500 ms until the whole-second clock reaches d. Then it hands over to tmr12C
-        /// once.
+        /// Polls every 500 ms until the whole-second clock reaches animStart. Then it hands over to
+        /// tmr10C once.
         /// </summary>
         private void tmrAnim_Tick(object sender, EventArgs e)
         {
-            DateTime time = Convert.ToDateTime(this.d);
-
-            TimeSpan span = time.Subtract(Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt")));
-            // The span comes from a single subtraction, so once now reaches or passes d, all three
-            // parts are zero or negative together.
+            TimeSpan span = this.animStart.Subtract(Convert.ToDateTime(DateTime.Now.ToString("hh:mm:ss tt")));
+            // The span comes from a single subtraction, so once now reaches or passes animStart,
+            // all three parts are zero or negative together.
             if ((((span.Hours <= 0) && (span.Minutes <= 0)) && (span.Seconds <= 0)))
             {
-                // Pushing d about 14 hours ahead keeps this test from firing again before the Stop
-                // below takes effect.
-                this.d = this.d.AddSeconds(50000.0);
-                this.tmr12C.Start();
+                // Pushing animStart about 14 hours ahead keeps this test from firing again before
+                // the Stop below takes effect.
+                this.animStart = this.animStart.AddSeconds(50000.0);
+                this.tmr10C.Start();
                 this.tmrAnim.Stop();
             }
         }
@@ -242,7 +238,7 @@ namespace GamingApplication
         /// shows and fills all ten cards. Later ticks do nothing, because animFlagCards is then
         /// false.
         /// </summary>
-        private void tmr12C_Tick(object sender, EventArgs e)
+        private void tmr10C_Tick(object sender, EventArgs e)
         {
             if (animFlagCards == true)
             {
@@ -470,7 +466,7 @@ namespace GamingApplication
         /// Wired to the form's KeyDown in InitializeComponent. With KeyPreview on, keys pressed
         /// while btnExit has focus reach this handler too.
         /// </summary>
-        private void animation12Crd_KeyDown(object sender, KeyEventArgs e)
+        private void animation10Crd_KeyDown(object sender, KeyEventArgs e)
         {
             this.btnMap(e);
         }
@@ -503,7 +499,7 @@ namespace GamingApplication
             this.lblMrp = new Label();
             this.lblSchname = new Label();
             this.tmrAnim = new Timer(this.components);
-            this.tmr12C = new Timer(this.components);
+            this.tmr10C = new Timer(this.components);
             this.pby10 = new PictureBox();
             this.pby9 = new PictureBox();
             this.pby8 = new PictureBox();
@@ -566,8 +562,8 @@ namespace GamingApplication
             this.lblSchname.Text = "SchemeName";
             this.tmrAnim.Interval = 500;
             this.tmrAnim.Tick += new EventHandler(this.tmrAnim_Tick);
-            this.tmr12C.Interval = 600;
-            this.tmr12C.Tick += new EventHandler(this.tmr12C_Tick);
+            this.tmr10C.Interval = 600;
+            this.tmr10C.Tick += new EventHandler(this.tmr10C_Tick);
             this.pby10.Location = new Point(0x25b, 0x207);
             this.pby10.Name = "pby10";
             this.pby10.Size = new Size(0x59, 0x76);
@@ -651,7 +647,7 @@ namespace GamingApplication
             this.ShowIcon = false;
             base.WindowState = FormWindowState.Maximized;
             base.Load += new EventHandler(this.animation10Crd_Load);
-            base.KeyDown += new KeyEventHandler(this.animation12Crd_KeyDown);
+            base.KeyDown += new KeyEventHandler(this.animation10Crd_KeyDown);
             ((ISupportInitialize)this.pby10).EndInit();
             ((ISupportInitialize)this.pby9).EndInit();
             ((ISupportInitialize)this.pby8).EndInit();
