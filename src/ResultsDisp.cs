@@ -66,8 +66,7 @@ namespace GamingApplication
             // empty payload leaves the table untouched and animFlag unchanged.
             if (singleReplyParts[0] == "200" && singleReplyParts[1] != "")
             {
-                OleDbConnection myAppConn = new OleDbConnection();
-                myAppConn = GlobalConnection.Connection;
+                OleDbConnection myAppConn = GlobalConnection.Connection;
                 OleDbCommand cmd = null;
                 // The payload is '~'-separated: [0] game code, [1] scheme code, [2] a
                 // '!'-separated list whose fields 2 to 4 are joined with '$' into winno. For
